@@ -1,0 +1,487 @@
+namespace i2_API_CSWrapper
+{
+    public class ErrorCode
+    {
+        // pierror structure WORD -> UINT16 ==> int
+        public static int PIERR_NO_ERROR = 0x0000;
+        public static int PIERR_UNKNOWN_ERROR = 0x0001;
+        public static int PIERR_GENERIC_ERROR = 0x0100;
+        public static int PIERR_SECURITY_ERROR = 0x0200;
+        public static int PIERR_COMMAND_ERROR = 0x0400;
+        public static int PIERR_MODULE_ERROR = 0x0800;
+        public static int PIERR_I2API_ERROR = 0x1000;
+        public static int PIERR_CLI_ERROR = 0x2000;
+        public static int PIERR_DEVICE_ERROR = 0x4000;
+        public static int PIERR_CONFIG_ERROR = 0x8000;
+        public static int PIERR_BGA_ERROR = 0x010000;
+        public static int PIERR_SERVICE_ERROR = 0x012000;
+        public static int PIERR_EVENT_ERROR = 0x020000;
+        public static int PIERR_FILESYSTEM_ERROR = 0x030000;
+        public static int PIERR_SCHEDULE_ERROR = 0x040000;
+        public static int PIERR_XMLPARSER_ERROR = 0x080000;
+        public static int PIERR_CIM_ERROR = 0x100000;
+        public static int PIERR_DISKUTIL_ERROR = 0x200000;
+        public static int PIERR_GUI_ERROR = 0x400000;
+        public static int PIERR_EXPORT_ERROR = 0x800000;
+        public static int PIERR_JBODAPI_ERROR = 0x1000000;
+        public static int PIERR_PMIC_ERROR = 0x40000000;
+        public static int PIERR_PENDING = unchecked((int)0x80000000);
+
+        public static int PIERR_NOT_FOUND = PIERR_GENERIC_ERROR + 0x0000;
+        public static int PIERR_OUT_OF_MEMORY = PIERR_GENERIC_ERROR + 0x0001;
+        public static int PIERR_TIMEOUT = PIERR_GENERIC_ERROR + 0x0002;
+        public static int PIERR_FILE_NOT_FOUND = PIERR_GENERIC_ERROR + 0x0003;
+        public static int PIERR_NOT_SUPPORTED = PIERR_GENERIC_ERROR + 0x0004;
+        public static int PIERR_OPERATION_FAIL = PIERR_GENERIC_ERROR + 0x0005;
+        public static int PIERR_PROGRAM_ERROR = PIERR_GENERIC_ERROR + 0x0006;
+        public static int PIERR_BUFFER_TOO_SMALL = PIERR_GENERIC_ERROR + 0x0007;
+        public static int PIERR_RESOURCE_BUSY = PIERR_GENERIC_ERROR + 0x0008;
+        public static int PIERR_NOT_IMPLEMENTED = PIERR_GENERIC_ERROR + 0x0009;
+        public static int PIERR_OUT_OF_RANGE = PIERR_GENERIC_ERROR + 0x000A;
+
+        public static int PIERR_INVALID_VERSION = PIERR_GENERIC_ERROR + 0x000B;
+        public static int PIERR_PROCESS_FORK = PIERR_GENERIC_ERROR + 0x000C;
+        public static int PIERR_FW_NOT_FOUND = PIERR_GENERIC_ERROR + 0x000D;
+        public static int PIERR_FW_LOCKED = PIERR_GENERIC_ERROR + 0x000E;
+        public static int PIERR_NOT_LOCKED = PIERR_GENERIC_ERROR + 0x000F;
+        public static int PIERR_LOCK_EXPIRED = PIERR_GENERIC_ERROR + 0x0010;
+        public static int PIERR_ALREADY_RUNNING = PIERR_GENERIC_ERROR + 0x0011;
+        public static int PIERR_EMAIL_FAIL = PIERR_GENERIC_ERROR + 0x0012;
+        public static int PIERR_FILE_PATH_TOO_LONG = PIERR_GENERIC_ERROR + 0x0013;
+        public static int PIERR_INVALID_CDB_LENGTH = PIERR_GENERIC_ERROR + 0x0014;
+        public static int PIERR_FILE_ACCESS_VIOLOATION = PIERR_GENERIC_ERROR + 0x0015;
+        public static int PIERR_NULL_POINTER = PIERR_GENERIC_ERROR + 0x0016;
+        public static int PIERR_WRONG_PRODUCT_TYPE = PIERR_GENERIC_ERROR + 0x0017;
+        public static int PIERR_EMAIL_SUBJECT_TOO_LONG = PIERR_GENERIC_ERROR + 0x0018;
+        public static int PIERR_SYNC_NOT_COMPLETE = PIERR_GENERIC_ERROR + 0x0019;
+        public static int PIERR_SYNC_FAIL = PIERR_GENERIC_ERROR + 0x001A;
+        public static int PIERR_SYNC_CREATE_FAIL = PIERR_GENERIC_ERROR + 0x001B;
+        public static int PIERR_HALF_SYNC = PIERR_GENERIC_ERROR + 0x001C;
+
+        public static int PIERR_READ_FILE_ERROR = PIERR_GENERIC_ERROR + 0x001D;
+        public static int PIERR_WRITE_FILE_ERROR = PIERR_GENERIC_ERROR + 0x001E;
+        public static int PIERR_SOCKET_ERROR = PIERR_GENERIC_ERROR + 0x001F;
+        public static int PIERR_SOCKET_GRACEFULLY_CLOSED = PIERR_GENERIC_ERROR + 0x0020;
+        public static int PIERR_SOCKET_FORCIBLY_CLOSED = PIERR_GENERIC_ERROR + 0x0021;
+        public static int PIERR_SOCKET_PROTOCOL_ERROR = PIERR_GENERIC_ERROR + 0x0022;
+        public static int PIERR_DYNCODE_OVERDUE = PIERR_GENERIC_ERROR + 0x0023;
+
+        // 0x0100 TFTP | DHCP | ADDRESIN USE | AutoIp
+        public static int PIERR_TFTP_GET_FAIL = PIERR_GENERIC_ERROR + 0x0040;
+        public static int PIERR_TFTP_PUT_FAIL = PIERR_GENERIC_ERROR + 0x0041;
+        public static int PIERR_DHCP_RENEW_FAIL = PIERR_GENERIC_ERROR + 0x0042;
+        public static int PIERR_UNRESOLVED_IPADDRESS = PIERR_GENERIC_ERROR + 0x0043;
+        public static int PIERR_INVALID_IP_ADDR_TYPE = PIERR_GENERIC_ERROR + 0x0080;
+        public static int PIERR_NULL_IP_ADDRESS = PIERR_GENERIC_ERROR + 0x0081;
+        public static int PIERR_NO_DEFAULT_SETTINGS = PIERR_GENERIC_ERROR + 0x0090;
+        public static int PIERR_OEM_DEFAULT_NOT_AVAILABLE = PIERR_GENERIC_ERROR + 0x0091;
+
+        // 0x0200 User/Login
+        public static int PIERR_INVALID_USER = PIERR_SECURITY_ERROR + 0x0000;
+        public static int PIERR_INVALID_PWD = PIERR_SECURITY_ERROR + 0x0001;
+        public static int PIERR_INVALID_USER_PWD = PIERR_SECURITY_ERROR + 0x0002;
+        public static int PIERR_INVALID_PWDS_NOT_MATCH = PIERR_SECURITY_ERROR + 0x0003;
+        public static int PIERR_NOT_AUTHORIZED = PIERR_SECURITY_ERROR + 0x0004;
+        public static int PIERR_INACTIVE_SESSION = PIERR_SECURITY_ERROR + 0x0005;
+        public static int PIERR_TOO_MANY_USER = PIERR_SECURITY_ERROR + 0x0006;
+        public static int PIERR_USER_DISABLED = PIERR_SECURITY_ERROR + 0x0007;
+        public static int PIERR_INVALID_SSL_CERTIFICATE = PIERR_SECURITY_ERROR + 0x0008;
+        public static int PIERR_INVALID_PASSWORD_LENGTH = PIERR_SECURITY_ERROR + 0x0009;
+        public static int PIERR_GET_ADMIN_GROUP_FAIL = PIERR_SECURITY_ERROR + 0x000A;
+        public static int PIERR_USER_NOT_IN_ADMIN_GROUP = PIERR_SECURITY_ERROR + 0x000B;
+        public static int PIERR_GET_HOSTNAME_FAIL = PIERR_SECURITY_ERROR + 0x000C;
+
+        // 0x0400 command
+        public static int PIERR_INVALID_CMD_GROUP = PIERR_COMMAND_ERROR + 0x0000;
+        public static int PIERR_INVALID_COMMAND = PIERR_COMMAND_ERROR + 0x0001;
+        public static int PIERR_INVALID_PARAM = PIERR_COMMAND_ERROR + 0x0002;
+        public static int PIERR_MISSING_PARAM = PIERR_COMMAND_ERROR + 0x0003;
+        public static int PIERR_CMD_TOO_LONG = PIERR_COMMAND_ERROR + 0x0004;
+        public static int PIERR_BLANK_CMD = PIERR_COMMAND_ERROR + 0x0005;
+        public static int PIERR_INVALID_DATA = PIERR_COMMAND_ERROR + 0x0006;
+        public static int PIERR_INVALID_COUNT = PIERR_COMMAND_ERROR + 0x0007;
+        public static int PIERR_COMMENT_CMD = PIERR_COMMAND_ERROR + 0x0008;
+        public static int PIERR_INVALID_SIZE_PARAM = PIERR_COMMAND_ERROR + 0x0009;
+        public static int PIERR_FWCMD_NOT_SUPPORTED = PIERR_COMMAND_ERROR + 0x0010;
+        public static int PIERR_CMD_NOT_SUPPORTED_IN_MAITENANCE = PIERR_COMMAND_ERROR + 0x0011;
+        public static int PIERR_UNKNOWN_HOST_INTERFACE_TYPE = PIERR_COMMAND_ERROR + 0x0020;
+        public static int PIERR_UNKNOWN_DEVICE_INTERFACE_TYPE = PIERR_COMMAND_ERROR + 0x0021;
+
+        //0x1000 i2api
+        public static int PIERR_I2API_INITIALIED = PIERR_I2API_ERROR + 0x0000;
+        public static int PIERR_I2API_NOT_INITIALIZED = PIERR_I2API_ERROR + 0x0001;
+        public static int PIERR_I2API_INVALID_VERSION = PIERR_I2API_ERROR + 0x0002;
+        public static int PIERR_I2API_PLUGINS_NOT_AVAILABLE = PIERR_I2API_ERROR + 0x0003;
+        public static int PIERR_I2API_PLUGIN_LOAD_FAILED = PIERR_I2API_ERROR + 0x0004;
+        public static int PIERR_I2API_GET_PLUGINAPI_FAILED = PIERR_I2API_ERROR + 0x0005;
+        public static int PIERR_I2API_INVALID_PLUGIN_INDEX = PIERR_I2API_ERROR + 0x0006;
+        public static int PIERR_I2API_DISCOVER_IN_PROGRESS = PIERR_I2API_ERROR + 0x0010;
+        public static int PIERR_I2API_PLUGIN_SPECIFIC_ERROR = PIERR_I2API_ERROR + 0x0100;
+
+        // 0x1000 i2ipc
+        public static int PIERR_I2IPC_NO_MESSAGE = PIERR_I2API_PLUGIN_SPECIFIC_ERROR + 0x0000;
+        public static int PIERR_I2IPC_INVALID_MESSAGE = PIERR_I2API_PLUGIN_SPECIFIC_ERROR + 0x0001;
+        public static int PIERR_I2IPC_MESSAGE_TIMEOUT = PIERR_I2API_PLUGIN_SPECIFIC_ERROR + 0x0002;
+        public static int PIERR_I2IPC_PENDING = PIERR_I2API_PLUGIN_SPECIFIC_ERROR + 0x0003;
+        public static int PIERR_I2IPC_FAIL = PIERR_I2API_PLUGIN_SPECIFIC_ERROR + 0x0004;
+        public static int PIERR_I2IPC_COMM_ERROR = PIERR_I2API_PLUGIN_SPECIFIC_ERROR + 0x0005;
+        public static int PIERR_I2IPC_MSGQ_NOT_FOUND = PIERR_I2API_PLUGIN_SPECIFIC_ERROR + 0x0006;
+        public static int PIERR_I2IPC_I2_RESTARTED = PIERR_I2API_PLUGIN_SPECIFIC_ERROR + 0x0007;
+
+        // 0x1000 i2API
+        public static int PIERR_I2API_NO_EVENT_SUBSCRIPTION = PIERR_I2API_PLUGIN_SPECIFIC_ERROR + 0x0010;
+        public static int PIERR_I2SYNC_ERROR = PIERR_I2API_ERROR + 0x0500;
+        public static int PIERR_I2SYNC_INVALID_MSG = PIERR_I2SYNC_ERROR + 0x0000;
+        public static int PIERR_I2SYNC_INVALID_MSG_REQ_GRP = PIERR_I2SYNC_ERROR + 0x0001;
+        public static int PIERR_I2SYNC_INVALID_MSG_REQ_ID = PIERR_I2SYNC_ERROR + 0x0002;
+        public static int PIERR_I2SYNC_MSG_PENDING = PIERR_I2SYNC_ERROR + 0x0003;
+
+        public static int PIERR_I2SYNC_CONN_BROKEN = PIERR_I2SYNC_ERROR + 0x0004;
+        public static int PIERR_I2SYNC_REQHNDLR_NEW_ERROR = PIERR_I2SYNC_ERROR + 0x0005;
+        public static int PIERR_I2SYNC_REQHNDLR_NEW_SUCCESS = PIERR_I2SYNC_ERROR + 0x0006;
+        public static int PIERR_I2SYNC_MSG_TIMEOUT = PIERR_I2SYNC_ERROR + 0x0007;
+        public static int PIERR_I2SYNC_NOT_INITIALIZED = PIERR_I2SYNC_ERROR + 0x0008;
+        public static int PIERR_I2SYNC_INIT_IN_PROGRESS = PIERR_I2SYNC_ERROR + 0x0009;
+
+        //0x2000 CommandLineAPI
+        public static int PIERR_LOGOUT_REQUIRED = PIERR_CLI_ERROR + 0x0000;
+        public static int PIERR_LINE_TOO_LONG = PIERR_CLI_ERROR + 0x0001;
+        public static int PIERR_MORE_CANCELED = PIERR_CLI_ERROR + 0x0002;
+        public static int PIERR_CLI_TOO_MANY_OPTIONS = PIERR_CLI_ERROR + 0x0003;
+        public static int PIERR_CLI_TERMINATED = PIERR_CLI_ERROR + 0x0004;
+
+        public static int PIERR_INVALID_ACTION = PIERR_CLI_ERROR + 0x0010;
+        public static int PIERR_ACTION_NOT_APPLY = PIERR_CLI_ERROR + 0x0011;
+        public static int PIERR_INVALID_OPTION = PIERR_CLI_ERROR + 0x0012;
+        public static int PIERR_INVALID_SETTING = PIERR_CLI_ERROR + 0x0013;
+        public static int PIERR_SETTING_TOO_LONG = PIERR_CLI_ERROR + 0x0014;
+        public static int PIERR_MISSING_QUOTE = PIERR_CLI_ERROR + 0x0015;
+        public static int PIERR_SETTING_EMPTY = PIERR_CLI_ERROR + 0x0016;
+
+        public static int PIERR_INVALID_BGA_RATE = PIERR_CLI_ERROR + 0x0030;
+        public static int PIERR_INVALID_IP = PIERR_CLI_ERROR + 0x0031;
+        public static int PIERR_INVALID_DATE = PIERR_CLI_ERROR + 0x0032;
+        public static int PIERR_INVALID_TIME = PIERR_CLI_ERROR + 0x0033;
+        public static int PIERR_INVALID_ALIAS = PIERR_CLI_ERROR + 0x0034;
+        public static int PIERR_INVALID_INTEGER = PIERR_CLI_ERROR + 0x0035;
+
+        public static int PIERR_CLU_HELP_NOT_FOUND = PIERR_CLI_ERROR + 0x0040;
+
+        // 0x4000 DeviceSubsysAPI
+        public static int PIERR_DEVICE_NOT_FOUND = PIERR_DEVICE_ERROR + 0x0000;
+        public static int PIERR_INVALID_DEVICE_ID = PIERR_DEVICE_ERROR + 0x0001;
+        public static int PIERR_DUP_DEVICE_ID = PIERR_DEVICE_ERROR + 0x0002;
+
+        public static int PIERR_SUBSYS_NOT_FOUND = PIERR_DEVICE_ERROR + 0x0008;
+        public static int PIERR_INVALID_SUBSYS_PATH_ID = PIERR_DEVICE_ERROR + 0x0009;
+
+        public static int PIERR_CTRL_NOT_FOUND = PIERR_DEVICE_ERROR + 0x0010;
+        public static int PIERR_INVALID_CTRL_ID = PIERR_DEVICE_ERROR + 0x0011;
+        public static int PIERR_DUP_CTRL_ID = PIERR_DEVICE_ERROR + 0x0012;
+        public static int PIERR_INVALID_CTRL_DEBUG_LEVEL = PIERR_DEVICE_ERROR + 0x0013;
+        public static int PIERR_CTRL_MAINTENANCE = PIERR_DEVICE_ERROR + 0x0014;
+
+        public static int PIERR_PHYDRV_NOT_FOUND = PIERR_DEVICE_ERROR + 0x0020;
+        public static int PIERR_PHYDRV_IN_USE = PIERR_DEVICE_ERROR + 0x0021;
+        public static int PIERR_PHYDRV_OUT_OF_SPACE = PIERR_DEVICE_ERROR + 0x0022;
+        public static int PIERR_INVALID_PHYDRV_ID = PIERR_DEVICE_ERROR + 0x0023;
+        public static int PIERR_DUP_PHYDRV_ID = PIERR_DEVICE_ERROR + 0x0024;
+        public static int PIERR_PHYDRV_PFA = PIERR_DEVICE_ERROR + 0x0025;
+        public static int PIERR_PHYDRV_STALE = PIERR_DEVICE_ERROR + 0x0026;
+        public static int PIERR_INVALID_DRIVE_TYPE = PIERR_DEVICE_ERROR + 0x0027;
+        public static int PIERR_PHYDRV_NOT_DEAD = PIERR_DEVICE_ERROR + 0x0028;
+        public static int PIERR_PHYDRV_NOT_ACCESSIBLE = PIERR_DEVICE_ERROR + 0x0029;
+        public static int PIERR_PHYDRV_NOT_SPINUP = PIERR_DEVICE_ERROR + 0x002A;
+
+        public static int PIERR_LOGDRV_NOT_FOUND = PIERR_DEVICE_ERROR + 0x0030;
+        public static int PIERR_INVALID_LOGDRV_ID = PIERR_DEVICE_ERROR + 0x0031;
+        public static int PIERR_DUP_LOGDRV_ID = PIERR_DEVICE_ERROR + 0x0032;
+        public static int PIERR_NAS_LD_ILLEGAL_OPERATION = PIERR_DEVICE_ERROR + 0x0033;
+        public static int PIERR_NAS_LD_CANNOT_INIT = PIERR_DEVICE_ERROR + 0x0034;
+        public static int PIERR_NAS_LD_UMOUNT_FAIL =   PIERR_DEVICE_ERROR + 0x0035;
+        public static int PIERR_PAGEFILE_LD_CANNOT_INIT = PIERR_DEVICE_ERROR + 0x0036;
+
+        public static int PIERR_DSKARR_NOT_FOUND = PIERR_DEVICE_ERROR + 0x0040;
+        public static int PIERR_INVALID_DSKARR_ID = PIERR_DEVICE_ERROR + 0x0041;
+        public static int PIERR_DUP_DSKARR_ID = PIERR_DEVICE_ERROR + 0x0042;
+        public static int PIERR_INVALID_DSKARR_DRV_SEQNUM = PIERR_DEVICE_ERROR + 0x0043;
+
+        public static int PIERR_SPARE_NOT_FOUND = PIERR_DEVICE_ERROR + 0x0044;
+        public static int PIERR_INVALID_SPARE_ID = PIERR_DEVICE_ERROR + 0x0045;
+        public static int PIERR_DUP_SPARE_ID = PIERR_DEVICE_ERROR + 0x0046;
+        public static int PIERR_DSKARR_CONDITION_NORMAL = PIERR_DEVICE_ERROR + 0x0047;
+        public static int PIERR_DSKARR_CANNOT_BE_DELETED = PIERR_DEVICE_ERROR + 0x0048;
+        public static int PIERR_DSKARR_CANNOT_DELETE_PAGEFILE = PIERR_DEVICE_ERROR + 0x0049;
+
+        public static int PIERR_ISCSI_PORT_NOT_FOUND = PIERR_DEVICE_ERROR + 0x0050;
+        public static int PIERR_MGMT_PORT_NOT_FOUND = PIERR_DEVICE_ERROR + 0x0051;
+        public static int PIERR_INVALID_PORT_ID = PIERR_DEVICE_ERROR + 0x0052;
+
+        public static int PIERR_INVALID_ENCLOSURE_ID = PIERR_DEVICE_ERROR + 0x0053;
+        public static int PIERR_INVALID_BATTERY_ID = PIERR_DEVICE_ERROR + 0x0054;
+
+        public static int PIERR_INVALID_NODE_ID = PIERR_DEVICE_ERROR + 0x0055;
+        public static int PIERR_INVALID_SESS_ID = PIERR_DEVICE_ERROR + 0x0056;
+        public static int PIERR_INVALID_FRU_ID = PIERR_DEVICE_ERROR + 0x0057;
+        public static int PIERR_INVALID_FRU_TYPE = PIERR_DEVICE_ERROR + 0x0058;
+        public static int PIERR_INVALID_ENCLOSURE_TYPE = PIERR_DEVICE_ERROR + 0x0059;
+
+        public static int PIERR_INITIATOR_NOT_FOUND = PIERR_DEVICE_ERROR + 0x0060;
+        public static int PIERR_INVALID_INITIATOR_INDEX = PIERR_DEVICE_ERROR + 0x0061;
+        public static int PIERR_DUP_INITIATOR_INDEX = PIERR_DEVICE_ERROR + 0x62;
+        public static int PIERR_INVALID_TARGET_INDEX = PIERR_DEVICE_ERROR + 0x63;
+
+        public static int PIERR_LMM_NOT_FOUND = PIERR_DEVICE_ERROR + 0x0070;
+        public static int PIERR_INVALID_LMM_INDEX = PIERR_DEVICE_ERROR + 0x0071;
+        public static int PIERR_INVALID_LUN_VALUE = PIERR_DEVICE_ERROR + 0x0072;
+        public static int PIERR_DUP_LMM_INDEX = PIERR_DEVICE_ERROR + 0x0073;
+        public static int PIERR_DUP_LUN_VALUE = PIERR_DEVICE_ERROR + 0x0074;
+
+        // 0x8000 ConfigurationAPI
+        public static int PIERR_LIMIT_LOGDRV_PER_DSKARR = PIERR_CONFIG_ERROR + 0x0000;
+        public static int PIERR_LIMIT_PHYDRV_PER_DSKARR = PIERR_CONFIG_ERROR + 0x0001;
+        public static int PIERR_LIMIT_LOGDRV_PER_CTRL = PIERR_CONFIG_ERROR + 0x0002;
+        public static int PIERR_LIMIT_DSKARR_PER_DSPARE = PIERR_CONFIG_ERROR + 0x0003;
+        public static int PIERR_LIMIT_DSPARE_PER_DSKARR = PIERR_CONFIG_ERROR + 0x0004;
+        public static int PIERR_LIMIT_FRAGMENT_PER_DSKARR = PIERR_CONFIG_ERROR + 0x0005;
+        public static int PIERR_LIMIT_LOGDRV_PER_NAS = PIERR_CONFIG_ERROR + 0x0006;
+
+        public static int PIERR_INVALID_DSKARR_FOR_GSPARE = PIERR_CONFIG_ERROR + 0x0010;
+        public static int PIERR_NO_DSKARR_FOR_DSPARE = PIERR_CONFIG_ERROR + 0x0011;
+        public static int PIERR_INVALID_SIZE = PIERR_CONFIG_ERROR + 0x0012;
+        public static int PIERR_INVALID_STRIPESIZE = PIERR_CONFIG_ERROR + 0x0013;
+        public static int PIERR_IMPOSSIBLE_RAID_LEVEL = PIERR_CONFIG_ERROR + 0x0014;
+        public static int PIERR_INVALID_RAID_LEVEL = PIERR_CONFIG_ERROR + 0x0015;
+        public static int PIERR_INVALID_AXLE = PIERR_CONFIG_ERROR + 0x0016;
+        public static int PIERR_INVALID_WRITE_POLICY = PIERR_CONFIG_ERROR + 0x0017;
+        public static int PIERR_INVALID_READ_POLICY = PIERR_CONFIG_ERROR + 0x0018;
+        public static int PIERR_INVALID_LOGDRV_DEF = PIERR_CONFIG_ERROR + 0x0019;
+        public static int PIERR_INVALID_SECTOR_SIZE = PIERR_CONFIG_ERROR + 0x001A;
+        public static int PIERR_SECTOR_GREATER_THAN_STRIPE = PIERR_CONFIG_ERROR + 0x001B;
+        public static int PIERR_INVALID_R5_ALGORITHM = PIERR_CONFIG_ERROR + 0x001C;
+        public static int PIERR_DSPARE_SIZE_TOO_SMALL = PIERR_CONFIG_ERROR + 0x001D;
+
+        public static int PIERR_DSKARR_OUT_OF_SPACE = PIERR_CONFIG_ERROR + 0x0020;
+        public static int PIERR_FRAGMENT_SIZE_TOO_SMALL = PIERR_CONFIG_ERROR + 0x0021;
+        public static int PIERR_INVALID_PAGE_CODE = PIERR_CONFIG_ERROR + 0x0022;
+        public static int PIERR_SETTINGS_NO_CHANGE = PIERR_CONFIG_ERROR + 0x0030;
+
+        public static int PIERR_MIGRATION_IMPOSSIBLE = PIERR_CONFIG_ERROR + 0x0040;
+        public static int PIERR_NO_LOGDRV_IN_ARRAY = PIERR_CONFIG_ERROR + 0x0041;
+        public static int PIERR_MIGRATION_RAID6_NOT_SUPPORTED = PIERR_CONFIG_ERROR + 0x0042;
+        public static int PIERR_MIGRATION_ARRAY_DEGRADED = PIERR_CONFIG_ERROR + 0x0043;
+        public static int PIERR_MIGRATION_BGA_RUNNING = PIERR_CONFIG_ERROR + 0x0044;
+        public static int PIERR_MIGRATION_ARRAY_OFFLINE = PIERR_CONFIG_ERROR + 0x0045;
+        public static int PIERR_MIGRATION_ARRAY_INCOMPLETE = PIERR_CONFIG_ERROR + 0x0046;
+        public static int PIERR_MIGRATION_ARRAY_TRANSPORT_READY = PIERR_CONFIG_ERROR + 0x0047;
+        public static int PIERR_MIGRATION_LOGDRV_NOT_OK = PIERR_CONFIG_ERROR + 0x0048;
+        public static int PIERR_MIGRATION_RAID6_OCE_NOT_SUPPORTED = PIERR_CONFIG_ERROR + 0x0049;
+        public static int PIERR_MIGRATION_RAID6_RLM_NOT_SUPPORTED = PIERR_CONFIG_ERROR + 0x004A;
+        public static int PIERR_MIGRATION_NOT_START_RAID6_LOGDRV = PIERR_CONFIG_ERROR + 0x004B;
+
+        public static int PIERR_FLASH_NOT_READY = PIERR_CONFIG_ERROR + 0x0050;
+        public static int PIERR_FLASH_TRANSFER_ERROR = PIERR_CONFIG_ERROR + 0x0051;
+        public static int PIERR_FLASH_TRANSFER_TIMEOUT = PIERR_CONFIG_ERROR + 0x0052;
+        public static int PIERR_FLASH_TRANSFER_FILE_NOT_FOUND = PIERR_CONFIG_ERROR + 0x0053;
+        public static int PIERR_FLASH_FLASH_ERROR = PIERR_CONFIG_ERROR + 0x0054;
+        public static int PIERR_INVALID_FLASH_IMG = PIERR_CONFIG_ERROR + 0x0055;
+        public static int PIERR_INVALID_FLASH_IMG_SEP = PIERR_CONFIG_ERROR + 0x0056;
+        public static int PIERR_FLASH_ABORTED_FAILOVER = PIERR_CONFIG_ERROR + 0x0057;
+        public static int PIERR_FLASH_UPDATE_IN_PROGRESS = PIERR_CONFIG_ERROR + 0x0058;
+        public static int PIERR_FLASH_IMG_CRC_ERROR = PIERR_CONFIG_ERROR + 0x0059;
+
+        public static int PIERR_NAS_LOGDRV_SIZE_TOO_SMALL = PIERR_CONFIG_ERROR + 0x0060;
+        public static int PIERR_NAS_LOGDRV_SIZE_TOO_BIG = PIERR_CONFIG_ERROR + 0x0061;
+        public static int PIERR_NAS_LOGDRV_INVALID_MOUNT_POINT = PIERR_CONFIG_ERROR + 0x0062;
+
+        // 0x010000 bga
+        public static int PIERR_BGA_INACTIVE = PIERR_BGA_ERROR + 0x0000;
+        public static int PIERR_BGA_DELETE_ERROR = PIERR_BGA_ERROR + 0x0001;
+        public static int PIERR_BGA_ADD_ERROR = PIERR_BGA_ERROR + 0x0002;
+
+        // 0x012000 NTP
+        public static int PIERR_SERVICE_NTP_ERROR = PIERR_SERVICE_ERROR + 0x0000;
+        public static int PIERR_SERVICE_NTP_DISABLED = PIERR_SERVICE_NTP_ERROR + 0x0000;
+        public static int PIERR_SERVICE_NTP_NONE_TIMESERVER = PIERR_SERVICE_NTP_ERROR + 0x0001;
+        public static int PIERR_SERVICE_NTP_NTPDATE_FAIL = PIERR_SERVICE_NTP_ERROR + 0x0002;
+        public static int PIERR_SERVICE_NTP_EXECUTE_FAIL = PIERR_SERVICE_NTP_ERROR + 0x0003;
+        public static int PIERR_SERVICE_NTP_TESTSERVER_FAIL = PIERR_SERVICE_NTP_ERROR + 0x0004;
+
+        // 0x012000 Email
+        public static int PIERR_SERVICE_EMAIL_INVALID_ADDR = PIERR_SERVICE_ERROR + 0x0005;
+
+        // 0x020000 EventMessage
+        public static int PIERR_EVENT_NOT_FOUND = PIERR_EVENT_ERROR + 0x0000;
+        public static int PIERR_INVALID_EVENT_LOCATION = PIERR_EVENT_ERROR + 0x0001;
+        public static int PIERR_EVENT_ID_OUTOFRANGE = PIERR_EVENT_ERROR + 0x0002;
+        public static int PIERR_EVENT_EMPTY_STRING = PIERR_EVENT_ERROR + 0x0003;
+        public static int PIERR_EVENT_STRLENGTH_TOOLONG = PIERR_EVENT_ERROR + 0x0004;
+        public static int PIERR_EVENT_DUPLICATED = PIERR_EVENT_ERROR + 0x0005;
+        public static int PIERR_EVENT_TOTAL_EXCEED_MAX = PIERR_EVENT_ERROR + 0x0006;
+        public static int PIERR_EVENT_NEW_EVENT = PIERR_EVENT_ERROR + 0x0007;
+        public static int PIERR_EVENT_MISSING_EVENT = PIERR_EVENT_ERROR + 0x0008;
+        public static int PIERR_EVENT_DUPLICATE_SEVERITY = PIERR_EVENT_ERROR + 0x0009;
+        public static int PIERR_EVENT_DUPLICATE_CLASS = PIERR_EVENT_ERROR + 0x000A;
+        public static int PIERR_EVENT_DUPLICATE_LOGLOCATION = PIERR_EVENT_ERROR + 0x000B;
+        public static int PIERR_EVENT_LINE_BREAK = PIERR_EVENT_ERROR + 0x000C;
+        public static int PIERR_EVENT_NOTIFY_NOT_INITIALIZED = PIERR_EVENT_ERROR + 0x000D;
+
+        // 0x040000 SchduleAPI
+        public static int PIERR_LIMIT_SCHEDULES = PIERR_SCHEDULE_ERROR + 0x0000;
+        public static int PIERR_SCHEDULE_NOT_FOUND = PIERR_SCHEDULE_ERROR + 0x0001;
+        public static int PIERR_END_OF_SCHEDULE = PIERR_SCHEDULE_ERROR + 0x0002;
+        public static int PIERR_EXIST_SCHEDULE_ON_DEVICE = PIERR_SCHEDULE_ERROR + 0x0010;
+        public static int PIERR_INVALID_SCHEDULE_TYPE = PIERR_SCHEDULE_ERROR + 0x0011;
+        public static int PIERR_INVALID_SCHEDULE = PIERR_SCHEDULE_ERROR + 0x0012;
+
+        // 0x080000 XMLParser
+        public static int PIERR_XMLPARSER_PARSE_ERROR = PIERR_XMLPARSER_ERROR + 0x0000;
+        public static int PIERR_XMLPARSER_NOSUCH_FILETYPE = PIERR_XMLPARSER_ERROR + 0x0001;
+        public static int PIERR_XML_VALID_ERROR = PIERR_XMLPARSER_ERROR + 0x0002;
+
+        // 0x100000 CIM
+        public static int PIERR_CIM_EXCEPTION = PIERR_CIM_ERROR + 0x0000;
+
+        // 0x030000 FS umount unplug
+        public static int PIERR_FS_UNMOUNT = PIERR_FILESYSTEM_ERROR + 0x1000;
+        public static int PIERR_FS_FORMAT = PIERR_FILESYSTEM_ERROR + 0x2000;
+
+        public static int PIERR_FS_UNMOUNT_LD_NOT_FOUND = PIERR_FS_UNMOUNT;
+        public static int PIERR_FS_UNMOUNT_VOLUME_FAIL = PIERR_FS_UNMOUNT + 0x0001;
+        public static int PIERR_FS_UNMOUNT_INVALID_SAS_ADDR = PIERR_FS_UNMOUNT + 0x0002;
+        public static int PIERR_FS_UNMOUNT_EXEC_FAIL = PIERR_FS_UNMOUNT + 0x0003;
+
+        public static int PIERR_FS_FORMAT_LD_NOT_FOUND =  PIERR_FS_FORMAT;
+        public static int PIERR_FS_FORMAT_IN_PROCESS =  PIERR_FS_FORMAT + 0x0001;
+        public static int PIERR_FS_FORMAT_FAIL =  PIERR_FS_FORMAT + 0x0002;
+        public static int PIERR_FS_FORMAT_UNMOUNT_FAIL =  PIERR_FS_FORMAT + 0x0003;
+        public static int PIERR_FS_FORMAT_EXEC_FAIL =  PIERR_FS_FORMAT + 0x0004;
+        public static int PIERR_FS_FORMAT_INVALID_PARAMS =  PIERR_FS_FORMAT + 0x0005;
+        public static int PIERR_FS_FORMAT_INVALID_SAS_ADDR =  PIERR_FS_FORMAT + 0x0006;
+        public static int PIERR_FS_FORMAT_INVALID_NAME_OR_SIZE =  PIERR_FS_FORMAT + 0x0007;
+
+        // 0x200000 DiskUtilityAPI
+        public static int PIERR_DISKUTIL_NOT_INITIALIZED = PIERR_DISKUTIL_ERROR + 0x0000;
+
+        // Pierr_gui_error
+        public static int PIERR_GET_EXPORT_RESULT_ERROR = (PIERR_GUI_ERROR + 0x0010);
+        public static int PIERR_GUI_SN_EXIST = (PIERR_GUI_ERROR + 0x0011);
+        public static int PIERR_GUI_SN_NOT_FOUND = (PIERR_GUI_ERROR + 0x0012);
+        public static int PIERR_GUI_INVALID_USER = (PIERR_GUI_ERROR + 0x0013);
+        public static int PIERR_GUI_USER_EXIST = (PIERR_GUI_ERROR + 0x0014);
+        public static int PIERR_GUI_UPGRADE_LICENSE_NOT_AVAILABLE = (PIERR_GUI_ERROR + 0x0015);
+        public static int PIERR_GUI_CRM_SERVER_NOT_AVAILABLE = (PIERR_GUI_ERROR + 0x0016);
+        public static int PIERR_GUI_CRM_PRODUCT_NOT_REGISTERED = (PIERR_GUI_ERROR + 0x0017);
+
+        // CURL Errors
+        public static int PIERR_CURLE_ERROR = PIERR_GUI_ERROR + 0x010000;
+        public static int PIERR_CURLE_UNSUPPORTED_PROTOCOL = PIERR_CURLE_ERROR + 0x0001;
+        public static int PIERR_CURLE_FAILED_INIT = PIERR_CURLE_ERROR + 0x0002;
+        public static int PIERR_CURLE_URL_MALFORMAT = PIERR_CURLE_ERROR + 0x0003;
+        public static int PIERR_CURLE_NOT_BUILT_IN = PIERR_CURLE_ERROR + 0x0004;
+        public static int PIERR_CURLE_COULDNT_RESOLVE_PROXY = PIERR_CURLE_ERROR + 0x0005;
+        public static int PIERR_CURLE_COULDNT_RESOLVE_HOST = PIERR_CURLE_ERROR + 0x0006;
+        public static int PIERR_CURLE_COULDNT_CONNECT = PIERR_CURLE_ERROR + 0x0007;
+        public static int PIERR_CURLE_REMOTE_ACCESS_DENIED = PIERR_CURLE_ERROR + 0x0009;
+        public static int PIERR_CURLE_PARTIAL_FILE = PIERR_CURLE_ERROR + 0x0012;
+        public static int PIERR_CURLE_QUOTE_ERROR = PIERR_CURLE_ERROR + 0x0015;
+        public static int PIERR_CURLE_HTTP_RETURNED_ERROR = PIERR_CURLE_ERROR + 0x0016;
+        public static int PIERR_CURLE_WRITE_ERROR = PIERR_CURLE_ERROR + 0x0017;
+        public static int PIERR_CURLE_UPLOAD_FAILED = PIERR_CURLE_ERROR + 0x0019;
+        public static int PIERR_CURLE_READ_ERROR = PIERR_CURLE_ERROR + 0x001A;
+        public static int PIERR_CURLE_OUT_OF_MEMORY = PIERR_CURLE_ERROR + 0x001B;
+        public static int PIERR_CURLE_OPERATION_TIMEDOUT = PIERR_CURLE_ERROR + 0x001C;
+        public static int PIERR_CURLE_RANGE_ERROR = PIERR_CURLE_ERROR + 0x0021;
+        public static int PIERR_CURLE_HTTP_POST_ERROR = PIERR_CURLE_ERROR + 0x0022;
+        public static int PIERR_CURLE_SSL_CONNECT_ERROR = PIERR_CURLE_ERROR + 0x0023;
+        public static int PIERR_CURLE_BAD_DOWNLOAD_RESUME = PIERR_CURLE_ERROR + 0x0024;
+        public static int PIERR_CURLE_FILE_COULDNT_READ_FILE = PIERR_CURLE_ERROR + 0x0025;
+        public static int PIERR_CURLE_LDAP_CANNOT_BIND = PIERR_CURLE_ERROR + 0x0026;
+        public static int PIERR_CURLE_LDAP_SEARCH_FAILED = PIERR_CURLE_ERROR + 0x0027;
+        public static int PIERR_CURLE_FUNCTION_NOT_FOUND = PIERR_CURLE_ERROR + 0x0029;
+        public static int PIERR_CURLE_ABORTED_BY_CALLBACK = PIERR_CURLE_ERROR + 0x002A;
+        public static int PIERR_CURLE_BAD_FUNCTION_ARGUMENT = PIERR_CURLE_ERROR + 0x002B;
+        public static int PIERR_CURLE_INTERFACE_FAILED = PIERR_CURLE_ERROR + 0x002D;
+        public static int PIERR_CURLE_TOO_MANY_REDIRECTS = PIERR_CURLE_ERROR + 0x002F;
+        public static int PIERR_CURLE_UNKNOWN_OPTION = PIERR_CURLE_ERROR + 0x0030;
+        public static int PIERR_CURLE_PEER_FAILED_VERIFICATION = PIERR_CURLE_ERROR + 0x0033;
+        public static int PIERR_CURLE_GOT_NOTHING = PIERR_CURLE_ERROR + 0x0034;
+        public static int PIERR_CURLE_SSL_ENGINE_NOTFOUND = PIERR_CURLE_ERROR + 0x0035;
+        public static int PIERR_CURLE_SSL_ENGINE_SETFAILED = PIERR_CURLE_ERROR + 0x0036;
+        public static int PIERR_CURLE_SEND_ERROR = PIERR_CURLE_ERROR + 0x0037;
+        public static int PIERR_CURLE_RECV_ERROR = PIERR_CURLE_ERROR + 0x0038;
+        public static int PIERR_CURLE_SSL_CERTPROBLEM = PIERR_CURLE_ERROR + 0x003A;
+        public static int PIERR_CURLE_SSL_CIPHER = PIERR_CURLE_ERROR + 0x003B;
+        public static int PIERR_CURLE_SSL_CACERT = PIERR_CURLE_ERROR + 0x003C;
+        public static int PIERR_CURLE_BAD_CONTENT_ENCODING = PIERR_CURLE_ERROR + 0x003D;
+        public static int PIERR_CURLE_LDAP_INVALID_URL = PIERR_CURLE_ERROR + 0x003E;
+        public static int PIERR_CURLE_FILESIZE_EXCEEDED = PIERR_CURLE_ERROR + 0x003F;
+        public static int PIERR_CURLE_USE_SSL_FAILED = PIERR_CURLE_ERROR + 0x0040;
+        public static int PIERR_CURLE_SEND_FAIL_REWIND = PIERR_CURLE_ERROR + 0x0041;
+        public static int PIERR_CURLE_SSL_ENGINE_INITFAILED = PIERR_CURLE_ERROR + 0x0042;
+        public static int PIERR_CURLE_LOGIN_DENIED = PIERR_CURLE_ERROR + 0x0043;
+        public static int PIERR_CURLE_REMOTE_DISK_FULL = PIERR_CURLE_ERROR + 0x0046;
+        public static int PIERR_CURLE_REMOTE_FILE_EXISTS = PIERR_CURLE_ERROR + 0x0049;
+        public static int PIERR_CURLE_CONV_FAILED = PIERR_CURLE_ERROR + 0x004B;
+        public static int PIERR_CURLE_CONV_REQD = PIERR_CURLE_ERROR + 0x004C;
+        public static int PIERR_CURLE_SSL_CACERT_BADFILE = PIERR_CURLE_ERROR + 0x004D;
+        public static int PIERR_CURLE_REMOTE_FILE_NOT_FOUND = PIERR_CURLE_ERROR + 0x004E;
+        public static int PIERR_CURLE_SSL_SHUTDOWN_FAILED = PIERR_CURLE_ERROR + 0x0050;
+        public static int PIERR_CURLE_AGAIN = PIERR_CURLE_ERROR + 0x0051;
+        public static int PIERR_CURLE_SSL_CRL_BADFILE = PIERR_CURLE_ERROR + 0x0052;
+        public static int PIERR_CURLE_SSL_ISSUER_ERROR = PIERR_CURLE_ERROR + 0x0053;
+        public static int PIERR_CURLE_CHUNK_FAILED = PIERR_CURLE_ERROR + 0x0058;
+        public static int PIERR_CURLE_NO_CONNECTION_AVAILABLE = PIERR_CURLE_ERROR + 0x0059;
+
+        // Export
+        public static int PIERR_EXPORT_ARRAY_ERROR=(PIERR_EXPORT_ERROR + 0x0001);
+
+        // JBOD API + ERROR
+        public static int PIERR_JBOD_DEVICE_NOT_FOUND = PIERR_JBODAPI_ERROR + 0x0001;
+        public static int PIERR_JBOD_IOREG_DATA_NOT_FOUND = PIERR_JBODAPI_ERROR + 0x0002;
+        public static int PIERR_JBOD_GET_SENSORDATA_FAIL = PIERR_JBODAPI_ERROR + 0x0003;
+        public static int PIERR_JBOD_GET_HDSLOT_FAIL = PIERR_JBODAPI_ERROR + 0x0004;
+        public static int PIERR_JBOD_GET_VPD_FAIL = PIERR_JBODAPI_ERROR + 0x0005;
+        public static int PIERR_JBOD_SET_VPD_FAIL = PIERR_JBODAPI_ERROR + 0x0006;
+        public static int PIERR_JBOD_SET_LED_FAIL = PIERR_JBODAPI_ERROR + 0x0007;
+        public static int PIERR_JBOD_UPGRADE_LPC_FW_FAIL = PIERR_JBODAPI_ERROR + 0x0008;
+        public static int PIERR_JBOD_UPGRADE_LPC_FW_FILE_NOT_FOUND = PIERR_JBODAPI_ERROR + 0x0009;
+        public static int PIERR_JBOD_GET_UPGRADEFW_STATUS_FAIL = PIERR_JBODAPI_ERROR + 0x000A;
+        public static int PIERR_JBOD_INVALID_FILE = PIERR_JBODAPI_ERROR + 0x000B;
+        // for macOS
+        public static int PIERR_JBOD_CHECK_VOLUME_EXEC_FAIL = PIERR_JBODAPI_ERROR + 0x0064;
+        public static int PIERR_JBOD_CHECK_VOLUME_IN_USE = PIERR_JBODAPI_ERROR + 0x0065;
+        public static int PIERR_JBOD_DYLIB_OPEN_FAIL = PIERR_JBODAPI_ERROR + 0x0066;
+        public static int PIERR_JBOD_HDD_SMART_READ_FAIL = PIERR_JBODAPI_ERROR + 0x0067;
+        public static int PIERR_JBOD_WWID_WRITE_FAIL = PIERR_JBODAPI_ERROR + 0x0068;
+        public static int PIERR_JBOD_LSI_FW_READ_FAIL = PIERR_JBODAPI_ERROR + 0x0069;
+        public static int PIERR_JBOD_LSI_FW_UPGRADE_FAIL = PIERR_JBODAPI_ERROR + 0x006A;
+        public static int PIERR_JBOD_LSI_BIOS_UPGRADE_FAIL = PIERR_JBODAPI_ERROR + 0x006B;
+        public static int PIERR_JBOD_LSI_BIOS_READ_FAIL = PIERR_JBODAPI_ERROR + 0x006C;
+
+        // J2 API + ERROR
+        public static int PIERR_J2_QUERY_INTERFACE_FAIL = (PIERR_JBODAPI_ERROR + 0x00C8);
+        public static int PIERR_J2_NOT_J2DEVICE = (PIERR_JBODAPI_ERROR + 0x00C9);
+        public static int PIERR_J2_CREATE_APPLE_RAID_FAIL = (PIERR_JBODAPI_ERROR + 0x00CA);
+        public static int PIERR_J2_DEVICE_NOT_FOUND = (PIERR_JBODAPI_ERROR + 0x00CB);
+        public static int PIERR_J2_IOREG_DATA_NOT_FOUND = (PIERR_JBODAPI_ERROR + 0x00CC);
+        public static int PIERR_J2_ENABLE_PASSWORD_FAIL = (PIERR_JBODAPI_ERROR + 0x00CD);
+        public static int PIERR_J2_DISABLE_PASSWORD_FAIL = (PIERR_JBODAPI_ERROR + 0x00CE);
+        public static int PIERR_J2_LOGIN_FAIL = (PIERR_JBODAPI_ERROR + 0x00CF);
+        public static int PIERR_J2_CHANGE_PASSWORD_FAIL = (PIERR_JBODAPI_ERROR + 0x00D0);
+        public static int PIERR_J2_RESET_PASSWORD_FAIL = (PIERR_JBODAPI_ERROR + 0x00D1);
+        public static int PIERR_J2_GET_PASSWORD_STATUS_FAIL = (PIERR_JBODAPI_ERROR + 0x00D2);
+        public static int PIERR_J2_GET_DEVICE_CHANNEL_COUNT_FAIL = (PIERR_JBODAPI_ERROR + 0x00D3);
+        public static int PIERR_J2_READ_HIDDEN_AREA_FAIL = (PIERR_JBODAPI_ERROR + 0x00D4);
+        public static int PIERR_J2_WRITE_HIDDEN_AREA_FAIL = (PIERR_JBODAPI_ERROR + 0x00D5);
+        public static int PIERR_J2_GET_POWER_CONSUMPTION_FAIL = (PIERR_JBODAPI_ERROR + 0x00D6);
+        public static int PIERR_J2_GET_LOG_INDEX_FAIL = (PIERR_JBODAPI_ERROR + 0x00D7);
+        public static int PIERR_J2_GET_LOG_DATA_FAIL = (PIERR_JBODAPI_ERROR + 0x00D8);
+        public static int PIERR_J2_CLEAR_LOG_INDEX_FAIL = (PIERR_JBODAPI_ERROR + 0x00D9);
+        public static int PIERR_J2_UPGRADE_FILE_NOT_FOUND = (PIERR_JBODAPI_ERROR + 0x00DA);
+        public static int PIERR_J2_FIRMWARE_VERSION_FAIL = (PIERR_JBODAPI_ERROR + 0x00DB);
+        public static int PIERR_J2_DYLIB_OPEN_FAIL = (PIERR_JBODAPI_ERROR + 0x00DC);
+        public static int PIERR_J2_IMPORT_DEVICE_FAIL = (PIERR_JBODAPI_ERROR + 0x00DD);
+
+    }
+}
