@@ -101,12 +101,12 @@ namespace StorageManager.Tests
         {
             using var svc = new Service();
             svc.Insert("E:", "1A2B3C4D");
-            WaitFor(() => svc.Log.Contains("OPAS process has exited."));
+            // the service logs the exit, then removes opas.run
+            WaitFor(() => svc.Log.Contains("OPAS process has exited.") && !File.Exists(svc.Tmp("opas.run")));
 
             Assert.Equal("1A2B3C4D", File.ReadAllText(svc.Tmp("OPAS_E.id")));
             Assert.Equal("E:", File.ReadAllText(svc.Tmp("opas.lock")));
             Assert.Contains("work E:", svc.OpasRuns);
-            Assert.False(File.Exists(svc.Tmp("opas.run")));
             svc.Stop();
         }
 
@@ -138,9 +138,9 @@ namespace StorageManager.Tests
             WaitFor(() => File.Exists(svc.Tmp("opas.run")));
 
             svc.Remove("E:");
-            WaitFor(() => svc.Log.Contains("OPAS is still running..."));
+            // the service logs it, then deletes the id file
+            WaitFor(() => svc.Log.Contains("OPAS is still running...") && !File.Exists(svc.Tmp("OPAS_E.id")));
             Assert.True(File.Exists(svc.Tmp("opas.lock")));
-            Assert.False(File.Exists(svc.Tmp("OPAS_E.id")));
 
             WaitFor(() => svc.OpasRuns.Contains("clean"));
             Assert.False(File.Exists(svc.Tmp("opas.lock")));
