@@ -7,7 +7,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 namespace i2_API_CSWrapper
 {
-    public class i2_API_CSWrapper
+    public partial class i2_API_CSWrapper
     {
         // System constants
         public const int MONTHLY_DAY_PATTERN_DAY = 0;

@@ -2,7 +2,7 @@ using System;
 
 namespace i2_API_CSWrapper
 {
-    public class Decode
+    public partial class Decode
     {
         public static opstatus_info[] ls_oiOpStatusInfo =
         {

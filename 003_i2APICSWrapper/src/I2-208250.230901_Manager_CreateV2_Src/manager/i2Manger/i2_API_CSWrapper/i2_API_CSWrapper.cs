@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace i2_API_CSWrapper
 {
-    public class i2_API_CSWrapper
+    public partial class i2_API_CSWrapper
     {
         /****************************************************************************** 
         * structure used to get the controller information page 2                     *
