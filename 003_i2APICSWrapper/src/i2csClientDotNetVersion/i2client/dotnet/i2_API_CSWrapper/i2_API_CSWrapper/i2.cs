@@ -35,7 +35,10 @@ namespace i2_API_CSWrapper
         public enum DataType
         {
             LoginStatus, Subsystem, Controller, Enclosure, PhysicalDrive, DiskArray, LogicalDrive, SpareDrive,
-            User, Service, Network,  Event, All
+            User, Service, Network,  Event, All,
+            // the names the GUI's handlers read, joined to the values raised here
+            MESSAGE = LoginStatus, EnclosureInfo = Enclosure, EnclosureStatus = All + 1, DiskArrayList = DiskArray,
+            VolumeList = LogicalDrive, LD = LogicalDrive, PD = PhysicalDrive, SpareDriveInfo = SpareDrive
         }
 
         public delegate void UpdateDataEvent(DataType dataType, object eventParam = null);

@@ -6,7 +6,7 @@ using Ssd = i2_API_CSWrapper.LogDrv.Ssd;
 using Nvme = i2_API_CSWrapper.LogDrv.Nvme;
 using NvmeAdmin = i2_API_CSWrapper.LogDrv.NvmeAdmin;
 using NvmeDA = i2_API_CSWrapper.LogDrv.NvmeDA;
-using micDeviceType_t = i2_API_CSWrapper.device_id_t;
+using micDeviceType_t = i2_API_CSWrapper.i2_API_CSWrapper.device_id_t;
 using static i2_API_CSWrapper.ErrorCode;
 using static i2_API_CSWrapper.PIMsgLevel;
 using static i2_API_CSWrapper.PIMicroDeviceType_t;
