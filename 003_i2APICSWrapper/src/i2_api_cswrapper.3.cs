@@ -94,7 +94,7 @@ namespace i2_API_CSWrapper
             UInt32 u32Rc = (UInt32)ErrorCode.PIERR_NO_ERROR;
             UInt64 exptime = 0;
 
-            device_id_t di;
+            device_id_t di = new device_id_t();
             di.di_u16CtrlId = 0;
             di.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             if (extendLock)
@@ -116,7 +116,7 @@ namespace i2_API_CSWrapper
         public UInt32 Unlock(UInt32 si, bool forceUnlock = false)
         {
             UInt32 u32Rc = (UInt32)ErrorCode.PIERR_NO_ERROR;
-            device_id_t di;
+            device_id_t di = new device_id_t();
             di.di_u16CtrlId = 0;
             di.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             byte btemp = (forceUnlock == true) ? (byte)1 : (byte)0;
@@ -139,7 +139,7 @@ namespace i2_API_CSWrapper
                                          ref UInt32 seqNo)
         {
             UInt32 u32Rc = (UInt32)ErrorCode.PIERR_NO_ERROR;
-            device_id_t di;
+            device_id_t di = new device_id_t();
             di.di_u16CtrlId = 0;
             di.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
 
@@ -193,7 +193,7 @@ namespace i2_API_CSWrapper
                     pu8Data + Marshal.SizeOf(typeof(DataBufferHeader))
                             + (int)i * Marshal.SizeOf(typeof(Event)),
                     typeof(Event));
-                pu32SeqNo = evt.evt_SequenceNumber + 1;
+                pu32SeqNo = (uint)(evt.evt_SequenceNumber + 1);
                 if (pu32SeqNo == 65536)
                 {
                     pu32SeqNo = 0;
@@ -221,7 +221,7 @@ namespace i2_API_CSWrapper
                                          uint startSeqNo)
         {
             UInt32 u32Rc = (UInt32)ErrorCode.PIERR_NO_ERROR;
-            device_id_t di;
+            device_id_t di = new device_id_t();
             di.di_u16CtrlId = 0;
             di.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             req_param_event_t reqEvent = new req_param_event_t();
@@ -308,7 +308,7 @@ namespace i2_API_CSWrapper
             UInt32 startSeqNo = 0;
             UInt32 u32Temp = 0;
             req_data_event_stats_t statResponse = new req_data_event_stats_t();
-            device_id_t di;
+            device_id_t di = new device_id_t();
             di.di_u16CtrlId = 0; di.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             
             if (maxCount > 256)
@@ -379,7 +379,7 @@ namespace i2_API_CSWrapper
                                     uint location)
         {
             UInt32 u32Rc = (UInt32)ErrorCode.PIERR_NO_ERROR;
-            device_id_t di;
+            device_id_t di = new device_id_t();
             di.di_u16CtrlId = 0;
             di.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             u32Rc = native_i2api.i2_clearEventLog(di, si, (byte)location);
@@ -493,7 +493,7 @@ namespace i2_API_CSWrapper
             }
             szStatsController = (StatsController)Marshal.PtrToStructure(pu8Temp,
                                        typeof(StatsController));
-            pu32DevId = szStatsController.scntr_ControllerId + 1;
+            pu32DevId = (uint)(szStatsController.scntr_ControllerId + 1);
             return new Tuple<uint, StatsController>(
                     u32Rc, szStatsController);
         }
@@ -509,7 +509,7 @@ namespace i2_API_CSWrapper
         {
             UInt32 u32Rc = (UInt32)ErrorCode.PIERR_NO_ERROR;
             current_controller_info_t response = new current_controller_info_t();
-            device_id_t di;
+            device_id_t di = new device_id_t();
             di.di_u16CtrlId = 0;
             di.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
 
@@ -530,7 +530,7 @@ namespace i2_API_CSWrapper
             ref IntPtr ppmicData)
         {
             UInt32 u32Rc = (UInt32)ErrorCode.PIERR_NO_ERROR;
-            device_id_t di;
+            device_id_t di = new device_id_t();
             di.di_u16CtrlId = 0;
             di.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             prpcs.rpcs_rpdiDeviceIds.rpdi_u32Count = 1;
@@ -624,7 +624,7 @@ namespace i2_API_CSWrapper
             UInt32 u32BufferCount = 0;
             UInt32 i;
             req_param_ctrl_info pReq = new req_param_ctrl_info();
-            device_id_t di;
+            device_id_t di = new device_id_t();
             di.di_u16CtrlId = 0;
             di.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             if (u32DevId < 1)

@@ -579,7 +579,7 @@ namespace i2_API_CSWrapper
             micStatsPhysicalDriveExt ld = new micStatsPhysicalDriveExt();
             uint ret;
             IntPtr pDrvStatistics = new IntPtr();
-            ret = Decode.LocateBufferStatistics(pu8Data, u32DataLength, pu32DevId, (uint)2, ref pDrvStatistics);
+            ret = Decode.LocateBufferStatistics(pu8Data, u32DataLength, pu32DevId, (byte)2, ref pDrvStatistics);
 
             if ((uint)ErrorCode.PIERR_NO_ERROR != ret)
                 return Tuple.Create(ret, ld);
@@ -587,7 +587,7 @@ namespace i2_API_CSWrapper
 
             ld = (micStatsPhysicalDriveExt)Marshal.PtrToStructure(pDrvStatistics, typeof(micStatsPhysicalDriveExt));
 
-            pu32DevId = (ld.spd_PhysicalDriveId + 1);
+            pu32DevId = (uint)(ld.spd_PhysicalDriveId + 1);
             return Tuple.Create(ret, ld);
         }
 
@@ -597,14 +597,14 @@ namespace i2_API_CSWrapper
             uint ret = (uint)ErrorCode.PIERR_NO_ERROR;
             IntPtr pDrvStatistics = new IntPtr();
 
-            ret = Decode.LocateBufferStatistics(pu8Data, u32DataLength, pu32DevId, (uint)3, ref pDrvStatistics);
+            ret = Decode.LocateBufferStatistics(pu8Data, u32DataLength, pu32DevId, (byte)3, ref pDrvStatistics);
             if ((uint)ErrorCode.PIERR_NO_ERROR != ret)
                 return Tuple.Create(ret, ld);
 
 
             ld = (StatsLogicalDrive)Marshal.PtrToStructure(pDrvStatistics, typeof(StatsLogicalDrive));
 
-            pu32DevId = (ld.sld_LogicalDriveId + 1);
+            pu32DevId = (uint)(ld.sld_LogicalDriveId + 1);
             return Tuple.Create(ret, ld);
 
         }

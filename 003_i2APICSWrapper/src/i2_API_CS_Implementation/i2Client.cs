@@ -167,7 +167,7 @@ namespace i2_API_CSWrapper {
             Offset = (UInt32)(pTmpConfig.ToInt64() - pBuffer.ToInt64());
 
             micArrayConfigurationDef diskarray = (micArrayConfigurationDef)Marshal.PtrToStructure(pTmpConfig, typeof(micArrayConfigurationDef));
-            DevID = diskarray.acd_ArrayID + 1; //Disk array API array id start from 1;
+            DevID = (uint)(diskarray.acd_ArrayID + 1); //Disk array API array id start from 1;
 
             return retCode;
 

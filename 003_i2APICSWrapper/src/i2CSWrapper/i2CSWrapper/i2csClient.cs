@@ -112,7 +112,7 @@ namespace i2_API_CSWrapper
         {
             uint u32LastErrCode = ErrorCode.PIERR_NO_ERROR;
 
-            device_id_t device_id;
+            device_id_t device_id = new device_id_t();
 
             device_id.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             device_id.di_u16CtrlId = 0;
@@ -140,7 +140,7 @@ namespace i2_API_CSWrapper
         public uint AddBGASchedule(uint si, IntPtr paramAddr, uint u32DataLength)
         {
             uint err = ErrorCode.PIERR_NO_ERROR;
-            device_id_t device_id;
+            device_id_t device_id = new device_id_t();
 
             device_id.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             device_id.di_u16CtrlId = 0;
@@ -152,7 +152,7 @@ namespace i2_API_CSWrapper
         public uint ModifyBGASchedule(uint si, IntPtr paramAddr, uint u32DataLength)
         {
             uint err = ErrorCode.PIERR_NO_ERROR;
-            device_id_t device_id;
+            device_id_t device_id = new device_id_t();
 
             device_id.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             device_id.di_u16CtrlId = 0;
@@ -165,7 +165,7 @@ namespace i2_API_CSWrapper
         {
             uint err = ErrorCode.PIERR_NO_ERROR;
 
-            device_id_t device_id;
+            device_id_t device_id = new device_id_t();
 
             device_id.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             device_id.di_u16CtrlId = 0;
@@ -557,7 +557,7 @@ namespace i2_API_CSWrapper
         public uint StartPerfStats(uint si)
         {
             uint err = ErrorCode.PIERR_NO_ERROR;
-            device_id_t device_id;
+            device_id_t device_id = new device_id_t();
 
             device_id.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             device_id.di_u16CtrlId = 0;
@@ -568,7 +568,7 @@ namespace i2_API_CSWrapper
         public Tuple<uint, List<PerfStatsLDData>, List<PerfStatsPDData>, List<micStatsPortExt>> GetPerfStats(uint si)
         {
             uint err = ErrorCode.PIERR_NO_ERROR;
-            device_id_t device_id;
+            device_id_t device_id = new device_id_t();
 
             device_id.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
             device_id.di_u16CtrlId = 0;

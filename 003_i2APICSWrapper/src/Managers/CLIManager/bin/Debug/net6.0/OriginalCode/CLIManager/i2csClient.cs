@@ -84,7 +84,7 @@ namespace i2_API_CSWrapper
                 return new Tuple<uint, micLogicalDriveSettings>(lReturnValue, lsLogicalDriveSettings);
 
             lsLogicalDriveSettings = (micLogicalDriveSettings)Marshal.PtrToStructure(lpLSSsBuffer, typeof(micLogicalDriveSettings));
-            pu32DevId = lsLogicalDriveSettings.lds_LDFlatId + 1;
+            pu32DevId = (uint)(lsLogicalDriveSettings.lds_LDFlatId + 1);
 
             return new Tuple<uint, micLogicalDriveSettings>(lReturnValue, lsLogicalDriveSettings);
         }
@@ -359,7 +359,7 @@ namespace i2_API_CSWrapper
                 return retCode;
             }
             lsPhysicalDriveInfoPage0 = (micPDInfoPage0)Marshal.PtrToStructure(lpPage0Buffer, typeof(micPDInfoPage0));
-            pu32DevId = lsPhysicalDriveInfoPage0.pdi_FlatId + 1;
+            pu32DevId = (uint)(lsPhysicalDriveInfoPage0.pdi_FlatId + 1);
             if (lsPhysicalDriveInfoPage0.pdi_DriveType == 1)
             {
                 retCode = Decode.LocatePhyDrvInfoPrecise(pu8Data, u32DataLength, lsPhysicalDriveInfoPage0.pdi_FlatId, 1, ref lpPage1Buffer);
