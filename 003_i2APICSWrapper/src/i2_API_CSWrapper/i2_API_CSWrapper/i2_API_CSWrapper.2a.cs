@@ -98,10 +98,13 @@ namespace i2_API_CSWrapper
             public byte esr_u8EnclCriticalMax;
     }
         
+        // the 16 bytes that hold a fwupdt_sep_info_t or a fwupdt_iop_info_t
+        [StructLayoutAttribute(LayoutKind.Sequential, Pack=1)]
         public struct fwupdt_type_info_t
         {
             
-            public Anonymous_0d54d72f_6837_4c90_99b7_7ec9c593e513 fti_uInfo;
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=16, ArraySubType=UnmanagedType.U1)]
+            public byte[] rsvd1;
     }
         
         [StructLayoutAttribute(LayoutKind.Sequential, Pack=1)]
