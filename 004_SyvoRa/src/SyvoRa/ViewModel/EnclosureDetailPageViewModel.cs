@@ -181,6 +181,7 @@ namespace SyvoRa.ViewModel
             UpdateBuzzerData();
         }
 
+        public RelayCommand CmdBuzzerSettingTab => new RelayCommand(obj => SelectTabIndex = 3);
         public RelayCommand CmdBuzzerOn => new RelayCommand(obj => TurnBuzzer(true));
         public RelayCommand CmdBuzzerOff => new RelayCommand(obj => TurnBuzzer(false));
 
