@@ -1,6 +1,4 @@
 using Newtonsoft.Json.Linq;
-using SW3Types;
-using SW3Types.SubSys;
 using System;
 using System.Collections.Generic;
 using System.Linq;
