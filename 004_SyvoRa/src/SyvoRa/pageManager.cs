@@ -92,7 +92,53 @@ namespace SyvoRa
                 case PAGE_TYPE.FIRSTLOGINPAGE:
                     return new FirstLoginPage();
 
-                // ---- The detail pages of the tree and the administrative pages (GUI part 2) are added here ----
+                case PAGE_TYPE.ABOUT_PAGE:
+                    return new AboutPage();
+                case PAGE_TYPE.DISK_ARRAYS_PAGE:
+                    return new DiskArraysPage();
+                case PAGE_TYPE.DISK_ARRAY_DETAIL_PAGE:
+                    return new DiskArrayDetailPage();
+                case PAGE_TYPE.LOGICALDRIVE_ROOT_PAGE:
+                case PAGE_TYPE.LOGICALDRIVE_SUMMARY_PAGE:
+                    return new LogicalDriveSummaryPage();
+                case PAGE_TYPE.LOGICALDRIVE_DETAIL_PAGE:
+                    return new LogicalDriveDetailPage();
+                case PAGE_TYPE.SPARE_DRIVES_PAGE:
+                    return new SpareDrivesPage();
+                case PAGE_TYPE.SPARE_DRIVE_DETAIL_PAGE:
+                    return new SpareDriveDetailPage();
+                case PAGE_TYPE.ADMINISTRATIVE_TOOL_PAGE:
+                    return new AdministrativeToolPage();
+                case PAGE_TYPE.USER_MANAGEMENT_PAGE:
+                    return new UserManagementPage();
+                case PAGE_TYPE.NETWORK_MANAGEMENT_PAGE:
+                    return new NetworkManagementPage();
+                case PAGE_TYPE.RESTORE_DEFAULTS_PAGE:
+                    return new RestoreDefaultsPage();
+                case PAGE_TYPE.CLEAR_STATISTICS_PAGE:
+                    return new ClearStatisticsPage();
+                case PAGE_TYPE.SERVICE_MANAGERMENT_PAGE:
+                    return new ServiceManagementPage();
+                case PAGE_TYPE.EVENT_FORWARDING_SETTING_PAGE:
+                    return new EventForwardingSettingsPage();
+                case PAGE_TYPE.PERFORMANCE_STATS_PAGE:
+                    return new PerformanceStatsPage();
+                case PAGE_TYPE.SUBSYSTEM_LIST_PAGE:
+                    return new SubsystemListPage();
+                case PAGE_TYPE.SUBSYSTEM_DETAIL_PAGE:
+                    return new SubsystemDetailPage();
+                case PAGE_TYPE.CONTROLLER_LIST_PAGE:
+                    return new ControllerListPage();
+                case PAGE_TYPE.CONTROLLER_DETAIL_PAGE:
+                    return new ControllerDetailPage();
+                case PAGE_TYPE.ENCLOSURE_LIST_PAGE:
+                    return new EnclosureListPage();
+                case PAGE_TYPE.ENCLOSURE_DETAIL_PAGE:
+                    return new EnclosureDetailPage();
+                case PAGE_TYPE.PHYSICALDRIVE_LIST_PAGE:
+                    return new PhysicalDriveListPage();
+                case PAGE_TYPE.PHYSICALDRIVE_DETAIL_PAGE:
+                    return new PhysicalDriveDetailPage();
 
                 case PAGE_TYPE.UNKNOWN:
                 default:

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using SyvoRa.Controller;
 using SyvoRa.View.Dialog;
 using SyvoRa.ViewModel;
 
