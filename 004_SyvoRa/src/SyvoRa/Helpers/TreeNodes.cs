@@ -23,9 +23,11 @@ namespace SyvoRa.Helpers
         public TorvavelTreeNode DiskArrayRoot { get; private set; }
         public TorvavelTreeNode LogicalDriveRoot { get; private set; }
         public TorvavelTreeNode SpareDriveRoot { get; private set; }
+        private string alias = "";
 
         public SubsystemNode(SubsystemData subsystemData) : base(NodeType.SubsystemNode)
         {
+            alias = subsystemData.Alias ?? "";
             Children.Add(ControllerRoot = new TorvavelTreeNode(NodeType.ControllerRoot));
             Children.Add(EnclosureRoot = new TorvavelTreeNode(NodeType.EnclosureRoot));
             Children.Add(DiskArrayRoot = new TorvavelTreeNode(NodeType.DiskArrayRoot));
@@ -35,7 +37,7 @@ namespace SyvoRa.Helpers
 
         public override string TreeNodeName
         {
-            get { return Resources.COMMON_SUBSYSTEM; }
+            get { return string.IsNullOrEmpty(alias.Trim()) ? Resources.COMMON_SUBSYSTEM : string.Format("{0} ({1})", Resources.COMMON_SUBSYSTEM, alias.Trim()); }
         }
     }
 

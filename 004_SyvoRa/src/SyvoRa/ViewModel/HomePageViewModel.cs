@@ -34,6 +34,14 @@ namespace SyvoRa.ViewModel
         {
             SubsystemItems.Clear();
 
+            SubsystemData subsystem;
+            I2DataHandler.GetSubsystemInfo(out subsystem);
+            AddItem(Resources.COMMON_ALIAS, subsystem.Alias);
+            AddItem(Resources.COMMON_MODEL, subsystem.Model);
+            AddItem(Resources.COMMON_SERIALNUMBER, subsystem.SerialNumber);
+            AddItem(Resources.COMMON_PARTNUMBER, subsystem.PartNumber);
+            AddItem(Resources.COMMON_REVISIONNUMBER, subsystem.Revision);
+
             List<ControllerData> controllers;
             List<EnclosureData> enclosures;
             List<PhysicalDriveData> physicalDrives;
