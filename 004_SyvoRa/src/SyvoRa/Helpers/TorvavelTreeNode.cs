@@ -30,7 +30,8 @@ namespace SyvoRa.Helpers
             LogicalDriveNode,
             LogicalDriveSummaryRoot,
             SpareDriveRoot,
-            SpareDriveNode
+            SpareDriveNode,
+            AdministrativeToolNode
         }
 
         public enum NodeStatusType
@@ -107,6 +108,8 @@ namespace SyvoRa.Helpers
                         return string.Format("{0} ({1})", Resources.TREE_LOGICALDRIVESUMMARY, Children.Count);
                     case NodeType.SpareDriveRoot:
                         return string.Format("{0} ({1})", Resources.TREE_SPAREDRIVES, Children.Count);
+                    case NodeType.AdministrativeToolNode:
+                        return Resources.ADMINTOOLS_ADMINISTRATIVETOOLS;
                     default:
                         return "";
                 }
@@ -185,6 +188,8 @@ namespace SyvoRa.Helpers
             {
                 case NodeType.HomeNode:
                     return pageManager.PAGE_TYPE.HOMEPAGE;
+                case NodeType.AdministrativeToolNode:
+                    return pageManager.PAGE_TYPE.ADMINISTRATIVE_TOOL_PAGE;
                 case NodeType.SubsystemRoot:
                     return pageManager.PAGE_TYPE.SUBSYSTEM_LIST_PAGE;
                 case NodeType.SubsystemNode:

@@ -33,6 +33,7 @@ namespace SyvoRa.Helpers
             Children.Add(DiskArrayRoot = new TorvavelTreeNode(NodeType.DiskArrayRoot));
             Children.Add(LogicalDriveRoot = new TorvavelTreeNode(NodeType.LogicalDriveSummaryRoot));
             Children.Add(SpareDriveRoot = new TorvavelTreeNode(NodeType.SpareDriveRoot));
+            Children.Add(new TorvavelTreeNode(NodeType.AdministrativeToolNode));
         }
 
         public override string TreeNodeName

@@ -4,7 +4,7 @@ using System.Windows.Controls;
 namespace SyvoRa.View
 {
     /// <summary>
-    /// List of subsystems (SubsystemListPageViewModel), with the way to the administrative tools, the help and About
+    /// List of subsystems (SubsystemListPageViewModel), with the way to the help and About
     /// </summary>
     public partial class SubsystemListPage : Page
     {
@@ -13,13 +13,6 @@ namespace SyvoRa.View
         public SubsystemListPage()
         {
             InitializeComponent();
-        }
-
-        private void AdministrativeTool_Click(object sender, RoutedEventArgs e)
-        {
-            AdministrativeToolPage page = (AdministrativeToolPage)pageManager.Instance.getPageByType(pageManager.PAGE_TYPE.ADMINISTRATIVE_TOOL_PAGE);
-            page.UpdatePrivilege();
-            this.NavigationService.Navigate(page);
         }
 
         private void Help_Click(object sender, RoutedEventArgs e)
