@@ -106,6 +106,51 @@ typedef struct __attribute__((packed)) Anonymous_d5008ae4_2610_4317_bbd5_82051fd
     char ip_u8PluginParam[128];
 } Anonymous_d5008ae4_2610_4317_bbd5_82051fd13448;
 
+typedef struct __attribute__((packed)) generic_hi_capability_t {
+    uint32_t ghc_u32HostInteface;
+    char ghc_u8Reserved[60];
+} generic_hi_capability_t;
+
+typedef struct __attribute__((packed)) iscsi_capabilities_t {
+    uint32_t ic_u32HostInterface;
+    uint16_t ic_u16MaxiSCSITargetNodes;
+    uint16_t ic_u16MaxiSCSIInitiatorNodes;
+    uint16_t ic_u16MaxiSCSIPortalGroup;
+    uint16_t ic_u16MaxiSCSIPortal;
+    uint16_t ic_u16MaxiSCSIPortalGroupPerNode;
+    uint16_t ic_u16MaxiSCSIPortalPerPortalGroup;
+    uint16_t ic_u16MaxChapRecordsPerNode;
+    uint16_t ic_u16MaxLocalChapRecordsPerNode;
+    uint16_t ic_u16MaxPeerChapRecordsPerNode;
+    uint16_t ic_u16Reserved1;
+    uint16_t ic_u16MaxiSCSISessionsPerNodePG;
+    uint16_t ic_u16MaxLoginInitiatorsPerNode;
+    uint16_t ic_u16MaxiSNSInitiators;
+    uint16_t ic_u16MaxiSNSTargets;
+    uint32_t ic_u32FeatureMask;
+    uint8_t ic_u8iSCSIStatsVer;
+    char ic_u8Reserved2[91];
+} iscsi_capabilities_t;
+
+typedef struct __attribute__((packed)) fc_capabilities_t {
+    uint32_t fc_u32HostInterface;
+    uint16_t fc_u16MaxLoginInitiatorsPerPort;
+    uint16_t fc_u16MaxInitiatorsFromNameServer;
+    uint32_t fc_u32SupportedSpeedMask;
+    uint16_t fc_u16Reserved[54];
+} fc_capabilities_t;
+
+typedef struct __attribute__((packed)) sas_capabilities_t {
+    uint8_t sc_u8Reserved[128];
+} sas_capabilities_t;
+
+typedef union Anonymous_d71b6755_f092_4d35_afef_fc0845088844 {
+    generic_hi_capability_t fc_ghcGenericCapabilities;
+    iscsi_capabilities_t fc_iciSCSICapabilities;
+    fc_capabilities_t fc_fcFCCapabilities;
+    sas_capabilities_t fc_scSASCapabilities;
+} Anonymous_d71b6755_f092_4d35_afef_fc0845088844;
+
 typedef struct __attribute__((packed)) BuzzerStatus {
     uint8_t bs_Sounding;
     char bs_Reserved[7];
@@ -124,6 +169,13 @@ typedef struct __attribute__((packed)) CHAPRecord {
     char cr_ChapSecret[100];
     uint32_t cr_ChapFlags;
 } CHAPRecord;
+
+typedef union __attribute__((packed)) CapabilitiesUnion {
+    generic_hi_capability_t fc_ghcGenericCapabilities;
+    iscsi_capabilities_t fc_iciSCSICapabilities;
+    fc_capabilities_t fc_fcFCCapabilities;
+    sas_capabilities_t fc_scSASCapabilities;
+} CapabilitiesUnion;
 
 typedef struct posixCheckSum_2 {
     uint32_t pc2_CheckSum;
@@ -160,6 +212,11 @@ typedef struct __attribute__((packed)) DestLDInfo {
     uint8_t dli_LastCopyStartFailureSenseKey;
     char dli_Reserved[5];
 } DestLDInfo;
+
+typedef struct __attribute__((packed)) DiskArrayFreeFragment {
+    uint64_t daff_u64Addr;
+    uint64_t daff_u64Size;
+} DiskArrayFreeFragment;
 
 typedef struct __attribute__((packed)) ETblEntry {
     int64_t getd_LBA;
@@ -442,6 +499,28 @@ typedef struct PowerScheduleStatus {
     uint64_t ps_UTC_PowerOnTime;
 } PowerScheduleStatus;
 
+typedef struct __attribute__((packed)) schedule_daily_pattern_t {
+    uint8_t sdp_u8Interval;
+} schedule_daily_pattern_t;
+
+typedef struct __attribute__((packed)) schedule_weekly_pattern_t {
+    uint8_t swp_u8Interval;
+    uint8_t swp_u8DayMask;
+} schedule_weekly_pattern_t;
+
+typedef struct __attribute__((packed)) schedule_monthly_pattern_t {
+    uint16_t smp_u16MonthMask;
+    uint8_t smp_u8DayPattern;
+    uint8_t smp_u8Reserved;
+    MonthlyRecurrentPatternUnion smp_uMonthlyRecurrentPattern;
+} schedule_monthly_pattern_t;
+
+typedef union RecurrentPatternUnion {
+    schedule_daily_pattern_t s_sdpDailyPattern;
+    schedule_weekly_pattern_t s_swpWeeklyPattern;
+    schedule_monthly_pattern_t s_smpMonthlyPattern;
+} RecurrentPatternUnion;
+
 typedef struct __attribute__((packed)) ReportGeneralandDiscover {
     uint16_t EnclosureID;
     uint16_t ExpanderId;
@@ -611,12 +690,162 @@ typedef struct __attribute__((packed)) StatsPhysicalDrive {
     uint64_t spd_statsCollectionTime;
 } StatsPhysicalDrive;
 
+typedef struct __attribute__((packed)) array_auto_param {
+    uint8_t aap_u8Action;
+    uint8_t aap_bRedundancy;
+    uint8_t aap_bPerformance;
+    uint8_t aap_bCapacity;
+    uint8_t aap_bMixingDriveType;
+    uint8_t aap_bSpare;
+    uint16_t aap_u16Application;
+    uint16_t aap_u16NumConfigLD;
+    char aap_u8Reserved[6];
+} array_auto_param;
+
+typedef struct __attribute__((packed)) feature_bits_t {
+    uint32_t fb_u32HostInterface;
+    char fb_u8HostInterfaceReserved2[28];
+    uint16_t fb_u16DeviceInterface;
+    char fb_u8DeviceInterfaceReserved[30];
+    uint32_t fb_u32RAIDLevels;
+    uint32_t fb_u32RAIDFeaturesMask;
+    uint32_t fb_u32HAFeaturesMask;
+    char fb_u8RAIDReserved[116];
+    uint32_t fb_u32SWFeaturesMask;
+    char fb_u8SWReserved2[28];
+    uint8_t fb_u8RAIDEngine;
+    char fb_u8Reserved[31];
+} feature_bits_t;
+
+typedef struct __attribute__((packed)) raid_capabilities_t {
+    uint16_t rc_u16MaxPhyDrvs;
+    uint16_t rc_u16MaxLogDrvs;
+    uint16_t rc_u16MaxDataArrays;
+    uint16_t rc_u16MaxSpareArrays;
+    uint16_t rc_u16SpareArrayIDStart;
+    uint16_t rc_u16SpareArrayIDEnd;
+    uint16_t rc_u16MaxPhyDrvPerArray;
+    uint16_t rc_u16MaxLogDrvPerArray;
+    uint16_t rc_u16MaxAxlePerLogDrv;
+    uint16_t rc_u16MaxPhyDrvPerRaid5;
+    uint16_t rc_u16MaxPhyDrvPerRaid6;
+    uint16_t rc_u16MaxSparePerArray;
+    uint16_t rc_u16MaxArrayPerSpare;
+    uint16_t rc_u16MaxMissingPhyDrv;
+    uint16_t rc_u16MaxTransitPhyDrv;
+    uint16_t rc_u16MaxPhyDrvID;
+    uint8_t rc_u8MaxParityDrivesPerRaid6;
+    uint8_t rc_u8Reserved;
+    uint16_t rc_u16MaxEnclosureID;
+    char rc_u8Reserved8[60];
+    uint32_t rc_u32StripeSizeMask;
+    uint32_t rc_u32SectorSizeMask;
+    uint16_t rc_u16Reserved1[12];
+    uint32_t rc_u32MaxRCTEntry;
+    uint32_t rc_u32MaxWCTEntry;
+    uint32_t rc_u32MaxIBTEntry;
+    uint32_t rc_u32MaxBBMEntry;
+    uint32_t rc_u32Reserved2[4];
+    char rc_u8Reserved2[16];
+    uint32_t rc_u32MaxEventInRam;
+    uint32_t rc_u32MaxEventInNvram;
+    uint32_t rc_u32Reserved3[4];
+    uint8_t rc_u8MaxEnclosure;
+    uint8_t rc_u8MaxCtrl;
+    uint8_t rc_u8MaxHostPortPerCtrl;
+    uint8_t rc_u8MaxExpPortPerCtrl;
+    uint8_t rc_u8MaxMgmtPortPerCtrl;
+    uint8_t rc_u8MaxComPortPerCtrl;
+    uint8_t rc_u8MaxSubsys;
+    uint8_t rc_u8Reserved4;
+    char rc_u8Reserved5[16];
+    uint16_t rc_u16MaxLMMEntries;
+    uint16_t rc_u16MaxTargets;
+    uint16_t rc_u16MaxLunsPerTarget;
+    uint8_t rc_bMaintenance;
+    uint8_t rc_u8CurrentCtrlId;
+    uint8_t rc_u8IsMaster;
+    uint16_t rc_u16Reserved7[3];
+} raid_capabilities_t;
+
+typedef struct __attribute__((packed)) firmware_capabilities_t {
+    raid_capabilities_t fc_rcRAIDCapabilities;
+    CapabilitiesUnion fc_uHiCapabilities;
+} firmware_capabilities_t;
+
+typedef struct __attribute__((packed)) array_config_param {
+    uint16_t acp_u16NumFreePD;
+    uint16_t acp_u16NumExistDA;
+    uint16_t acp_u16NumExistLD;
+    uint16_t acp_u16Reserved;
+    uint32_t acp_u32PdIdList[256];
+    uint64_t acp_u64PdSizeList[256];
+    uint16_t acp_u16DriveType[256];
+    uint8_t acp_u8DriveSpeed[256];
+    uint16_t acp_u16EnclosureId[256];
+    feature_bits_t acp_fbFeatureBits;
+    firmware_capabilities_t acp_fcFwCapabilities;
+} array_config_param;
+
 typedef struct __attribute__((packed)) bbmDefectList {
     uint32_t bdl_BadBlockCount;
     uint8_t bdl_DefectListFormat;
     char bdl_Reserved01[3];
     uint64_t bdl_badBlockLba[1];
 } bbmDefectList;
+
+typedef struct __attribute__((packed)) schedule_t {
+    uint8_t s_bEnabled;
+    uint8_t s_u8Recurrency;
+    uint16_t s_u16StartTime;
+    uint32_t s_u32Duration;
+    uint8_t s_u8DayStart;
+    uint8_t s_u8MonthStart;
+    uint16_t s_u16YearStart;
+    RecurrentPatternUnion s_uRecurrentPattern;
+    uint8_t s_u8RangeEndType;
+    uint8_t s_u8RecurrenceCount;
+    uint8_t s_u8DayEnd;
+    uint8_t s_u8MonthEnd;
+    uint16_t s_u16YearEnd;
+    uint16_t s_u16Reserved;
+} schedule_t;
+
+typedef struct bga_schedule_t {
+    uint8_t bs_u8BgaType;
+    uint8_t bs_u8SeqNum;
+    char bs_u8Reserved[6];
+    schedule_t bs_sSchedule;
+} bga_schedule_t;
+
+typedef struct bga_schedules_t {
+    uint8_t bs_u8CurrentMPSchedules;
+    uint8_t bs_u8CurrentRCSchedules;
+    uint8_t bs_u8CurrentBRCSchedules;
+    uint8_t bs_u8CurrentSCSchedules;
+    uint8_t bs_u8CurrentPSOnSchedules;
+    uint8_t bs_u8CurrentPSOffSchedules;
+    uint8_t bs_u8CurrentNTPSchedules;
+    uint8_t bs_u8MaxMPScheudles;
+    uint8_t bs_u8MaxRCSchedules;
+    uint8_t bs_u8MaxBRCSchedules;
+    uint8_t bs_u8MaxSCSchedules;
+    uint8_t bs_u8MaxPSSchedules;
+    uint8_t bs_u8MaxNTPSchedules;
+    uint8_t bs_u8NumberOfMPSchedules;
+    uint8_t bs_u8NumberOfRCSchedules;
+    uint8_t bs_u8NumberOfBRCSchedules;
+    uint8_t bs_u8NumberOfSCSchedules;
+    uint8_t bs_u8NumberOfPSOnSchedules;
+    uint8_t bs_u8NumberOfPSOffSchedules;
+    uint8_t bs_u8NumberOfNTPSchedules;
+    char bs_u8Reserved[4];
+    bga_schedule_t bs_bsSchedules[1];
+} bga_schedules_t;
+
+typedef struct brc_schedule_t {
+    bga_schedule_t brcs_bsSchedule;
+} brc_schedule_t;
 
 typedef struct __attribute__((packed)) bypass_cmd_t {
     uint32_t bc_u32Status;
@@ -651,6 +880,12 @@ typedef struct __attribute__((packed)) device_id_t {
     uint16_t di_u16SubsysId;
     char di_u8Padding2[2];
 } device_id_t;
+
+typedef struct __attribute__((packed)) disk_array_free_fragment_t {
+    uint32_t daff_u32Count;
+    char daff_u8Reserved[4];
+    DiskArrayFreeFragment daff_fragments[32];
+} disk_array_free_fragment_t;
 
 typedef struct dst_WeekDayOfMonth_t {
     uint8_t nw_u8Month;
@@ -690,6 +925,17 @@ typedef struct __attribute__((packed)) enclosure_setting_t {
     char es_u8reserved2[56];
 } enclosure_setting_t;
 
+typedef struct __attribute__((packed)) encltemperature_setting_range_t {
+    uint8_t esr_u8CtrlWarningMin;
+    uint8_t esr_u8CtrlWarningMax;
+    uint8_t esr_u8CtrlCriticalMin;
+    uint8_t esr_u8CtrlCriticalMax;
+    uint8_t esr_u8EnclWarningMin;
+    uint8_t esr_u8EnclWarningMax;
+    uint8_t esr_u8EnclCriticalMin;
+    uint8_t esr_u8EnclCriticalMax;
+} encltemperature_setting_range_t;
+
 typedef struct event_filters_t {
     uint8_t ef_u32eventSevClassFilter[64];
     uint16_t ef_u16numEventIDFilter;
@@ -711,29 +957,6 @@ typedef struct export_param_t {
     char ep_u8FileName[256];
     char ep_u8Reserved99[255];
 } export_param_t;
-
-typedef struct __attribute__((packed)) fc_capabilities_t {
-    uint32_t fc_u32HostInterface;
-    uint16_t fc_u16MaxLoginInitiatorsPerPort;
-    uint16_t fc_u16MaxInitiatorsFromNameServer;
-    uint32_t fc_u32SupportedSpeedMask;
-    uint16_t fc_u16Reserved[54];
-} fc_capabilities_t;
-
-typedef struct __attribute__((packed)) feature_bits_t {
-    uint32_t fb_u32HostInterface;
-    char fb_u8HostInterfaceReserved2[28];
-    uint16_t fb_u16DeviceInterface;
-    char fb_u8DeviceInterfaceReserved[30];
-    uint32_t fb_u32RAIDLevels;
-    uint32_t fb_u32RAIDFeaturesMask;
-    uint32_t fb_u32HAFeaturesMask;
-    char fb_u8RAIDReserved[116];
-    uint32_t fb_u32SWFeaturesMask;
-    char fb_u8SWReserved2[28];
-    uint8_t fb_u8RAIDEngine;
-    char fb_u8Reserved[31];
-} feature_bits_t;
 
 typedef struct fisPartition {
     char fp_Name[16];
@@ -775,10 +998,18 @@ typedef struct __attribute__((packed)) flash_progress_t {
     uint8_t fp_u8Reserved2;
 } flash_progress_t;
 
-typedef struct __attribute__((packed)) generic_hi_capability_t {
-    uint32_t ghc_u32HostInteface;
-    char ghc_u8Reserved[60];
-} generic_hi_capability_t;
+typedef struct fwupdt_type_info_t {
+    Anonymous_0d54d72f_6837_4c90_99b7_7ec9c593e513 fti_uInfo;
+} fwupdt_type_info_t;
+
+typedef struct fwupdt_event_info_t {
+    uint16_t FlashType;
+    uint8_t Error;
+    uint8_t controller_id;
+    fwupdt_type_info_t type_info;
+    char rsvd2[4];
+    char wwn[8];
+} fwupdt_event_info_t;
 
 typedef struct __attribute__((packed)) host_network_info_t {
     char hni_u8Name[16];
@@ -797,6 +1028,14 @@ typedef struct __attribute__((packed)) i2api_param_t {
     uint8_t ip_bPluginParamValid;
     char ip_u8PluginParam[128];
 } i2api_param_t;
+
+typedef struct __attribute__((packed)) i2plugin_vtrak15300_specific_param_t {
+    int32_t ivsp_nPort;
+    uint32_t ivsp_u32BufferSize;
+    uint8_t ivsp_u8MinLines;
+    uint8_t ivsp_u8MaxLines;
+    char ivsp_u8Reserved[2];
+} i2plugin_vtrak15300_specific_param_t;
 
 typedef struct import_param_t {
     char ip_u8Filename[256];
@@ -818,27 +1057,6 @@ typedef struct import_status_t {
     char is_u8Reserved[6];
     char is_u8Detail[1024];
 } import_status_t;
-
-typedef struct __attribute__((packed)) iscsi_capabilities_t {
-    uint32_t ic_u32HostInterface;
-    uint16_t ic_u16MaxiSCSITargetNodes;
-    uint16_t ic_u16MaxiSCSIInitiatorNodes;
-    uint16_t ic_u16MaxiSCSIPortalGroup;
-    uint16_t ic_u16MaxiSCSIPortal;
-    uint16_t ic_u16MaxiSCSIPortalGroupPerNode;
-    uint16_t ic_u16MaxiSCSIPortalPerPortalGroup;
-    uint16_t ic_u16MaxChapRecordsPerNode;
-    uint16_t ic_u16MaxLocalChapRecordsPerNode;
-    uint16_t ic_u16MaxPeerChapRecordsPerNode;
-    uint16_t ic_u16Reserved1;
-    uint16_t ic_u16MaxiSCSISessionsPerNodePG;
-    uint16_t ic_u16MaxLoginInitiatorsPerNode;
-    uint16_t ic_u16MaxiSNSInitiators;
-    uint16_t ic_u16MaxiSNSTargets;
-    uint32_t ic_u32FeatureMask;
-    uint8_t ic_u8iSCSIStatsVer;
-    char ic_u8Reserved2[91];
-} iscsi_capabilities_t;
 
 typedef struct __attribute__((packed)) micLDAssociationInfoDetail {
     uint16_t cpy_SourceLDFlatID;
@@ -2909,6 +3127,14 @@ typedef struct __attribute__((packed)) micVLANInfoSettings {
     micVLANInfoSettingsData mvis_VlanData[1];
 } micVLANInfoSettings;
 
+typedef struct mp_schedule_t {
+    bga_schedule_t mps_bsSchedule;
+} mp_schedule_t;
+
+typedef struct ntp_schedule_t {
+    bga_schedule_t ntps_bsSchedule;
+} ntp_schedule_t;
+
 typedef struct __attribute__((packed)) partner_logdrv_info {
     uint16_t pldi_u16Flag;
     uint8_t pldi_u8RaidLevel;
@@ -2998,56 +3224,17 @@ typedef struct __attribute__((packed)) phydrv_ata_smart_values_t {
     uint8_t u8Checksum;
 } phydrv_ata_smart_values_t;
 
-typedef struct __attribute__((packed)) raid_capabilities_t {
-    uint16_t rc_u16MaxPhyDrvs;
-    uint16_t rc_u16MaxLogDrvs;
-    uint16_t rc_u16MaxDataArrays;
-    uint16_t rc_u16MaxSpareArrays;
-    uint16_t rc_u16SpareArrayIDStart;
-    uint16_t rc_u16SpareArrayIDEnd;
-    uint16_t rc_u16MaxPhyDrvPerArray;
-    uint16_t rc_u16MaxLogDrvPerArray;
-    uint16_t rc_u16MaxAxlePerLogDrv;
-    uint16_t rc_u16MaxPhyDrvPerRaid5;
-    uint16_t rc_u16MaxPhyDrvPerRaid6;
-    uint16_t rc_u16MaxSparePerArray;
-    uint16_t rc_u16MaxArrayPerSpare;
-    uint16_t rc_u16MaxMissingPhyDrv;
-    uint16_t rc_u16MaxTransitPhyDrv;
-    uint16_t rc_u16MaxPhyDrvID;
-    uint8_t rc_u8MaxParityDrivesPerRaid6;
-    uint8_t rc_u8Reserved;
-    uint16_t rc_u16MaxEnclosureID;
-    char rc_u8Reserved8[60];
-    uint32_t rc_u32StripeSizeMask;
-    uint32_t rc_u32SectorSizeMask;
-    uint16_t rc_u16Reserved1[12];
-    uint32_t rc_u32MaxRCTEntry;
-    uint32_t rc_u32MaxWCTEntry;
-    uint32_t rc_u32MaxIBTEntry;
-    uint32_t rc_u32MaxBBMEntry;
-    uint32_t rc_u32Reserved2[4];
-    char rc_u8Reserved2[16];
-    uint32_t rc_u32MaxEventInRam;
-    uint32_t rc_u32MaxEventInNvram;
-    uint32_t rc_u32Reserved3[4];
-    uint8_t rc_u8MaxEnclosure;
-    uint8_t rc_u8MaxCtrl;
-    uint8_t rc_u8MaxHostPortPerCtrl;
-    uint8_t rc_u8MaxExpPortPerCtrl;
-    uint8_t rc_u8MaxMgmtPortPerCtrl;
-    uint8_t rc_u8MaxComPortPerCtrl;
-    uint8_t rc_u8MaxSubsys;
-    uint8_t rc_u8Reserved4;
-    char rc_u8Reserved5[16];
-    uint16_t rc_u16MaxLMMEntries;
-    uint16_t rc_u16MaxTargets;
-    uint16_t rc_u16MaxLunsPerTarget;
-    uint8_t rc_bMaintenance;
-    uint8_t rc_u8CurrentCtrlId;
-    uint8_t rc_u8IsMaster;
-    uint16_t rc_u16Reserved7[3];
-} raid_capabilities_t;
+typedef struct ps_schedule_t {
+    bga_schedule_t pss_bsSchedule;
+} ps_schedule_t;
+
+typedef struct rc_schedule_t {
+    bga_schedule_t rcs_bsSchedule;
+    uint8_t rcs_bFix;
+    uint8_t rcs_bPause;
+    uint16_t rcs_u16NumberOfDevices;
+    uint16_t rcs_u16DeviceIds[2];
+} rc_schedule_t;
 
 typedef struct __attribute__((packed)) req_data_SW_PostEvent {
     DataBufferHeader rdes_dbhHeader;
@@ -3087,6 +3274,31 @@ typedef struct __attribute__((packed)) req_data_bbm_t {
     DataBufferHeader rdb_dbhHeader;
     bbmDefectList rdb_micBbmDefectList;
 } req_data_bbm_t;
+
+typedef struct req_data_bga_schedule_t {
+    uint8_t bs_u8CurrentMPSchedules;
+    uint8_t bs_u8CurrentRCSchedules;
+    uint8_t bs_u8CurrentBRCSchedules;
+    uint8_t bs_u8CurrentSCSchedules;
+    uint8_t bs_u8CurrentPSOnSchedules;
+    uint8_t bs_u8CurrentPSOffSchedules;
+    uint8_t bs_u8CurrentNTPSchedules;
+    uint8_t bs_u8MaxMPScheudles;
+    uint8_t bs_u8MaxRCSchedules;
+    uint8_t bs_u8MaxBRCSchedules;
+    uint8_t bs_u8MaxSCSchedules;
+    uint8_t bs_u8MaxPSSchedules;
+    uint8_t bs_u8MaxNTPSchedules;
+    uint8_t bs_u8NumberOfMPSchedules;
+    uint8_t bs_u8NumberOfRCSchedules;
+    uint8_t bs_u8NumberOfBRCSchedules;
+    uint8_t bs_u8NumberOfSCSchedules;
+    uint8_t bs_u8NumberOfPSOnSchedules;
+    uint8_t bs_u8NumberOfPSOffSchedules;
+    uint8_t bs_u8NumberOfNTPSchedules;
+    char bs_u8Reserved[4];
+    bga_schedule_t bs_bsSchedules[1];
+} req_data_bga_schedule_t;
 
 typedef struct req_data_bonjour_config_t {
     char rdbc_u8HostName[64];
@@ -3539,6 +3751,22 @@ typedef struct req_data_session_get_dynamic_code_t {
     uint32_t rdsgt_Reserved[6];
 } req_data_session_get_dynamic_code_t;
 
+typedef struct __attribute__((packed)) session_info_t {
+    uint32_t s_u32SessionId;
+    char s_u8Username[32];
+    uint8_t s_u8UserGroupId;
+    char s_u8SessionInterface[8];
+    char s_u8Padding1[3];
+    int64_t s_tLoginTimeStamp;
+    uint32_t s_u32Inactivity;
+    char s_u8Reserved[4];
+} session_info_t;
+
+typedef struct req_data_session_info_t {
+    DataBufferHeader rdsi_dbhHeader;
+    session_info_t rdsi_siSessionInfo[1];
+} req_data_session_info_t;
+
 typedef struct __attribute__((packed)) req_data_slotwwn_mapping_t {
     DataBufferHeader rdscpe_dbhHeader;
     LmmMapInfo_ rdsm[1];
@@ -3630,6 +3858,27 @@ typedef struct __attribute__((packed)) req_data_ups_status_t {
     DataBufferHeader rdus_dbhHeader;
     micUpsStatusData rdus_mcupsInfo[1];
 } req_data_ups_status_t;
+
+typedef struct __attribute__((packed)) user_info_t {
+    char ui_u8Username[32];
+    char ui_u8Fullname[40];
+    char ui_u8Email[48];
+    char ui_u8Password[32];
+    char ui_u8PwdEncrypted[64];
+    uint8_t ui_bEnable;
+    uint8_t ui_u8UserGroupId;
+    char ui_u8Reserved[6];
+} user_info_t;
+
+typedef struct __attribute__((packed)) user_list_t {
+    uint8_t ul_u8NumUser;
+    char ul_u8Reserved[7];
+    user_info_t ul_tUser[32];
+} user_list_t;
+
+typedef struct req_data_user_info_t {
+    user_list_t rdui_ulList;
+} req_data_user_info_t;
 
 typedef struct __attribute__((packed)) req_data_vlan_config_t {
     DataBufferHeader rdvc_dbhHeader;
@@ -4097,5 +4346,195 @@ typedef struct __attribute__((packed)) req_param_partner_get_logdrv {
 typedef struct __attribute__((packed)) req_param_partner_get_phydrv {
     char rppgp_u8Reserved[64];
 } req_param_partner_get_phydrv;
+
+typedef struct __attribute__((packed)) req_param_phydrv_info {
+    req_param_device_ids rppi_rpdiDeviceIds;
+    uint16_t rppi_u16PageCode;
+    char rppi_u8Reserved[6];
+} req_param_phydrv_info;
+
+typedef struct __attribute__((packed)) req_param_phydrv_settings {
+    req_param_device_ids rpps_rpdiDeviceIds;
+    uint16_t rpps_u16PageCode;
+    char rpps_u8Reserved[6];
+} req_param_phydrv_settings;
+
+typedef struct __attribute__((packed)) req_param_pwd_t {
+    char rpp_u8Username[32];
+    char rpp_u8OldPassword[32];
+    char rpp_u8NewPassword[32];
+} req_param_pwd_t;
+
+typedef struct __attribute__((packed)) req_param_rbctrl_t {
+    uint32_t rpr_u32Type;
+    uint32_t rpr_u32ArrayId;
+    uint32_t rpr_u32SeqNo;
+    uint32_t rpr_u32PdId;
+} req_param_rbctrl_t;
+
+typedef struct __attribute__((packed)) req_param_rbprogress_t {
+    uint32_t rpr_u32ArrayId;
+    uint32_t rpr_u32SeqNo;
+    uint32_t rpr_u32Type;
+    char rpr_u8Reserved[4];
+} req_param_rbprogress_t;
+
+typedef struct __attribute__((packed)) req_param_rc_t {
+    uint32_t rpr_u32LdId;
+    uint8_t rpr_bAutoFix;
+    uint8_t rpr_bPauseOnError;
+    char rpr_u8Reserved[2];
+} req_param_rc_t;
+
+typedef struct __attribute__((packed)) req_param_sas_c2cport_phy_control_t {
+    uint8_t rpscpc_u8PhyId;
+    uint8_t rpscpc_u8Operation;
+    char rpscpc_u8Reserved[6];
+} req_param_sas_c2cport_phy_control_t;
+
+typedef struct __attribute__((packed)) req_param_sas_phy_control_t {
+    uint16_t rpspc_u16EnclosureId;
+    uint8_t rpspc_u8PhyId;
+    uint8_t rpspc_u8Operation;
+    char rpspc_u8Reserved[4];
+} req_param_sas_phy_control_t;
+
+typedef struct __attribute__((packed)) req_param_sas_phy_errorlog_t {
+    uint16_t rpspe_u16EnclosureId;
+    char rpspe_u8Reserved[6];
+} req_param_sas_phy_errorlog_t;
+
+typedef struct __attribute__((packed)) req_param_sas_smp_discover_t {
+    uint16_t rpssd_u16EnclosureId;
+    uint8_t rpssd_u8PhyId;
+    char rpssd_u8Reserved[5];
+} req_param_sas_smp_discover_t;
+
+typedef struct __attribute__((packed)) req_param_sas_topology_t {
+    uint8_t rpst_u8PortId;
+    char rpst_u8Reserved[7];
+} req_param_sas_topology_t;
+
+typedef struct __attribute__((packed)) req_param_sashost_port_info_t {
+    req_param_device_ids rpshpi_rpdiDeviceIds;
+} req_param_sashost_port_info_t;
+
+typedef struct __attribute__((packed)) req_param_sashost_port_setting_t {
+    req_param_device_ids rpshps_rpdiDeviceIds;
+} req_param_sashost_port_setting_t;
+
+typedef struct __attribute__((packed)) req_param_scsi_port_t {
+    req_param_device_ids rpsp_rpdiDeviceIds;
+} req_param_scsi_port_t;
+
+typedef struct __attribute__((packed)) req_param_scsi_target_t {
+    uint16_t rpst_u16PortId;
+    uint16_t rpst_u16TargetId;
+    char rpst_u8Padding[4];
+} req_param_scsi_target_t;
+
+typedef struct __attribute__((packed)) req_param_session_login {
+    char rpsl_u8Username[32];
+    char rpsl_u8Password[32];
+    uint32_t rpsl_u32UsernameLength;
+    uint32_t rpsl_u32PasswordLength;
+    char rpsl_u8Interface[8];
+} req_param_session_login;
+
+typedef struct __attribute__((packed)) req_param_shutdown_t {
+    uint8_t rps_u8Type;
+    char rps_u8Reserved[7];
+} req_param_shutdown_t;
+
+typedef struct __attribute__((packed)) req_param_software_debug_settings_t {
+    uint32_t rpsds_u32DebugLevel;
+    char rpsds_u8Reserved[4];
+} req_param_software_debug_settings_t;
+
+typedef struct __attribute__((packed)) req_param_software_event_t {
+    uint32_t rpse_u32EventId;
+    char rpse_u8Reserved[4];
+} req_param_software_event_t;
+
+typedef struct __attribute__((packed)) req_param_sparecfg_t {
+    uint16_t rps_u16SpareId;
+    uint8_t rps_bDedicated;
+    uint8_t rps_bRevertible;
+    uint32_t rps_u32PdId;
+    uint8_t rps_bMPEnabled;
+    char rps_u8Padding1[3];
+    uint32_t rps_u32NumberOfAssciatedArrays;
+    uint32_t rps_u32ArrayIds[8];
+} req_param_sparecfg_t;
+
+typedef struct __attribute__((packed)) req_param_spare_add_t {
+    uint32_t rpsa_u32NoOfSpare;
+    char rpsa_u8Reserved[4];
+    req_param_sparecfg_t rpsa_rpsSpares[1];
+} req_param_spare_add_t;
+
+typedef struct __attribute__((packed)) req_param_spare_del_t {
+    uint32_t rpad_u32Count;
+    uint32_t rpad_u32Ids[1];
+} req_param_spare_del_t;
+
+typedef struct __attribute__((packed)) req_param_spare_info_t {
+    req_param_device_ids rpsi_rpdiDeviceIds;
+} req_param_spare_info_t;
+
+typedef struct __attribute__((packed)) req_param_sparechk_t {
+    uint32_t rps_u32ArrayId;
+    char rps_u8Reserved[4];
+} req_param_sparechk_t;
+
+typedef struct __attribute__((packed)) req_param_start_opas {
+    char rpso_szOutputFile[256];
+} req_param_start_opas;
+
+typedef struct __attribute__((packed)) req_param_unique_cmd_id_t {
+    uint32_t rpuci_u32CmdId;
+    char rpuci_u8Reserved[4];
+} req_param_unique_cmd_id_t;
+
+typedef struct __attribute__((packed)) req_param_ups_settings_t {
+    req_param_device_ids rpus_rpdiDeviceIds;
+} req_param_ups_settings_t;
+
+typedef struct __attribute__((packed)) req_param_ups_status_t {
+    req_param_device_ids rpus_rpdiDeviceIds;
+} req_param_ups_status_t;
+
+typedef struct __attribute__((packed)) req_param_user_name_t {
+    char rpu_u8Username[32];
+} req_param_user_name_t;
+
+typedef struct __attribute__((packed)) req_param_vlan_config_t {
+    uint16_t rpvc_u16PortId;
+    uint16_t rpvc_u16VlanId;
+    char rpvc_u8Reserved[4];
+} req_param_vlan_config_t;
+
+typedef struct __attribute__((packed)) req_param_zoning_permission_t {
+    uint8_t rpzp_u8GroupId;
+    char rpzp_u8Reserved[7];
+} req_param_zoning_permission_t;
+
+typedef struct __attribute__((packed)) swmgt_daemon_info_t {
+    char sdi_u8DaemonName[32];
+    uint8_t sdi_u8DaemonStatus;
+    uint8_t sdi_u8DaemonStartupType;
+    char sdi_u8Reserved[6];
+} swmgt_daemon_info_t;
+
+typedef struct __attribute__((packed)) req_swmgt_daemon_info_t {
+    uint8_t rsdi_u8NumDaemon;
+    char rsdi_u8Reserved[7];
+    swmgt_daemon_info_t rsdi_sdiDaemonInfo[24];
+} req_swmgt_daemon_info_t;
+
+typedef struct __attribute__((packed)) req_user_preference_t {
+    char rup_u8Username[32];
+    char rup_u8Preference[224];
+} req_user_preference_t;
 
 #endif
