@@ -12,7 +12,7 @@
 #include "i2api.h"
 
 i2_state I2;
-pthread_mutex_t i2_lock = PTHREAD_MUTEX_INITIALIZER;
+pthread_mutex_t i2_mutex = PTHREAD_MUTEX_INITIALIZER;
 static pthread_once_t i2_once = PTHREAD_ONCE_INIT;
 
 void i2_strcpy(char *dst, size_t size, const char *src)
@@ -87,6 +87,7 @@ static void load_line(char *line)
         I2.n_subsys = (uint32_t)kvn(w, n, "subsystems", 1);
         I2.session_timeout = (uint32_t)kvn(w, n, "session_timeout", 0);
         I2.subsys.event_severity = (uint8_t)kvn(w, n, "event_severity", EVT_SEVERITY_INFORMATION);
+        I2.subsys.raid_levels = (uint32_t)kvn(w, n, "raid_levels", 0);
     } else if (!strcmp(w[0], "controller")) {
         uint32_t id = (uint32_t)kvn(w, n, "id", 0);
         if (id >= I2_MAX_CTRL) return;
@@ -302,6 +303,14 @@ uint32_t i2_check(device_id_t di, uint32_t si)
     }
     s->last_access = now;
     i2_bga_progress();
+    return PIERR_NO_ERROR;
+}
+
+uint32_t i2_check_lock(uint32_t si)
+{
+    if (I2.subsys.lock_session && I2.subsys.lock_session != si && i2_now() < I2.subsys.lock_until &&
+        i2_cur_session(I2.subsys.lock_session))
+        return PIERR_FW_LOCKED;
     return PIERR_NO_ERROR;
 }
 

@@ -220,6 +220,7 @@ typedef struct i2_state {
         uint32_t lock_session, lock_until;
         uint8_t event_severity;           /* event filter (i2_get/setEvtlogConfig) */
         uint8_t mp_running;
+        uint32_t raid_levels;             /* fb_u32RAIDLevels of the feature bits */
     } subsys;
     i2_ctrl ctrl[I2_MAX_CTRL];
     i2_encl encl[I2_MAX_ENCL];
@@ -240,7 +241,7 @@ typedef struct i2_state {
 } i2_state;
 
 extern i2_state I2;
-extern pthread_mutex_t i2_lock;
+extern pthread_mutex_t i2_mutex;
 
 /* core.c */
 void i2_load(void);                                   /* reads the inventory once */
@@ -248,6 +249,8 @@ uint32_t i2_now(void);                                /* subsystem clock, epoch 
 uint32_t i2_check_dev(device_id_t di);                /* subsystem / controller id; PIERR_* */
 uint32_t i2_check(device_id_t di, uint32_t si);       /* the same, and the session (touches it) */
 i2_session *i2_cur_session(uint32_t si);
+uint32_t i2_check_lock(uint32_t si);                  /* setters: PIERR_FW_LOCKED while another session
+                                                         holds the subsystem lock */
 void i2_header(void *buf, uint32_t payload);          /* zeroes the header, sets both sizes */
 void i2_strcpy(char *dst, size_t size, const char *src);   /* bounded, NUL-padded copy */
 void i2_event(uint16_t class_id, uint16_t code, uint8_t severity, uint16_t dev_id, const char *text);
@@ -265,12 +268,12 @@ void i2_bga_progress(void);   /* advances running activities; called by i2_check
                                  weak definition; the background-activity file gives the real one */
 
 #define I2_ENTER(di, si) \
-    uint32_t i2_rc_; i2_load(); pthread_mutex_lock(&i2_lock); \
-    if ((i2_rc_ = i2_check((di), (si))) != PIERR_NO_ERROR) { pthread_mutex_unlock(&i2_lock); return i2_rc_; }
+    uint32_t i2_rc_; i2_load(); pthread_mutex_lock(&i2_mutex); \
+    if ((i2_rc_ = i2_check((di), (si))) != PIERR_NO_ERROR) { pthread_mutex_unlock(&i2_mutex); return i2_rc_; }
 /* Same for the few entries that need no session (initialize, login, counts): device id only. */
 #define I2_ENTER_DEV(di) \
-    uint32_t i2_rc_; i2_load(); pthread_mutex_lock(&i2_lock); \
-    if ((i2_rc_ = i2_check_dev(di)) != PIERR_NO_ERROR) { pthread_mutex_unlock(&i2_lock); return i2_rc_; }
-#define I2_RETURN(rc) do { uint32_t r_ = (rc); pthread_mutex_unlock(&i2_lock); return r_; } while (0)
+    uint32_t i2_rc_; i2_load(); pthread_mutex_lock(&i2_mutex); \
+    if ((i2_rc_ = i2_check_dev(di)) != PIERR_NO_ERROR) { pthread_mutex_unlock(&i2_mutex); return i2_rc_; }
+#define I2_RETURN(rc) do { uint32_t r_ = (rc); pthread_mutex_unlock(&i2_mutex); return r_; } while (0)
 
 #endif
