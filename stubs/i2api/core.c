@@ -105,6 +105,42 @@ static void load_line(char *line)
         c->memory_mb = (uint32_t)kvn(w, n, "memory_mb", 2048);
         c->temperature = (uint8_t)kvn(w, n, "temperature", 40);
         c->buzzer_enabled = (uint8_t)kvn(w, n, "buzzer", 1);
+        micCtrlSettingsPage0 *cs = &c->settings;
+        cs->cs_PageLength = sizeof *cs - 4;
+        cs->cs_DeviceID = c->id;
+        i2_strcpy(cs->cs_UserName, sizeof cs->cs_UserName, c->alias);
+        cs->cs_RebuildRate = cs->cs_BkSyncRate = cs->cs_LDInitRate = cs->cs_MigrationRate = 50;
+        cs->cs_MediaPatrolRate = cs->cs_RedCheckRate = cs->cs_PDMRate = cs->cs_TransitionRate = 50;
+        cs->cs_AutoRebuildEnable = cs->cs_MediaPatrolEnable = cs->cs_SmartLogEnable = 1;
+        cs->cs_SmartPollInterval = 10;
+        cs->cs_EnclosurePollInterval = 15;
+        cs->cs_PDTempThreshold = 60;
+        cs->cs_PDCriTempThreshold = 65;
+        cs->cs_TempThresholdWarning = (uint8_t)kvn(w, n, "temp_warning", 50);
+        cs->cs_TempThresholdCritical = (uint8_t)kvn(w, n, "temp_critical", 60);
+        cs->cs_CtrlTempThresholdWarning = (uint8_t)kvn(w, n, "ctrl_temp_warning", 70);
+        cs->cs_CtrlTempThresholdCritical = (uint8_t)kvn(w, n, "ctrl_temp_critical", 80);
+        cs->cs_CoercionEnable = 1;
+        cs->cs_BuzzerEnable = c->buzzer_enabled;
+        cs->cs_WriteBackCacheFlushInterval = 3;
+        cs->cs_PDTimeOutValue = 30;
+    } else if (!strcmp(w[0], "port")) {
+        i2_ctrl *c = i2_ctrl_get((uint32_t)kvn(w, n, "ctrl", 0));
+        if (!c || c->n_ports >= 4) return;
+        int k = c->n_ports++;
+        unsigned b[6] = { 0 };
+        sscanf(kv(w, n, "mac", ""), "%x:%x:%x:%x:%x:%x", &b[0], &b[1], &b[2], &b[3], &b[4], &b[5]);
+        for (int i = 0; i < 6; i++) c->port[k].mac[i] = (uint8_t)b[i];
+        const char *keys[3] = { "ip", "mask", "gateway" };
+        uint8_t *dst[3] = { c->port[k].ip, c->port[k].mask, c->port[k].gateway };
+        for (int j = 0; j < 3; j++) {
+            memset(b, 0, sizeof b);
+            sscanf(kv(w, n, keys[j], ""), "%u.%u.%u.%u", &b[0], &b[1], &b[2], &b[3]);
+            for (int i = 0; i < 4; i++) dst[j][i] = (uint8_t)b[i];
+        }
+        c->port[k].dhcp = (uint8_t)kvn(w, n, "dhcp", 0);
+        c->port[k].link_up = (uint8_t)kvn(w, n, "link_up", 1);
+        c->port[k].speed_mbps = (uint32_t)kvn(w, n, "speed_mbps", 1000);
     } else if (!strcmp(w[0], "enclosure")) {
         uint32_t id = (uint32_t)kvn(w, n, "id", 0);
         if (id >= I2_MAX_ENCL) return;
@@ -353,6 +389,7 @@ void i2_event(uint16_t class_id, uint16_t code, uint8_t severity, uint16_t dev_i
         s->severity = severity;
         i2_strcpy(s->text, sizeof s->text, text);
     }
+    if (severity < I2.subsys.event_severity) return;    /* the event filter */
     Event e;
     memset(&e, 0, sizeof e);
     e.evt_Timestamp = i2_now();

@@ -91,6 +91,8 @@ typedef struct i2_ctrl {
     uint8_t temperature;                  /* degrees C */
     uint8_t buzzer_enabled, buzzer_sounding;
     micCtrlSettingsPage0 settings;        /* kept as the caller last wrote it */
+    uint8_t n_ports;                      /* management / host network ports (info page 4) */
+    struct { uint8_t mac[6], ip[4], mask[4], gateway[4]; uint8_t dhcp, link_up; uint32_t speed_mbps; } port[4];
 } i2_ctrl;
 
 typedef struct i2_encl {
