@@ -154,7 +154,9 @@ static void load_line(char *line)
         e->psus = (uint8_t)kvn(w, n, "psus", 2);
         e->batteries = (uint8_t)kvn(w, n, "batteries", 0);
         e->temp_sensors = (uint8_t)kvn(w, n, "temp_sensors", 1);
-        e->voltage_sensors = (uint8_t)kvn(w, n, "voltage_sensors", 3);
+        e->voltage_sensors = (uint8_t)kvn(w, n, "voltage_sensors", 0);
+        e->battery_state = (uint8_t)kvn(w, n, "battery_state", 1);
+        e->fan_speed = (uint8_t)kvn(w, n, "fan_speed", 20);
         e->temperature = (uint8_t)kvn(w, n, "temperature", 30);
         e->temp_warning = (uint8_t)kvn(w, n, "temp_warning", 50);
         e->temp_critical = (uint8_t)kvn(w, n, "temp_critical", 60);

@@ -103,6 +103,8 @@ typedef struct i2_encl {
     uint8_t slots, fans, psus, batteries, temp_sensors, voltage_sensors;
     uint8_t temperature;                  /* degrees C */
     uint8_t temp_warning, temp_critical;  /* settings */
+    uint8_t battery_state;                /* mbi_BatteryState (3 and 5 are critical) */
+    uint8_t fan_speed;                    /* raw fan-speed byte of the status page */
     uint32_t locate_until;                /* subsystem time the locate LED stops blinking */
 } i2_encl;
 
