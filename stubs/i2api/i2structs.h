@@ -998,8 +998,8 @@ typedef struct __attribute__((packed)) flash_progress_t {
     uint8_t fp_u8Reserved2;
 } flash_progress_t;
 
-typedef struct fwupdt_type_info_t {
-    Anonymous_0d54d72f_6837_4c90_99b7_7ec9c593e513 fti_uInfo;
+typedef struct __attribute__((packed)) fwupdt_type_info_t {
+    uint8_t rsvd1[16];
 } fwupdt_type_info_t;
 
 typedef struct fwupdt_event_info_t {
