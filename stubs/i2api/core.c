@@ -28,21 +28,23 @@ uint32_t i2_now(void)
 
 /* ---- inventory ---------------------------------------------------------------------------- */
 
-/* Splits a line into words; "double quoted" words may hold blanks. Returns the word count. */
+/* Splits a line into words at blanks; "double quoted" parts of a word may hold blanks (the quotes
+   are dropped). Returns the word count. */
 static int split(char *s, char **w, int max)
 {
     int n = 0;
     while (*s && n < max) {
         while (*s == ' ' || *s == '\t') s++;
         if (!*s) break;
-        if (*s == '"') {
-            w[n++] = ++s;
-            while (*s && *s != '"') s++;
-        } else {
-            w[n++] = s;
-            while (*s && *s != ' ' && *s != '\t') s++;
+        char *out = s;
+        w[n++] = out;
+        int quoted = 0;
+        for (; *s && (quoted || (*s != ' ' && *s != '\t')); s++) {
+            if (*s == '"') quoted = !quoted;
+            else *out++ = *s;
         }
-        if (*s) *s++ = 0;
+        if (*s) s++;
+        *out = 0;
     }
     return n;
 }

@@ -45,8 +45,8 @@ for root, _, files in os.walk(SRC):
             for st in body.split(';'):
                 st = st.strip()
                 if not st: continue
-                fa = ' '.join(re.findall(r'\[([^\]]*)\]', st))
-                decl = re.sub(r'\[[^\]]*\]', ' ', st).split()
+                fa = ' '.join(re.findall(r'\[([^\]]+)\]', st))
+                decl = re.sub(r'\[[^\]]+\]', ' ', st).split()
                 if 'const' in decl or 'static' in decl or '(' in ' '.join(decl) or '=' in decl: continue
                 decl = [d for d in decl if d not in ('public', 'internal', 'private')]
                 if len(decl) != 2: ok = False; break

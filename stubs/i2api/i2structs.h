@@ -2070,14 +2070,6 @@ typedef struct __attribute__((packed)) micFlashImageVersionInfo {
     micFlashImageVersionInfoEntry fivi_ImageEntry[1];
 } micFlashImageVersionInfo;
 
-typedef struct __attribute__((packed)) micFrontEndInitiatorList {
-    uint8_t mfeil_NrOfInitiators;
-    uint8_t mfeil_Reserved0;
-    uint16_t mfeil_Reserved1;
-    uint32_t mfeil_Reserved2[15];
-    FrontEndInitiatorInfo mfeil_InitiatorInfo;
-} micFrontEndInitiatorList;
-
 typedef struct __attribute__((packed)) micFrontEndSASPhyErrorData {
     uint32_t mfesped_ErrInvalidDwordCount;
     uint32_t mfesped_ErrRunningDisparityErrorCount;
@@ -2097,14 +2089,6 @@ typedef struct __attribute__((packed)) micFrontEndSASPhyLevelPortStats {
     uint32_t mfesplps_reserved1;
     micFrontEndSASPhyErrorData ErrorData[1];
 } micFrontEndSASPhyLevelPortStats;
-
-typedef struct __attribute__((packed)) micFrontEndSASAllPhyStats {
-    uint8_t mfesaps_NrOfPortStats;
-    uint8_t mfesaps_Reserved0;
-    uint16_t mfesaps_Reserved1;
-    uint32_t mfesaps_Reserved2[15];
-    micFrontEndSASPhyLevelPortStats mfesaps_phystats;
-} micFrontEndSASAllPhyStats;
 
 typedef struct __attribute__((packed)) micFruLEDInfo {
     uint8_t mfli_FruLedID;
@@ -2852,22 +2836,6 @@ typedef struct __attribute__((packed)) micRebuildProgress {
     uint16_t rbpd_ArrayID;
     char rbpd_Padding[4];
 } micRebuildProgress;
-
-typedef struct __attribute__((packed)) micSASPortSettings {
-    uint8_t msps_NrOfPorts;
-    uint8_t msps_NarrowPortEnable;
-    uint16_t msps_Reserved1;
-    uint32_t msps_Reserved2;
-    SASPortSetting msps_SASPortSetting;
-} micSASPortSettings;
-
-typedef struct __attribute__((packed)) micSASPortStatus {
-    uint8_t msps_NrOfPorts;
-    uint8_t msps_NarrowPortEnable;
-    uint16_t msps_Reserved1;
-    uint32_t msps_Reserved2[7];
-    SASPortState msps_SASPortState;
-} micSASPortStatus;
 
 typedef struct __attribute__((packed)) micSLPConfigPage {
     uint32_t msc_SLPFlags;
@@ -3688,26 +3656,6 @@ typedef struct __attribute__((packed)) req_data_sas_topology_t {
     DataBufferHeader rdst_dbhHeader;
     SASTopologyInfo rdst_topology[1];
 } req_data_sas_topology_t;
-
-typedef struct __attribute__((packed)) req_data_sashost_initiator_list_t {
-    DataBufferHeader rdfps_dbhHeader;
-    micFrontEndInitiatorList rdsil_mfiList;
-} req_data_sashost_initiator_list_t;
-
-typedef struct __attribute__((packed)) req_data_sashost_phy_stats_t {
-    DataBufferHeader rdsps_dbhHeader;
-    micFrontEndSASAllPhyStats rdsps_PHYStats;
-} req_data_sashost_phy_stats_t;
-
-typedef struct __attribute__((packed)) req_data_sashost_port_info_t {
-    DataBufferHeader rdspi_dbhHeader;
-    micSASPortStatus rdspi_PortStatus;
-} req_data_sashost_port_info_t;
-
-typedef struct __attribute__((packed)) req_data_sashost_port_setting_t {
-    DataBufferHeader rdsps_dbhHeader;
-    micSASPortSettings rdsps_PortSetting;
-} req_data_sashost_port_setting_t;
 
 typedef struct __attribute__((packed)) req_data_scsi_port_info_t {
     DataBufferHeader ridsp_dbhHeader;

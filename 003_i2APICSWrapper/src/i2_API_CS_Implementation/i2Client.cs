@@ -190,6 +190,8 @@ namespace i2_API_CSWrapper {
             ushort diskArrayCount = 0;
             List<DiskArrayData> diskArrayList = new List<DiskArrayData>();
 
+            // the members of its CapabilitiesUnion overlap: a filled one cannot be marshalled back in
+            fc_FwCapabilities = new firmware_capabilities_t();
             retCode = native_i2api.i2_getFirmwareCapabilities(di, si, ref fc_FwCapabilities);
             if (retCode == (uint)ErrorCode.PIERR_NO_ERROR)
             {

@@ -119,6 +119,8 @@ namespace i2_API_CSWrapper
                 CurrentUser = username;
                 CurrentSessionId = si;
 
+                // the members of its CapabilitiesUnion overlap: a filled one cannot be marshalled back in
+                fc_FwCapabilities = new firmware_capabilities_t();
                 rc = native_i2api.i2_getFirmwareCapabilities(di, si, ref fc_FwCapabilities);
                 rc = native_i2api.i2_getFeatureBits(di, si, ref fb_FeatureBits);
                 Console.WriteLine("login success");
