@@ -10,6 +10,8 @@
 #define PD_CONFIG_DEDSPARE   0x04
 #define PD_STATE_ONLINE      0x01000000u
 #define PD_COND_REVERTIBLE   0x00100000u
+#define PD_COND_PRESENT      0x00200000u
+#define PD_COND_ACCESSIBLE   0x00400000u
 
 void i2_pd_page0(const i2_pd *p, micPDInfoPage0 *o)
 {
@@ -27,12 +29,12 @@ void i2_pd_page0(const i2_pd *p, micPDInfoPage0 *o)
     o->pdi_ConfigurableSize = p->blocks / 2048 * 2048;        /* whole MiB of 512-byte blocks */
     o->pdi_LastUnconfiguredFragement = p->array_id == I2_NONE ? o->pdi_ConfigurableSize : 0;
     o->pdi_BlockSize = p->block_size;
-    uint32_t config = 0, cond = 0;
+    uint32_t config = 0, cond = p->missing ? 0 : PD_COND_PRESENT | PD_COND_ACCESSIBLE;
     const i2_spare *s = p->spare_id != I2_NONE ? i2_spare_get(p->spare_id) : NULL;
     if (p->array_id != I2_NONE) config = PD_CONFIG_CONFIGURED;
     else if (s) {
         config = s->dedicated ? PD_CONFIG_DEDSPARE : PD_CONFIG_GLOBSPARE;
-        if (s->revertible) cond = PD_COND_REVERTIBLE;
+        if (s->revertible) cond |= PD_COND_REVERTIBLE;
     }
     uint32_t state = p->flags & 0xFF000000u ? p->flags & 0xFF000000u : PD_STATE_ONLINE;
     o->pdi_Flags = state | ((p->flags & 0x00FF0000u) | cond) | (p->flags & 0x0000FF00u) | config;

@@ -155,6 +155,7 @@ namespace StorageManager.Tests
             Assert.Equal("HGST HUS726040AL5210", first.ModelName);
             Assert.Equal(4000000000000UL, first.PhysicalSize);
             Assert.Equal("K4H1A001", first.DriveSerialNo);
+            Assert.Equal("OK", first.OpStatus);
 
             string alias = "pd-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             micPDSettingsPage0Internal? p0 = null;
