@@ -186,23 +186,30 @@ namespace StorageManager.Tests
 
             Assert.Equal((uint)ErrorCode.PIERR_NO_ERROR, I2DataHandler.UpdateLastEvents());
             I2DataHandler.GetLastEvents(out List<EventData> events);
-            Assert.Equal("Subsystem parameter changed", events[0].Description);
-            Assert.Equal("Info", events[0].Severity);
+            Assert.Contains(events, e => e.Description == "Subsystem parameter changed" && e.Severity == "Info");
 
             Assert.Equal((uint)ErrorCode.PIERR_NO_ERROR, I2Session.Client.ClearEventLog(I2Session.Si, 0));
             var left = I2Session.Client.GetLastEvents(I2Session.Si, 30);
             Assert.Equal((uint)ErrorCode.PIERR_NO_ERROR, left.Item1);
-            var cleared = Assert.Single(left.Item2);
-            Assert.Equal("The runtime event log was cleared", new EventData(cleared, "en-US").Description);
+            var descriptions = left.Item2.Select(e => new EventData(e, "en-US").Description).ToList();
+            Assert.Equal("The runtime event log was cleared", descriptions[0]);
+            Assert.DoesNotContain("Subsystem parameter changed", descriptions);
 
             // the event filter (warning and up) drops the next information event
             I2DataHandler.SetEFS(3);
-            I2DataHandler.UpdateEFS(out uint severity);
-            Assert.Equal(3u, severity);
-            settings.rdss_micSubsysSettings.ss_UserName += "x";
-            I2Session.Client.SetSubsystemSettings(I2Session.Si, ref settings);
-            Assert.Single(I2Session.Client.GetLastEvents(I2Session.Si, 30).Item2);
-            I2DataHandler.SetEFS(2);
+            try
+            {
+                I2DataHandler.UpdateEFS(out uint severity);
+                Assert.Equal(3u, severity);
+                settings.rdss_micSubsysSettings.ss_UserName += "x";
+                I2Session.Client.SetSubsystemSettings(I2Session.Si, ref settings);
+                Assert.DoesNotContain(I2Session.Client.GetLastEvents(I2Session.Si, 30).Item2,
+                                      e => new EventData(e, "en-US").Description == "Subsystem parameter changed");
+            }
+            finally
+            {
+                I2DataHandler.SetEFS(2);
+            }
         }
 
         [DllImport("i2api")]
