@@ -6,19 +6,22 @@
  * Conventions (every .c file of the stand-in follows them):
  * - Exports: only functions the library calls, declared I2EXPORT, with the C# signature
  *   (device_id_t by value, session id, pointers for ref/IntPtr). They start with I2_ENTER(di, si)
- *   (loads the inventory once, takes the lock, checks the subsystem id and the session) and leave
- *   through I2_RETURN(rc) (drops the lock).
- * - Ids: physical drives, arrays, logical drives and spares carry the id the caller sees
- *   (pd.id, array.id, ...); a slot is free when .present == 0. Lookups: i2_pd(id), i2_array(id), ...
- *   return NULL when absent. New ids: i2_free_id() picks the lowest unused one.
- * - List getters answer "up to Count objects with id >= DevId" in ascending id order, and return
- *   the end-of-list code the caller tests when none is left (see native-standin notes §5).
+ *   (loads the inventory once, takes the mutex, checks the subsystem id and the session; I2_ENTER_DEV
+ *   for the few that need no session) and leave through I2_RETURN(rc) (drops the mutex). Setters
+ *   also call i2_check_lock(si): another session's subsystem lock refuses them.
+ * - Ids: a controller, enclosure, physical drive, array, logical drive or spare sits at the index of
+ *   its id in its table (I2.pd[id], ...); an entry is free when .present == 0. Lookups
+ *   i2_pd_get(id), i2_array_get(id), ... return NULL when absent.
+ * - List getters answer "up to Count objects with id >= DevId" in ascending id order (the decoders
+ *   search id >= DevId and the callers go on with the last id + 1), and return the end-of-list code
+ *   the caller tests when none is left.
  * - Buffers: most answers start with a 64-byte DataBufferHeader: i2_header(buf, payload) writes
  *   dbh_NextTransferOffset = payload length and dbh_TotalDataSize = 64 + payload length.
- * - Events: every change calls i2_event(class, code, severity, device id, description); the event
- *   goes to the runtime log (location 0) and, from severity WARNING on, to the NVRAM log (4).
- *   Sequence numbers count up per log and wrap at 65536. getEvtStrDesc answers with the
- *   description registered for (class, code).
+ * - Events: every change calls i2_event(class, code, severity, device id, description); unless the
+ *   event filter (subsys.event_severity) drops it, the event goes to the runtime log (location 0,
+ *   also read as 1) and, from severity WARNING on, to the NVRAM log (4). Sequence numbers count up
+ *   per log and wrap at 65536. getEvtStrDesc answers with the description registered for
+ *   (class, code).
  * - Starting inventory: the text file named by $I2API_INVENTORY, else i2api.inv beside the .so
  *   (see that file for its lines). Time: the subsystem clock is time(NULL) + subsys.time_offset.
  */
