@@ -120,6 +120,9 @@ static void page1(const i2_ctrl *c, micControllerInfoPage1 *p)
     p->ci1_PriFWMajorNo = p->ci1_SingleImageMajorNo = (uint8_t)major;
     p->ci1_PriFWMinorNo = p->ci1_SingleImageMinorNo = (uint8_t)minor;
     p->ci1_PriFWBuildNo = p->ci1_SingleImageBuildNo = (uint8_t)build;
+    p->ci1_PriSWMajorNo = (uint8_t)major;
+    p->ci1_PriSWMinorNo = (uint8_t)minor;
+    p->ci1_PriSWBuildNo = (uint8_t)build;
     p->ci1_PriFWBuildYear = p->ci1_SingleImageBuildYear = 2023;
     p->ci1_PriFWBuildMonth = p->ci1_SingleImageBuildMonth = 9;
     p->ci1_PriFWBuildDate = p->ci1_SingleImageBuildDate = 1;

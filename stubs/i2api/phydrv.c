@@ -143,8 +143,14 @@ I2EXPORT uint32_t i2_getPhyDrvSettingsExt(device_id_t di, uint32_t si, req_param
 {
     I2_ENTER(di, si);
     if (!p || !buf || size < sizeof(DataBufferHeader) + sizeof(micPDSettingsPage3)) I2_RETURN(PIERR_INVALID_PARAM);
-    const i2_pd *d = i2_pd_get(p->rpps_rpdiDeviceIds.rpdi_u32DevId);
-    if (!d || d->missing) I2_RETURN(PIERR_PHYDRV_NOT_FOUND);
+    /* the first drive with id >= DevId that has the page (page 1: SATA, page 3: SAS) */
+    const i2_pd *d = NULL;
+    uint16_t pg = p->rpps_u16PageCode;
+    for (uint32_t id = p->rpps_rpdiDeviceIds.rpdi_u32DevId; id < I2_MAX_PD && !d; id++) {
+        const i2_pd *c = i2_pd_get(id);
+        if (c && !c->missing && (pg == 0 || (pg == 1 && c->drive_type == 1) || (pg == 3 && c->drive_type == 4))) d = c;
+    }
+    if (!d) I2_RETURN(PIERR_PHYDRV_NOT_FOUND);
     char *at = (char *)buf + sizeof(DataBufferHeader);
     switch (p->rpps_u16PageCode) {
     case 0: {
@@ -160,7 +166,6 @@ I2EXPORT uint32_t i2_getPhyDrvSettingsExt(device_id_t di, uint32_t si, req_param
         break;
     }
     case 1: {
-        if (d->drive_type != 1) I2_RETURN(PIERR_NOT_SUPPORTED);
         micPDSettingsPage1 *s = (micPDSettingsPage1 *)at;
         memset(s, 0, sizeof *s);
         s->pds1_PageCode = 1;
@@ -178,7 +183,6 @@ I2EXPORT uint32_t i2_getPhyDrvSettingsExt(device_id_t di, uint32_t si, req_param
         break;
     }
     case 3: {
-        if (d->drive_type != 4) I2_RETURN(PIERR_NOT_SUPPORTED);
         micPDSettingsPage3 *s = (micPDSettingsPage3 *)at;
         memset(s, 0, sizeof *s);
         s->pds3_PageCode = 3;
@@ -205,11 +209,12 @@ I2EXPORT uint32_t i2_setPhyDrvSettingsExt(device_id_t di, uint32_t si, req_param
 {
     I2_ENTER(di, si);
     if (!p || !buf || size < sizeof(DataBufferHeader) + sizeof(micPDSettingsPage3)) I2_RETURN(PIERR_INVALID_PARAM);
-    i2_pd *d = i2_pd_get(p->rpps_rpdiDeviceIds.rpdi_u32DevId);
-    if (!d || d->missing) I2_RETURN(PIERR_PHYDRV_NOT_FOUND);
     uint32_t rc = i2_check_lock(si);
     if (rc != PIERR_NO_ERROR) I2_RETURN(rc);
+    /* the page carries the drive's flat id first */
     const char *at = (const char *)buf + sizeof(DataBufferHeader) + 8;
+    i2_pd *d = i2_pd_get(*(const uint16_t *)at);
+    if (!d || d->missing) I2_RETURN(PIERR_PHYDRV_NOT_FOUND);
     switch (p->rpps_u16PageCode) {
     case 0: {
         const micPDSettingsPage0Internal *q = (const micPDSettingsPage0Internal *)at;
