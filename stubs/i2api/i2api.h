@@ -149,6 +149,7 @@ typedef struct i2_ld {
     uint8_t read_policy, write_policy, preferred_ctrl;   /* settings */
     uint32_t locate_until;
     uint64_t read_count, write_count, error_count;
+    uint64_t start_block, pd_blocks;      /* extent on each member drive, 512-byte blocks */
 } i2_ld;
 
 typedef struct i2_spare {
@@ -195,6 +196,7 @@ typedef struct i2_bga {
     uint32_t start_time;
     uint32_t percent;                     /* progress, advanced by i2_bga_progress() */
     uint32_t option;                      /* rc: auto fix / pause on error bits */
+    uint64_t run_ms, resumed_ms, total_ms;   /* time run before the last resume, its time, length */
 } i2_bga;
 
 typedef struct i2_evtstr {

@@ -1,0 +1,63 @@
+/*
+ * Stand-in for the native i2 API, part 2 (arrays, logical drives, spares, users, schedules,
+ * background activities, statistics, maintenance): helpers shared by those files only.
+ * The numbers below are the ones 003's C# side uses for the same things (its enums).
+ */
+#ifndef I2PART2_H
+#define I2PART2_H
+
+#include "i2api.h"
+
+/* RAID levels (ldd_RaidLevel / rpal_u16RaidLevel). */
+#define RL_RAID0   0
+#define RL_RAID1   1
+#define RL_RAID3   3
+#define RL_RAID5   5
+#define RL_RAID6   6
+#define RL_RAID10  10
+#define RL_RAID30  30
+#define RL_RAID50  50
+#define RL_RAID1E  57
+#define RL_RAID60  60
+
+/* micArrayFlags / spare array attributes. */
+#define ADF_CONSISTENCY_CHECK_ENABLED (1u << 16)   /* media patrol (as_Flags bit 16) */
+#define ADF_REVERT_ENABLED            (1u << 17)
+#define ADF_PDM_ENABLED               (1u << 18)
+#define ATTRIB_DATA_ARRAY   0
+#define ATTRIB_DEDSPARE     2                    /* UmArrayAttributes.UMATTRIB_SPARE */
+#define ATTRIB_GLOBALSPARE  3
+#define SPARE_ID_BASE       256                  /* spares are named SpareId + 256 */
+
+/* BGA states (Decode.cls_pstrBGAState) and spare check results (ENUM_SC_PD_STATE). */
+#define BGA_STATE_INACTIVE  0
+#define BGA_STATE_RUNNING   1
+#define BGA_STATE_ABORTED   2
+#define BGA_STATE_PAUSED    3
+#define BGA_STATE_COMPLETED 19
+#define SC_STATE_NOT_CHECKED 0
+#define SC_STATE_RUNNING     1
+#define SC_STATE_HEALTHY     2
+#define SC_STATE_SICK        3
+
+/* arrays.c */
+uint64_t i2_pd_conf_blocks(const i2_pd *p);                 /* configurable 512-byte blocks */
+uint64_t i2_array_part_blocks(const i2_array *a);          /* smallest member's configurable size */
+uint32_t i2_pd_unique(const i2_pd *p);
+uint32_t i2_ld_unique(const i2_ld *l);
+int i2_pd_free(const i2_pd *p);                            /* neither array member nor spare */
+void i2_ld_layout(void);                                    /* places LDs read from the inventory */
+
+/* bga.c */
+uint64_t i2_ms(void);                                       /* subsystem clock in milliseconds */
+i2_bga *i2_bga_find(uint8_t kind, uint32_t target);
+void i2_bga_drop_target(uint8_t kind, uint32_t target);    /* a deleted device ends its activity */
+void i2_bga_start_sync(const i2_ld *l);                    /* a new redundant logical drive syncs */
+
+/* stats.c */
+void i2_stats_reset(void);
+
+/* maint.c */
+extern i2_state I2_DEFAULTS;                                /* the state as the inventory started it */
+
+#endif
