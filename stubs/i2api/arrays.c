@@ -1,6 +1,6 @@
 /*
  * Stand-in for the native i2 API (pri2apiv4 / pri2apiv4Ext): disk arrays and logical drives -
- * configuration, add, delete, settings, automatic configuration, locate, logical-drive
+ * configuration, add, delete, settings, automatic configuration, logical-drive
  * information, settings and error table. Sizes follow from the member drives and the RAID level;
  * a logical drive takes the same extent on every member drive of its array.
  */
@@ -352,6 +352,7 @@ static uint32_t add_array(const uint8_t *buf, uint32_t *rc)
 I2EXPORT uint32_t i2_addDiskArrayExt(device_id_t di, uint32_t si, uint8_t *prm)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     uint32_t rc;
     if (!prm) I2_RETURN(PIERR_INVALID_PARAM);
     i2_ld_layout();
@@ -384,6 +385,7 @@ static void del_array(i2_array *a)
 I2EXPORT uint32_t i2_delDiskArrayExt(device_id_t di, uint32_t si, uint8_t *prm, uint32_t size)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     const req_param_spare_del_t *r = (const req_param_spare_del_t *)prm;
     if (!r || size < sizeof *r || r->rpad_u32Count == 0 || sizeof *r + (r->rpad_u32Count - 1) * 4 > size)
         I2_RETURN(PIERR_INVALID_PARAM);
@@ -424,6 +426,7 @@ I2EXPORT uint32_t i2_setDiskArraySettingsExt(device_id_t di, uint32_t si, req_pa
                                              uint8_t *data, uint32_t size)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)prm;
     if (size < sizeof(req_data_array_settings_t)) I2_RETURN(PIERR_INVALID_PARAM);
     const micArraySettings *s = (const micArraySettings *)(data + sizeof(DataBufferHeader));
@@ -434,19 +437,6 @@ I2EXPORT uint32_t i2_setDiskArraySettingsExt(device_id_t di, uint32_t si, req_pa
     a->pdm = (s->as_Flags & ADF_PDM_ENABLED) != 0;
     a->ignore_power = s->as_IgnorePowerManagement;
     i2_event(EVT_CLASS_DISK_ARRAY, 0x0002, EVT_SEVERITY_INFORMATION, a->id, "Disk array settings have been changed");
-    I2_RETURN(PIERR_NO_ERROR);
-}
-
-I2EXPORT uint32_t i2_locateDiskArray(device_id_t di, uint32_t si, uint16_t id)
-{
-    I2_ENTER(di, si);
-    i2_array *a = i2_array_get(id);
-    if (!a) I2_RETURN(PIERR_DSKARR_NOT_FOUND);
-    a->locate_until = i2_now() + 10;
-    for (int i = 0; i < a->n_pd; i++) {
-        i2_pd *p = i2_pd_get(a->pd[i]);
-        if (p) p->locate_until = a->locate_until;
-    }
     I2_RETURN(PIERR_NO_ERROR);
 }
 
@@ -484,6 +474,7 @@ uint32_t i2_spare_add_one(const req_param_sparecfg_t *c);   /* spares.c */
 I2EXPORT uint32_t i2_configArray(device_id_t di, uint32_t si, uint8_t *buf)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     if (!buf) I2_RETURN(PIERR_INVALID_PARAM);
     i2_ld_layout();
     const req_param_spare_add_t *sp = (const req_param_spare_add_t *)buf;
@@ -574,6 +565,7 @@ I2EXPORT uint32_t i2_setLogDrvSettings(device_id_t di, uint32_t si, req_param_lo
                                        req_data_logdrv_settings *data, uint32_t size)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)prm;
     if (!data || size < sizeof *data) I2_RETURN(PIERR_INVALID_PARAM);
     const micLogicalDriveSettings *s = &data->rdls_micLDSettings[0];
@@ -595,6 +587,7 @@ I2EXPORT uint32_t i2_setLogDrvSettings(device_id_t di, uint32_t si, req_param_lo
 I2EXPORT uint32_t i2_addLogDrvExt(device_id_t di, uint32_t si, uint8_t *prm, uint32_t size)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     const req_param_logdrv_add_t *r = (const req_param_logdrv_add_t *)prm;
     if (!r || size < sizeof *r) I2_RETURN(PIERR_INVALID_PARAM);
     uint32_t nld = r->rpla_rpalLdList.rpal_u32NumberOfLd, rc = PIERR_NO_ERROR;
@@ -603,14 +596,17 @@ I2EXPORT uint32_t i2_addLogDrvExt(device_id_t di, uint32_t si, uint8_t *prm, uin
     if (!a) I2_RETURN(PIERR_DSKARR_NOT_FOUND);
     i2_ld_layout();
     for (uint32_t i = 0; i < nld && rc == PIERR_NO_ERROR; i++)
-        rc = add_ld(a, i == 0 ? &r->rpla_rpalLdList.rpal_rpalLogDrvs[0]
-                              : (const req_param_array_ld_t *)(prm + sizeof *r) + (i - 1));
+        rc = add_ld(a, i == 0
+            ? (const req_param_array_ld_t *)(prm + offsetof(req_param_logdrv_add_t, rpla_rpalLdList)
+                                             + offsetof(req_param_array_ldcfg_t, rpal_rpalLogDrvs))
+            : (const req_param_array_ld_t *)(prm + sizeof *r) + (i - 1));
     I2_RETURN(rc);
 }
 
 I2EXPORT uint32_t i2_delLogDrvExt(device_id_t di, uint32_t si, uint8_t *prm, uint32_t size)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     const req_param_logdrv_del_t *r = (const req_param_logdrv_del_t *)prm;
     if (!r || size < sizeof *r || r->rpld_u32Count == 0 || sizeof *r + (r->rpld_u32Count - 1) * 4 > size)
         I2_RETURN(PIERR_INVALID_PARAM);
@@ -623,20 +619,6 @@ I2EXPORT uint32_t i2_delLogDrvExt(device_id_t di, uint32_t si, uint8_t *prm, uin
     for (uint32_t i = 0; i < r->rpld_u32Count; i++) {
         i2_ld *l = i2_ld_get(r->rpld_u32Ids[i]);
         if (l) del_ld(l);
-    }
-    I2_RETURN(PIERR_NO_ERROR);
-}
-
-I2EXPORT uint32_t i2_locateLogDrv(device_id_t di, uint32_t si, uint16_t id, uint32_t duration)
-{
-    I2_ENTER(di, si);
-    i2_ld *l = i2_ld_get(id);
-    i2_array *a = l ? i2_array_get(l->array_id) : NULL;
-    if (!l || !a) I2_RETURN(PIERR_LOGDRV_NOT_FOUND);
-    l->locate_until = i2_now() + duration;
-    for (int i = 0; i < a->n_pd; i++) {
-        i2_pd *p = i2_pd_get(a->pd[i]);
-        if (p) p->locate_until = l->locate_until;
     }
     I2_RETURN(PIERR_NO_ERROR);
 }

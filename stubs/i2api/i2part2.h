@@ -40,6 +40,9 @@
 #define SC_STATE_HEALTHY     2
 #define SC_STATE_SICK        3
 
+/* Configuration changes are refused while another session holds the subsystem lock. */
+#define I2_UNLOCKED(si) do { uint32_t lk_ = i2_check_lock(si); if (lk_ != PIERR_NO_ERROR) I2_RETURN(lk_); } while (0)
+
 /* arrays.c */
 uint64_t i2_pd_conf_blocks(const i2_pd *p);                 /* configurable 512-byte blocks */
 uint64_t i2_array_part_blocks(const i2_array *a);          /* smallest member's configurable size */

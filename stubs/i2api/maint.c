@@ -61,12 +61,12 @@ static void load_daemons(void)
 __attribute__((constructor)) static void take_defaults(void)
 {
     i2_load();
-    pthread_mutex_lock(&i2_lock);
+    pthread_mutex_lock(&i2_mutex);
     i2_ld_layout();
     memcpy(&I2_DEFAULTS, &I2, sizeof I2);
     load_daemons();
     memcpy(daemon_defaults, daemons, sizeof daemons);
-    pthread_mutex_unlock(&i2_lock);
+    pthread_mutex_unlock(&i2_mutex);
 }
 
 I2EXPORT uint32_t i2_getAllDaemonsInfo(device_id_t di, uint32_t si, req_swmgt_daemon_info_t *out)
@@ -240,6 +240,7 @@ static void restore_daemons(const char *name_part)
 RESTORE(i2_restoreFactoryDefaultsBga)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)buf; (void)size;
     memcpy(I2.schedule, I2_DEFAULTS.schedule, sizeof I2.schedule);
     for (int i = 0; i < I2_MAX_ARRAY; i++) {
@@ -255,6 +256,7 @@ RESTORE(i2_restoreFactoryDefaultsBga)
 RESTORE(i2_restoreFactoryDefaultsCtrl)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)buf; (void)size;
     for (int i = 0; i < I2_MAX_CTRL; i++) {
         if (!I2.ctrl[i].present || !I2_DEFAULTS.ctrl[i].present) continue;
@@ -269,6 +271,7 @@ RESTORE(i2_restoreFactoryDefaultsCtrl)
 RESTORE(i2_restoreFactoryDefaultsEncl)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)buf; (void)size;
     for (int i = 0; i < I2_MAX_ENCL; i++) {
         if (!I2.encl[i].present || !I2_DEFAULTS.encl[i].present) continue;
@@ -282,6 +285,7 @@ RESTORE(i2_restoreFactoryDefaultsEncl)
 RESTORE(i2_restoreFactoryDefaultsPhyDrv)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)buf; (void)size;
     for (int i = 0; i < I2_MAX_PD; i++) {
         i2_pd *p = &I2.pd[i];
@@ -300,6 +304,7 @@ RESTORE(i2_restoreFactoryDefaultsPhyDrv)
 RESTORE(i2_restoreFactoryDefaultsSubsys)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)buf; (void)size;
     memcpy(I2.subsys.alias, I2_DEFAULTS.subsys.alias, sizeof I2.subsys.alias);
     I2.subsys.event_severity = I2_DEFAULTS.subsys.event_severity;
@@ -311,6 +316,7 @@ RESTORE(i2_restoreFactoryDefaultsSubsys)
 RESTORE(i2_restoreFactoryDefaultsDaemonSettting)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)buf; (void)size;
     restore_daemons(NULL);
     restored("Service");
@@ -320,6 +326,7 @@ RESTORE(i2_restoreFactoryDefaultsDaemonSettting)
 RESTORE(i2_restoreFactoryDefaultsWebserverSettting)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)buf; (void)size;
     restore_daemons("web");
     restored("Web server");
@@ -329,6 +336,7 @@ RESTORE(i2_restoreFactoryDefaultsWebserverSettting)
 RESTORE(i2_restoreFactoryDefaultsEmailSettting)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)buf; (void)size;
     restore_daemons("mail");
     restored("E-mail");
@@ -339,6 +347,7 @@ RESTORE(i2_restoreFactoryDefaultsEmailSettting)
 RESTORE(i2_restoreFactoryDefaultsUserSettting)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)buf; (void)size;
     memcpy(I2.user, I2_DEFAULTS.user, sizeof I2.user);
     for (int i = 0; i < I2_MAX_SESSION; i++) {

@@ -125,6 +125,7 @@ I2EXPORT uint32_t i2_getBGAScheduleExt(device_id_t di, uint32_t si, req_param_bg
 I2EXPORT uint32_t i2_addBGAScheduleExt(device_id_t di, uint32_t si, uint8_t *data, uint32_t len)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     uint32_t rc, size = check_record(data, len, &rc);
     if (!size) I2_RETURN(rc);
     bga_schedule_t *b = (bga_schedule_t *)(data + SCHED_HEAD);
@@ -149,6 +150,7 @@ I2EXPORT uint32_t i2_addBGAScheduleExt(device_id_t di, uint32_t si, uint8_t *dat
 I2EXPORT uint32_t i2_modifyBGAScheduleExt(device_id_t di, uint32_t si, uint8_t *data, uint32_t len)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     uint32_t rc, size = check_record(data, len, &rc);
     if (!size) I2_RETURN(rc);
     bga_schedule_t *b = (bga_schedule_t *)(data + SCHED_HEAD);
@@ -164,6 +166,7 @@ I2EXPORT uint32_t i2_modifyBGAScheduleExt(device_id_t di, uint32_t si, uint8_t *
 I2EXPORT uint32_t i2_deleteBGASchedule(device_id_t di, uint32_t si, req_data_bga_schedule_t *data, uint32_t len)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     if (!data || len < sizeof *data) I2_RETURN(PIERR_INVALID_PARAM);
     const bga_schedule_t *b = &data->bs_bsSchedules[0];
     if (b->bs_u8BgaType >= T_N || head_count((const bga_schedules_t *)data, b->bs_u8BgaType) != 1)

@@ -20,8 +20,8 @@ static uint32_t write_spare(uint8_t *out, uint32_t room, const i2_spare *s)
     c->acd_ArrayAttributes = s->dedicated ? ATTRIB_DEDSPARE : ATTRIB_GLOBALSPARE;
     c->acd_ArrayFlags = (s->revertible ? ADF_REVERT_ENABLED : 0) | (s->media_patrol ? ADF_CONSISTENCY_CHECK_ENABLED : 0);
     c->acd_NoOfArraysAssociated = s->dedicated ? s->n_arrays : 0;
-    uint32_t *ids = c->acd_AssociatedArrayInformationBegin;
-    for (uint32_t i = 0; i < c->acd_NoOfArraysAssociated; i++) ids[i] = s->arrays[i];
+    uint8_t *ids = out + offsetof(micArrayConfigurationDef, acd_AssociatedArrayInformationBegin);
+    for (uint32_t i = 0; i < c->acd_NoOfArraysAssociated; i++) memcpy(ids + 4 * i, &s->arrays[i], 4);
     micPhysicalDeviceDef *d = (micPhysicalDeviceDef *)(out + sizeof *c + (c->acd_NoOfArraysAssociated ? extra * 4 : 0));
     micPDInfoPage0 pg;
     i2_pd_page0(p, &pg);
@@ -117,6 +117,7 @@ uint32_t i2_spare_add_one(const req_param_sparecfg_t *c)
 I2EXPORT uint32_t i2_addSpareExt(device_id_t di, uint32_t si, uint8_t *prm, uint32_t size)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     const req_param_spare_add_t *r = (const req_param_spare_add_t *)prm;
     if (!r || size < sizeof *r || r->rpsa_u32NoOfSpare == 0
         || sizeof *r + (r->rpsa_u32NoOfSpare - 1) * sizeof(req_param_sparecfg_t) > size)
@@ -131,6 +132,7 @@ I2EXPORT uint32_t i2_addSpareExt(device_id_t di, uint32_t si, uint8_t *prm, uint
 I2EXPORT uint32_t i2_delSpareExt(device_id_t di, uint32_t si, uint8_t *prm, uint32_t size)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     const req_param_spare_del_t *r = (const req_param_spare_del_t *)prm;
     if (!r || size < sizeof *r || r->rpad_u32Count == 0 || sizeof *r + (r->rpad_u32Count - 1) * 4 > size)
         I2_RETURN(PIERR_INVALID_PARAM);
@@ -152,6 +154,7 @@ I2EXPORT uint32_t i2_delSpareExt(device_id_t di, uint32_t si, uint8_t *prm, uint
 I2EXPORT uint32_t i2_setSpareDriveSettings(device_id_t di, uint32_t si, req_param_sparecfg_t *c)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     if (c->rps_u16SpareId < SPARE_ID_BASE) I2_RETURN(PIERR_INVALID_SPARE_ID);
     i2_spare *s = i2_spare_get(c->rps_u16SpareId - SPARE_ID_BASE);
     if (!s) I2_RETURN(PIERR_SPARE_NOT_FOUND);

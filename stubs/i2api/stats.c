@@ -73,6 +73,7 @@ void i2_stats_reset(void)
 I2EXPORT uint32_t i2_resetStats(device_id_t di, uint32_t si)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     i2_stats_reset();
     i2_event(EVT_CLASS_CONTROLLER, 0x0040, EVT_SEVERITY_INFORMATION, 0, "Statistics have been cleared");
     I2_RETURN(PIERR_NO_ERROR);
@@ -189,16 +190,14 @@ I2EXPORT uint32_t i2_startPerformanceStats(device_id_t di, uint32_t si)
     I2_RETURN(PIERR_NO_ERROR);
 }
 
-/* Latencies in ms grow with the writes a logical drive's level costs and shrink on SSDs. */
-static void latency(uint16_t *mx_r, uint16_t *mx_w, uint16_t *mn_r, uint16_t *mn_w, uint16_t *av_r, uint16_t *av_w,
-                    uint32_t base, uint32_t write_cost)
+/* Latencies in ms grow with the writes a logical drive's level costs and shrink on SSDs. The six
+   fields (max read, max write, min read, min write, average read, average write) follow one another
+   in the three entry types. */
+static void latency(void *at, uint32_t base, uint32_t write_cost)
 {
-    *mn_r = (uint16_t)base;
-    *av_r = (uint16_t)(base * 2);
-    *mx_r = (uint16_t)(base * 6);
-    *mn_w = (uint16_t)(base * write_cost);
-    *av_w = (uint16_t)(base * write_cost * 2);
-    *mx_w = (uint16_t)(base * write_cost * 6);
+    uint16_t v[6] = { (uint16_t)(base * 6), (uint16_t)(base * write_cost * 6), (uint16_t)base,
+                      (uint16_t)(base * write_cost), (uint16_t)(base * 2), (uint16_t)(base * write_cost * 2) };
+    memcpy(at, v, sizeof v);
 }
 
 I2EXPORT uint32_t i2_getPerformanceStats(device_id_t di, uint32_t si, uint8_t *data, uint32_t size)
@@ -234,8 +233,7 @@ I2EXPORT uint32_t i2_getPerformanceStats(device_id_t di, uint32_t si, uint8_t *d
         le->sld_WriteReqs = x.wr_io;
         le->sld_ReadBandWidth = x.rd_blk * 512 / sec;
         le->sld_WriteBandWidth = x.wr_blk * 512 / sec;
-        latency(&le->sld_MaxReadLatency, &le->sld_MaxWriteLatency, &le->sld_MinReadLatency, &le->sld_MinWriteLatency,
-                &le->sld_AverReadLatency, &le->sld_AverWriteLatency, 2, 1 + parity_of(l));
+        latency((uint8_t *)le + offsetof(micStatsLDExt, sld_MaxReadLatency), 2, 1 + parity_of(l));
         all.rd_io += x.rd_io; all.wr_io += x.wr_io; all.rd_blk += x.rd_blk; all.wr_blk += x.wr_blk;
         le++;
     }
@@ -248,8 +246,7 @@ I2EXPORT uint32_t i2_getPerformanceStats(device_id_t di, uint32_t si, uint8_t *d
         pe->spd_WriteReqs = x.wr_io;
         pe->spd_ReadBandWidth = x.rd_blk * 512 / sec;
         pe->spd_WriteBandWidth = x.wr_blk * 512 / sec;
-        latency(&pe->spd_MaxReadLatency, &pe->spd_MaxWriteLatency, &pe->spd_MinReadLatency, &pe->spd_MinWriteLatency,
-                &pe->spd_AverReadLatency, &pe->spd_AverWriteLatency, p->media_type ? 1 : 4, 1);
+        latency((uint8_t *)pe + offsetof(micStatsPDExt, spd_MaxReadLatency), p->media_type ? 1 : 4, 1);
         pe++;
     }
     for (int i = 0; i < I2_MAX_CTRL; i++) {
@@ -261,8 +258,7 @@ I2EXPORT uint32_t i2_getPerformanceStats(device_id_t di, uint32_t si, uint8_t *d
             po->spt_ReadBandWidth = all.rd_blk * 512 / sec;
             po->spt_WriteBandWidth = all.wr_blk * 512 / sec;
         }
-        latency(&po->spt_MaxReadLatency, &po->spt_MaxWriteLatency, &po->spt_MinReadLatency, &po->spt_MinWriteLatency,
-                &po->spt_AverReadLatency, &po->spt_AverWriteLatency, 1, 1);
+        latency((uint8_t *)po + offsetof(micStatsPortExt, spt_MaxReadLatency), 1, 1);
         po++;
     }
     i2_header(data, len);

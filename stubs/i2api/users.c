@@ -72,6 +72,7 @@ I2EXPORT uint32_t i2_getAllUserExt(device_id_t di, uint32_t si, uint8_t *data, u
 I2EXPORT uint32_t i2_addUser(device_id_t di, uint32_t si, user_info_t *in, uint32_t size)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)size;
     char name[33];
     i2_strcpy(name, sizeof name, in->ui_u8Username);
@@ -98,6 +99,7 @@ I2EXPORT uint32_t i2_addUser(device_id_t di, uint32_t si, user_info_t *in, uint3
 I2EXPORT uint32_t i2_modifyUser(device_id_t di, uint32_t si, user_info_t *in, uint32_t size)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)size;
     char name[33];
     i2_strcpy(name, sizeof name, in->ui_u8Username);
@@ -120,6 +122,7 @@ I2EXPORT uint32_t i2_modifyUser(device_id_t di, uint32_t si, user_info_t *in, ui
 I2EXPORT uint32_t i2_deleteUser(device_id_t di, uint32_t si, const char *user_name)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     char name[33];
     i2_strcpy(name, sizeof name, user_name);
     i2_user *u = i2_user_get(name);
@@ -136,6 +139,7 @@ I2EXPORT uint32_t i2_deleteUser(device_id_t di, uint32_t si, const char *user_na
 I2EXPORT uint32_t i2_setPwd(device_id_t di, uint32_t si, req_param_pwd_t *prm, uint32_t size)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)size;
     char name[33], old_pw[33], new_pw[33];
     i2_strcpy(name, sizeof name, prm->rpp_u8Username);
@@ -170,6 +174,7 @@ I2EXPORT uint32_t i2_getUserPreference(device_id_t di, uint32_t si, req_param_us
 I2EXPORT uint32_t i2_setUserPreference(device_id_t di, uint32_t si, req_user_preference_t *in, uint32_t size)
 {
     I2_ENTER(di, si);
+    I2_UNLOCKED(si);
     (void)size;
     char name[33];
     i2_strcpy(name, sizeof name, in->rup_u8Username);
