@@ -124,6 +124,7 @@ void i2_ld_layout(void)
         if (!l->n_axles) l->n_axles = 1;
         if (!l->stripe_blocks) l->stripe_blocks = 128;
         if (place_ld(a, l, l->blocks, 1) != PIERR_NO_ERROR) l->present = 0;
+        l->flags |= LD_COND_INITIALIZED | (l->raid_level != RL_RAID0 ? LD_COND_SYNCHRONIZED : 0);
     }
 }
 
@@ -134,9 +135,19 @@ static int array_n_ld(const i2_array *a)
     return n;
 }
 
+/* LOGDRV_ATTRIB_* from the read policy (0 no cache, 1 read cache, 2 read ahead) and write policy
+   (0 write through, 1 write back) */
 static uint32_t ld_attributes(const i2_ld *l)
 {
-    return (uint32_t)l->read_policy | (uint32_t)l->write_policy << 4 | l->attributes;
+    return l->attributes | (l->read_policy == 0 ? LD_ATTRIB_NOCACHE : l->read_policy == 2 ? LD_ATTRIB_READ_AHEAD : 0)
+         | (l->write_policy ? LD_ATTRIB_WRITE_BACK | LD_ATTRIB_CURRENT_WB : 0);
+}
+
+static void set_attributes(i2_ld *l, uint32_t a)
+{
+    l->read_policy = (uint8_t)(a & LD_ATTRIB_NOCACHE ? 0 : a & LD_ATTRIB_READ_AHEAD ? 2 : 1);
+    l->write_policy = (uint8_t)(a & LD_ATTRIB_WRITE_BACK ? 1 : 0);
+    l->attributes = a & ~(uint32_t)(LD_ATTRIB_NOCACHE | LD_ATTRIB_READ_AHEAD | LD_ATTRIB_WRITE_BACK | LD_ATTRIB_CURRENT_WB);
 }
 
 /* ---- disk array configuration ------------------------------------------------------------ */
@@ -174,6 +185,7 @@ static uint32_t write_array(uint8_t *out, uint32_t room, const i2_array *a)
     c->acd_NoOfLogicalDrives = (uint16_t)array_n_ld(a);
     c->acd_NoOfPhysicalDrives = a->n_pd;
     c->acd_ArrayAttributes = ATTRIB_DATA_ARRAY;
+    c->acd_NoOfArraysAssociated = 0;
     c->acd_ArrayFlags = a->flags & ~(ADF_CONSISTENCY_CHECK_ENABLED | ADF_PDM_ENABLED);
     if (a->media_patrol) c->acd_ArrayFlags |= ADF_CONSISTENCY_CHECK_ENABLED;
     if (a->pdm) c->acd_ArrayFlags |= ADF_PDM_ENABLED;
@@ -193,7 +205,7 @@ static uint32_t write_array(uint8_t *out, uint32_t room, const i2_array *a)
         i2_strcpy(d->ldd_LDName, sizeof d->ldd_LDName, l->name);
         d->ldd_StripeSizeInBlocks = l->stripe_blocks;
         d->ldd_LDSizeInBlocks = l->blocks;
-        d->ldd_LDFlags = l->flags;
+        d->ldd_LDFlags = i2_ld_flags(l);
         d->ldd_LDAttributes = ld_attributes(l);
         d->ldd_LDNoOfAxles = l->n_axles;
         d->ldd_NumofParityDrives = parity_drives(l->raid_level, l->n_axles);
@@ -270,10 +282,8 @@ static uint32_t add_ld(i2_array *a, const req_param_array_ld_t *r)
     l.n_axles = r->rpal_u16NoOfAxle ? r->rpal_u16NoOfAxle : 1;
     l.stripe_blocks = r->rpal_u32StripeSize ? r->rpal_u32StripeSize : 128;
     if (l.stripe_blocks & (l.stripe_blocks - 1)) return PIERR_INVALID_STRIPESIZE;
-    l.read_policy = (uint8_t)(r->rpal_u32LDAttrib & 0x0F);
-    l.write_policy = (uint8_t)(r->rpal_u32LDAttrib >> 4 & 0x0F);
-    l.attributes = r->rpal_u32LDAttrib & ~0xFFu;
-    l.flags = r->rpal_u32LDFlags;
+    set_attributes(&l, r->rpal_u32LDAttrib);
+    l.flags = r->rpal_u32LDFlags & ~0xFFFFFFu;      /* conditions come from what runs on it */
     l.preferred_ctrl = (uint8_t)r->rpal_u16PreferredCtrlId;
     if (l.n_axles > 1 && l.raid_level != RL_RAID30 && l.raid_level != RL_RAID50 && l.raid_level != RL_RAID60)
         return PIERR_INVALID_AXLE;
@@ -514,7 +524,7 @@ I2EXPORT uint32_t i2_getLogDrvInfoExt(device_id_t di, uint32_t si, req_param_log
         memset(d, 0, sizeof *d);
         d->ldi_FlatId = l->id;
         d->ldi_RaidLevel = l->raid_level;
-        d->ldi_Flags = l->flags;
+        d->ldi_Flags = i2_ld_flags(l);
         d->ldi_Attributes = ld_attributes(l);
         d->ldi_Size = l->blocks;
         d->ldi_RawSize = l->pd_blocks * (a ? a->n_pd : 0);
@@ -552,7 +562,7 @@ I2EXPORT uint32_t i2_getLogDrvSettingsExt(device_id_t di, uint32_t si, req_param
         d->lds_LDFlatId = l->id;
         d->lds_ArrayID = l->array_id;
         d->lds_Attribs = ld_attributes(l);
-        d->lds_Devflags = l->flags;
+        d->lds_Devflags = i2_ld_flags(l);
         d->lds_Stripesizeinblks = l->stripe_blocks;
         i2_strcpy(d->lds_LDName, sizeof d->lds_LDName, l->name);
         d->lds_PreferredOwnerControllerId = l->preferred_ctrl;
@@ -571,12 +581,10 @@ I2EXPORT uint32_t i2_setLogDrvSettings(device_id_t di, uint32_t si, req_param_lo
     const micLogicalDriveSettings *s = &data->rdls_micLDSettings[0];
     i2_ld *l = i2_ld_get(s->lds_LDFlatId);
     if (!l) I2_RETURN(PIERR_LOGDRV_NOT_FOUND);
-    if ((s->lds_Attribs & 0x0F) > 2) I2_RETURN(PIERR_INVALID_READ_POLICY);
-    if ((s->lds_Attribs >> 4 & 0x0F) > 1) I2_RETURN(PIERR_INVALID_WRITE_POLICY);
+    if ((s->lds_Attribs & LD_ATTRIB_NOCACHE) && (s->lds_Attribs & LD_ATTRIB_READ_AHEAD))
+        I2_RETURN(PIERR_INVALID_READ_POLICY);
     i2_strcpy(l->name, sizeof l->name, s->lds_LDName);
-    l->read_policy = (uint8_t)(s->lds_Attribs & 0x0F);
-    l->write_policy = (uint8_t)(s->lds_Attribs >> 4 & 0x0F);
-    l->attributes = s->lds_Attribs & ~0xFFu;
+    set_attributes(l, s->lds_Attribs);
     l->preferred_ctrl = (uint8_t)s->lds_PreferredOwnerControllerId;
     i2_event(EVT_CLASS_LOGICAL_DRIVE, 0x0002, EVT_SEVERITY_INFORMATION, l->id, "Logical drive settings have been changed");
     I2_RETURN(PIERR_NO_ERROR);

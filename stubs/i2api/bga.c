@@ -119,10 +119,11 @@ static void complete(i2_bga *b)
         i2_event(EVT_CLASS_MEDIA_PATROL, 0x0001, EVT_SEVERITY_INFORMATION, 0, "Media patrol is completed");
         return;
     case I2_BGA_INIT:
-        if ((l = i2_ld_get(b->target)) != NULL) l->flags &= 0x00FFFFFFu;
+        if ((l = i2_ld_get(b->target)) != NULL) l->flags |= LD_COND_INITIALIZED | (l->raid_level != RL_RAID0 ? LD_COND_SYNCHRONIZED : 0);
         i2_event(EVT_CLASS_INITIALIZATION, 0x0001, EVT_SEVERITY_INFORMATION, (uint16_t)b->target, "Logical drive initialization is completed");
         break;
     case I2_BGA_SYNC:
+        if ((l = i2_ld_get(b->target)) != NULL) l->flags |= LD_COND_SYNCHRONIZED;
         i2_event(EVT_CLASS_SYNCHRONIZATION, 0x0001, EVT_SEVERITY_INFORMATION, (uint16_t)b->target, "Synchronization is completed");
         break;
     case I2_BGA_RC:
@@ -166,6 +167,16 @@ void i2_bga_progress(void)
         b->percent = bga_percent(b);
         if (b->percent >= 100) complete(b);
     }
+}
+
+uint32_t i2_ld_flags(const i2_ld *l)
+{
+    uint32_t op = i2_bga_find(I2_BGA_INIT, l->id) ? LD_OP_INITIALIZING
+                : i2_bga_find(I2_BGA_SYNC, l->id) ? LD_OP_SYNCHRONIZING
+                : i2_bga_find(I2_BGA_RC, l->id) ? LD_OP_REDCHECKING : 0;
+    for (int i = 0; i < I2_MAX_BGA && !op; i++)
+        if (I2.bga[i].present && I2.bga[i].kind == I2_BGA_REBUILD && I2.bga[i].target == l->array_id) op = LD_OP_REBUILDING;
+    return LD_STATE_ONLINE | (l->flags & 0x00FF0000u) | op | LD_CONFIG_CONFIGURED;
 }
 
 /* ---- media patrol --------------------------------------------------------------------------- */
