@@ -1,0 +1,325 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading;
+using i2_API_CSWrapper;
+using Xunit;
+using static i2_API_CSWrapper.i2_API_CSWrapper;
+
+namespace StorageManager.Tests
+{
+    // Jobs 11-14 and 16-20 of 003 (arrays, logical drives, spares, users, schedules, background activities,
+    // statistics, services, export, factory defaults) through I2DataHandler and i2csClient. The subsystem
+    // is shared: each test takes its drives from the ones free at that moment and gives them back.
+    [Collection(I2Collection.Name)]
+    public class I2StandInPart2Tests
+    {
+        const uint Ok = (uint)ErrorCode.PIERR_NO_ERROR;
+        const ushort Raid5 = (ushort)RAID5;
+
+        static List<PhysicalDriveData> FreeDrives()
+        {
+            I2DataHandler.UpdatePhysicalDrives();
+            I2DataHandler.GetPhysicalDrives(out List<PhysicalDriveData> drives);
+            return drives.Where(d => d.ConfigStatus == "Unconfigured").OrderBy(d => d.ID).ToList();
+        }
+
+        static uint AddArray(string name, IEnumerable<int> pdIds, ushort raidLevel, ulong ldBytes)
+        {
+            var array = new Dictionary<string, string> { ["Name"] = name, ["MediaPatrl"] = "1", ["PDM"] = "1", ["PowerMgmtIgnored"] = "0" };
+            var ld = new Dictionary<string, string>
+            {
+                ["Name"] = name + "-LD", ["RaidLevel"] = raidLevel.ToString(), ["Axle"] = "1", ["LDAttrib"] = "1",
+                ["PreferredCtrlId"] = "0", ["LDFlags"] = "0", ["StripeSize"] = "64", ["SectorSizeCode"] = "0",
+                ["Size"] = ldBytes.ToString(),
+            };
+            return I2DataHandler.AddDiskArray(array, pdIds.ToList(), new List<Dictionary<string, string>> { ld });
+        }
+
+        static DiskArrayData Array(string name)
+        {
+            I2DataHandler.UpdateDiskArrays();
+            I2DataHandler.GetDiskArrays(out List<DiskArrayData> arrays);
+            return arrays.SingleOrDefault(a => a.ArrayName == name);
+        }
+
+        // A RAID5 array with one 10 GB logical drive on three free drives; deleted after use.
+        static DiskArrayData MakeArray(string name)
+        {
+            var pds = FreeDrives().Take(3).Select(d => d.ID).ToList();
+            Assert.Equal(Ok, AddArray(name, pds, Raid5, 10_000_000_000UL));
+            return Array(name);
+        }
+
+        static void DeleteArray(DiskArrayData array) =>
+            Assert.Equal(Ok, I2DataHandler.DeleteDiskArray(new List<int> { array.ID }));
+
+        // jobs 11 and 12
+        [Fact]
+        public void ArrayWithALogicalDriveIsCreatedFromFreeDrivesReadBackAndDeleted()
+        {
+            var pds = FreeDrives().Take(3).ToList();
+            Assert.Equal(3, pds.Count);
+
+            Assert.Equal(Ok, AddArray("P2-DA", pds.Select(d => d.ID), Raid5, 10_000_000_000UL));
+            var array = Array("P2-DA");
+            Assert.NotNull(array);
+            Assert.Equal(pds.Select(d => d.ID + 1), array.PDIdList);
+            var ld = Assert.Single(array.LogDrvDefList);
+            Assert.Equal("RAID5", ld.RAIDLevel);
+            // RAID5 on three drives: two drives' worth of data, each drive's extent whole 64 KiB stripes
+            ulong extent = (10_000_000_000UL / 512 + 1) / 2;
+            extent = (extent + 127) / 128 * 128;
+            Assert.Equal(extent * 2 * 512, ld.Size);
+            Assert.Equal(array.PhysicalSize, (ulong)pds.Sum(d => (long)d.PhysicalSize));
+            Assert.Equal(array.ConfigurableSize - extent * 3 * 512, array.AvailableSize);
+
+            I2DataHandler.UpdateLogicalDrives();
+            I2DataHandler.GetLogicalDrives(out List<LogicalDriveData> lds);
+            var info = Assert.Single(lds, l => l.ArrayID == array.ID);
+            Assert.Equal((ld.ID, ld.Size, "RAID5"), (info.ID, info.Size, info.RAIDLevel));
+            Assert.DoesNotContain(FreeDrives(), d => pds.Any(p => p.ID == d.ID));
+
+            DeleteArray(array);
+            Assert.Null(Array("P2-DA"));
+            I2DataHandler.UpdateLogicalDrives();
+            I2DataHandler.GetLogicalDrives(out lds);
+            Assert.DoesNotContain(lds, l => l.ID == ld.ID);
+            Assert.All(pds, p => Assert.Contains(FreeDrives(), d => d.ID == p.ID));
+        }
+
+        // the rules arrays and spares rest on: drives in use, RAID level against drive count, unknown ids
+        [Fact]
+        public void DrivesInUseAndImpossibleLevelsAreRefused()
+        {
+            var array = MakeArray("P2-RULES");
+            try
+            {
+                var member = array.PDIdList[0] - 1;
+                var free = FreeDrives().Select(d => d.ID).ToList();
+                Assert.Equal((uint)ErrorCode.PIERR_PHYDRV_IN_USE, AddArray("P2-X", new[] { member, free[0], free[1] }, Raid5, 0));
+                Assert.Equal((uint)ErrorCode.PIERR_INVALID_RAID_LEVEL, AddArray("P2-X", free.Take(2), Raid5, 0));
+                Assert.Null(Array("P2-X"));
+                Assert.Equal((uint)ErrorCode.PIERR_PHYDRV_IN_USE, I2DataHandler.AddSpare(new List<Dictionary<string, string>>
+                    { new Dictionary<string, string> { ["PdId"] = (member + 1).ToString() } }));
+                Assert.Equal((uint)ErrorCode.PIERR_DSKARR_NOT_FOUND, I2DataHandler.DeleteDiskArray(new List<int> { 31 }));
+            }
+            finally
+            {
+                DeleteArray(array);
+            }
+        }
+
+        // job 13
+        [Fact]
+        public void SpareIsAddedCheckedAndRemoved()
+        {
+            var pd = FreeDrives().Last();
+            Assert.Equal(Ok, I2DataHandler.AddSpare(new List<Dictionary<string, string>>
+                { new Dictionary<string, string> { ["PdId"] = (pd.ID + 1).ToString(), ["Dedicated"] = "0", ["Revertible"] = "1" } }));
+            I2DataHandler.UpdateSpareDrives();
+            I2DataHandler.GetSpareDrives(out List<SpareDriveData> spares);
+            var spare = Assert.Single(spares, s => s.PdID == pd.ID + 1);
+            Assert.Equal(("Global", true), (spare.SpareType, spare.IsSpareTemporary));
+            Assert.DoesNotContain(FreeDrives(), d => d.ID == pd.ID);
+
+            Assert.Equal(Ok, I2DataHandler.StartSpareCheck(spare.ID));
+            Assert.Equal(Ok, I2DataHandler.GetSpareCheckProgress(out List<SpareCheckProgressData> progress, spare.ID));
+            Assert.Equal("Active", Assert.Single(progress).Status);
+            Thread.Sleep(1200);
+            I2DataHandler.GetSpareCheckProgress(out progress, spare.ID);
+            Assert.Equal((spare.ID, pd.ID + 1, "Healthy"), (progress[0].ID, progress[0].PdID, progress[0].Status));
+
+            Assert.Equal(Ok, I2DataHandler.DeleteSpare(new List<int> { spare.ID }));
+            I2DataHandler.UpdateSpareDrives();
+            I2DataHandler.GetSpareDrives(out spares);
+            Assert.DoesNotContain(spares, s => s.ID == spare.ID);
+            Assert.Equal((uint)ErrorCode.PIERR_SPARE_NOT_FOUND, I2DataHandler.StartSpareCheck(spare.ID));
+        }
+
+        // job 14
+        [Fact]
+        public void UserIsAddedModifiedGivenANewPasswordAndDeleted()
+        {
+            var user = new user_info_t
+            {
+                ui_u8Username = "p2user", ui_u8Fullname = "Part Two", ui_u8Email = "p2@example.com",
+                ui_u8Password = "first", ui_bEnable = 1, ui_u8UserGroupId = 1,
+            };
+            Assert.Equal(Ok, I2DataHandler.AddUser(user));
+            Assert.Equal((uint)ErrorCode.PIERR_GUI_USER_EXIST, I2DataHandler.AddUser(user));
+
+            Assert.Equal(Ok, I2DataHandler.ModifyUser("p2user", "Part 2", "two@example.com", true, 3));
+            I2DataHandler.UpdateUser();
+            I2DataHandler.GetSpeificUser(out UserData read, "p2user");
+            Assert.Equal(("Part 2", "two@example.com", "Power"), (read.DisplayName, read.Email, read.Privilege));
+
+            Assert.Equal((uint)ErrorCode.PIERR_INVALID_PWD, I2DataHandler.SetPwd("p2user", "wrong", "second"));
+            Assert.Equal(Ok, I2DataHandler.SetPwd("p2user", "first", "second"));
+            Assert.Equal((uint)ErrorCode.PIERR_INVALID_PWD, I2DataHandler.Login("p2user", "first"));
+            Assert.Equal(Ok, I2DataHandler.Login("p2user", "second"));
+            I2Session.LogIn();
+
+            IntPtr name = Marshal.StringToHGlobalAnsi("p2user");
+            try
+            {
+                Assert.Equal(Ok, I2DataHandler.DelUser(name));
+                Assert.Equal((uint)ErrorCode.PIERR_INVALID_USER, I2DataHandler.DelUser(name));
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(name);
+            }
+            I2DataHandler.UpdateUser();
+            I2DataHandler.GetUsers(out List<UserData> users);
+            Assert.DoesNotContain(users, u => u.UserName == "p2user");
+        }
+
+        // the buffer the GUI builds for a schedule (SubsystemDetailPageViewModel.CreateSchdSettingParam)
+        static IntPtr ScheduleBuffer(byte seq, ushort startMinute, out uint length)
+        {
+            var request = new req_data_bga_schedule_t
+            {
+                bs_u8NumberOfMPSchedules = 1,
+                bs_bsSchedules = new[]
+                {
+                    new bga_schedule_t
+                    {
+                        bs_u8BgaType = (byte)BGA_TYPE.BGA_TYPE_MEDIA, bs_u8SeqNum = seq,
+                        bs_sSchedule = new schedule_t { s_bEnabled = 1, s_u16StartTime = startMinute, s_u8DayStart = 1, s_u8MonthStart = 1, s_u16YearStart = 126 },
+                    },
+                },
+            };
+            length = (uint)Marshal.SizeOf(typeof(req_data_bga_schedule_t));
+            IntPtr p = Marshal.AllocHGlobal((int)length);
+            Marshal.StructureToPtr(request, p, false);
+            return p;
+        }
+
+        static List<BGAScheduleData> MediaPatrolSchedules()
+        {
+            var result = I2Session.Client.GetBGASchedules(I2Session.Si);
+            Assert.Equal(Ok, result.Item1);
+            return result.Item2.Where(s => s.ScheduleType == (byte)BGA_TYPE.BGA_TYPE_MEDIA).ToList();
+        }
+
+        // job 16, and restoring the background-activity defaults (job 20) takes the added schedule away
+        [Fact]
+        public void ScheduleIsAddedModifiedAndDeletedAndFactoryDefaultsRemoveIt()
+        {
+            IntPtr p = ScheduleBuffer(0, 120, out uint length);
+            try
+            {
+                Assert.Equal(Ok, I2Session.Client.AddBGASchedule(I2Session.Si, p, length));
+                Assert.Equal((uint)ErrorCode.PIERR_LIMIT_SCHEDULES, I2Session.Client.AddBGASchedule(I2Session.Si, p, length));
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(p);
+            }
+            var added = Assert.Single(MediaPatrolSchedules());
+            Assert.Equal(120, added.st.Value.bs_sSchedule.s_u16StartTime);
+
+            p = ScheduleBuffer(added.st.Value.bs_u8SeqNum, 330, out length);
+            try
+            {
+                Assert.Equal(Ok, I2Session.Client.ModifyBGASchedule(I2Session.Si, p, length));
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(p);
+            }
+            var modified = Assert.Single(MediaPatrolSchedules());
+            Assert.Equal(330, modified.st.Value.bs_sSchedule.s_u16StartTime);
+
+            Assert.Equal(Ok, I2Session.Client.DeleteBGASchedule(I2Session.Si, modified));
+            Assert.Empty(MediaPatrolSchedules());
+            Assert.Equal((uint)ErrorCode.PIERR_SCHEDULE_NOT_FOUND, I2Session.Client.DeleteBGASchedule(I2Session.Si, modified));
+
+            p = ScheduleBuffer(0, 60, out length);
+            try
+            {
+                Assert.Equal(Ok, I2Session.Client.AddBGASchedule(I2Session.Si, p, length));
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(p);
+            }
+            Assert.Equal(Ok, I2DataHandler.RestoreFactoryDefaults("BGA"));
+            Assert.Empty(MediaPatrolSchedules());
+        }
+
+        // job 17
+        [Fact]
+        public void MediaPatrolRunsPausesAndResumes()
+        {
+            var array = MakeArray("P2-MP");
+            try
+            {
+                Assert.Equal(Ok, I2DataHandler.StartMediaPatrol());
+                Assert.Equal((uint)ErrorCode.PIERR_ALREADY_RUNNING, I2DataHandler.StartMediaPatrol());
+                Assert.Equal(Ok, I2DataHandler.GetMediaPatrolStatus(out MediaPatrolProgressData mp));
+                Assert.Equal("Running", mp.Status);
+                Assert.Equal(array.PDIdList, mp.QueuedPDIdList);
+
+                Assert.Equal(Ok, I2DataHandler.PauseMediaPatrol());
+                I2DataHandler.GetMediaPatrolStatus(out mp);
+                Thread.Sleep(300);
+                I2DataHandler.GetMediaPatrolStatus(out MediaPatrolProgressData later);
+                Assert.Equal(("Paused", mp.ProgressinPercentage), (later.Status, later.ProgressinPercentage));
+
+                Assert.Equal(Ok, I2DataHandler.ResumeMediaPatrol());
+                I2DataHandler.GetMediaPatrolStatus(out mp);
+                Assert.Equal("Running", mp.Status);
+                Assert.Equal(Ok, I2DataHandler.StopMediaPatrol());
+                I2DataHandler.GetMediaPatrolStatus(out mp);
+                Assert.Equal("Inactive", mp.Status);
+            }
+            finally
+            {
+                DeleteArray(array);
+            }
+        }
+
+        // job 18
+        [Fact]
+        public void PerformanceStatisticsCountTheLogicalDrivesIO()
+        {
+            var array = MakeArray("P2-PERF");
+            try
+            {
+                Assert.Equal(Ok, I2DataHandler.ResetStatic());
+                Assert.Equal(Ok, I2DataHandler.StartPerfStats());
+                Thread.Sleep(300);
+                Assert.Equal(Ok, I2DataHandler.GetPerfStats(out List<PerfStatsLDData> lds, out List<PerfStatsPDData> pds));
+                var ld = Assert.Single(lds, l => l.LdId == array.LogDrvDefList[0].ID);
+                Assert.True(ld.ReadReq > 0 && ld.WriteReq > 0);
+                Assert.All(array.PDIdList, id => Assert.True(pds.Single(p => p.PdId == id - 1).WriteReq > 0));
+            }
+            finally
+            {
+                DeleteArray(array);
+            }
+        }
+
+        // jobs 19 and 20
+        [Fact]
+        public void ServicesAreListedAndTheConfigurationIsExported()
+        {
+            I2DataHandler.UpdateSWMGT();
+            I2DataHandler.GetSWMGT(out List<ServiceData> services);
+            var web = Assert.Single(services, s => s.DaemonName == "WebServer");
+            Assert.Equal(("Started", "Automatic"), (web.DaemonStatus, web.DaemonStartupType));
+
+            string file = Path.Combine(Repo.TempDir(), "config.txt");
+            Assert.Equal(Ok, I2DataHandler.Export(new export_param_t { ep_u8FileType = 1, ep_u8FileName = file }));
+            var lines = File.ReadAllLines(file);
+            Assert.Contains(lines, l => l.StartsWith("subsystem ") && l.Contains("serial=SS1A0000001"));
+            Assert.Contains(lines, l => l.StartsWith("user name=" + I2Session.User + " "));
+            Assert.DoesNotContain(lines, l => l.Contains(I2Session.Password));
+            Assert.Equal(Ok, I2DataHandler.ImportAbort());
+        }
+    }
+}
