@@ -88,8 +88,9 @@ static int array_gaps(const i2_array *a, const i2_ld *skip, gap_t *g, int max)
     return n;
 }
 
-/* Places a logical drive of the given usable size (0 = all the room) in the array: sets its extent. */
-static uint32_t place_ld(const i2_array *a, i2_ld *l, uint64_t want, int autofit)
+/* Places a logical drive of the given usable size (0 = the largest free extent) in the array: the
+   first free extent that holds it (auto fit), else the largest one when auto size allows shrinking. */
+static uint32_t place_ld(const i2_array *a, i2_ld *l, uint64_t want, int autosize)
 {
     uint32_t n = a->n_pd;
     uint64_t unit = raid_capacity(l->raid_level, n, l->n_axles, 1);
@@ -100,12 +101,12 @@ static uint32_t place_ld(const i2_array *a, i2_ld *l, uint64_t want, int autofit
     int best = -1;
     for (int i = 0; i < ng; i++) if (best < 0 || g[i].size > g[best].size) best = i;
     if (best < 0 || g[best].size < stripe) return PIERR_DSKARR_OUT_OF_SPACE;
-    uint64_t ext = want ? (want + unit - 1) / unit : g[best].size;
+    uint64_t ext = want ? (want + unit - 1) / unit : g[best].size / stripe * stripe;
     ext = (ext + stripe - 1) / stripe * stripe;
     int at = -1;
-    for (int i = 0; i < ng && at < 0; i++) if (g[i].size >= ext) at = i;   /* first fit */
+    for (int i = 0; i < ng && at < 0; i++) if (g[i].size >= ext) at = i;
     if (at < 0) {
-        if (!autofit && want) return PIERR_DSKARR_OUT_OF_SPACE;
+        if (!autosize) return PIERR_DSKARR_OUT_OF_SPACE;
         at = best;
         ext = g[best].size / stripe * stripe;
     }
@@ -287,7 +288,7 @@ static uint32_t add_ld(i2_array *a, const req_param_array_ld_t *r)
     l.preferred_ctrl = (uint8_t)r->rpal_u16PreferredCtrlId;
     if (l.n_axles > 1 && l.raid_level != RL_RAID30 && l.raid_level != RL_RAID50 && l.raid_level != RL_RAID60)
         return PIERR_INVALID_AXLE;
-    uint32_t rc = place_ld(a, &l, r->rpal_u64Size, r->rpal_bAutoFit || r->rpal_bAutoSize);
+    uint32_t rc = place_ld(a, &l, r->rpal_u64Size, r->rpal_bAutoSize);
     if (rc != PIERR_NO_ERROR) return rc;
     I2.ld[id] = l;
     i2_bga_start_sync(&I2.ld[id]);
