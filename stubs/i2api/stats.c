@@ -14,6 +14,7 @@
 #define HOST_IO_BLOCKS   16ULL        /* 8 KiB requests */
 
 static uint64_t perf_start_ms;        /* 0 = performance statistics not started */
+static uint64_t reset_ms;             /* when the statistics were last reset, to the millisecond */
 
 typedef struct { uint64_t rd_io, wr_io, rd_blk, wr_blk; } io_t;
 
@@ -59,13 +60,14 @@ static io_t pd_io(const i2_pd *p, uint64_t ms)
 
 static uint64_t since_reset_ms(void)
 {
-    uint64_t start = (uint64_t)I2.stats_start * 1000, now = i2_ms();
+    uint64_t start = reset_ms ? reset_ms : (uint64_t)I2.stats_start * 1000, now = i2_ms();
     return now > start ? now - start : 0;
 }
 
 void i2_stats_reset(void)
 {
-    I2.stats_start = i2_now();
+    reset_ms = i2_ms();
+    I2.stats_start = (uint32_t)(reset_ms / 1000);
     for (int i = 0; i < I2_MAX_PD; i++) I2.pd[i].read_count = I2.pd[i].write_count = I2.pd[i].error_count = 0;
     for (int i = 0; i < I2_MAX_LD; i++) I2.ld[i].read_count = I2.ld[i].write_count = I2.ld[i].error_count = 0;
 }

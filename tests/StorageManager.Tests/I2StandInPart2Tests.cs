@@ -160,6 +160,8 @@ namespace StorageManager.Tests
             Assert.Equal(Ok, I2DataHandler.SetPwd("p2user", "first", "second"));
             Assert.Equal((uint)ErrorCode.PIERR_INVALID_PWD, I2DataHandler.Login("p2user", "first"));
             Assert.Equal(Ok, I2DataHandler.Login("p2user", "second"));
+            user.ui_u8Username = "p2other";                           // only the super user group manages accounts
+            Assert.Equal((uint)ErrorCode.PIERR_NOT_AUTHORIZED, I2DataHandler.AddUser(user));
             I2Session.LogIn();
 
             IntPtr name = Marshal.StringToHGlobalAnsi("p2user");
@@ -283,20 +285,26 @@ namespace StorageManager.Tests
             }
         }
 
-        // job 18
+        // job 18: the logical drive's I/O counts up with time, reaches its drives, and clearing starts again
         [Fact]
-        public void PerformanceStatisticsCountTheLogicalDrivesIO()
+        public void PerformanceStatisticsCountTheLogicalDrivesIOAndClearingStartsAgain()
         {
             var array = MakeArray("P2-PERF");
+            int ldId = array.LogDrvDefList[0].ID;
             try
             {
-                Assert.Equal(Ok, I2DataHandler.ResetStatic());
                 Assert.Equal(Ok, I2DataHandler.StartPerfStats());
                 Thread.Sleep(300);
                 Assert.Equal(Ok, I2DataHandler.GetPerfStats(out List<PerfStatsLDData> lds, out List<PerfStatsPDData> pds));
-                var ld = Assert.Single(lds, l => l.LdId == array.LogDrvDefList[0].ID);
+                var ld = Assert.Single(lds, l => l.LdId == ldId);
                 Assert.True(ld.ReadReq > 0 && ld.WriteReq > 0);
                 Assert.All(array.PDIdList, id => Assert.True(pds.Single(p => p.PdId == id - 1).WriteReq > 0));
+
+                ulong before = I2Session.Client.GetLogDrvsStatistics(I2Session.Si, (uint)ldId).Item2.Single().sld_ReadIOReq;
+                Assert.Equal(Ok, I2DataHandler.ResetStatic());
+                var after = I2Session.Client.GetLogDrvsStatistics(I2Session.Si, (uint)ldId);
+                Assert.Equal(Ok, after.Item1);
+                Assert.True(after.Item2.Single().sld_ReadIOReq < before);
             }
             finally
             {
