@@ -321,12 +321,19 @@ namespace StorageManager.Tests
             var web = Assert.Single(services, s => s.DaemonName == "WebServer");
             Assert.Equal(("Started", "Automatic"), (web.DaemonStatus, web.DaemonStartupType));
 
-            string file = Path.Combine(Repo.TempDir(), "config.txt");
-            Assert.Equal(Ok, I2DataHandler.Export(new export_param_t { ep_u8FileType = 1, ep_u8FileName = file }));
-            var lines = File.ReadAllLines(file);
-            Assert.Contains(lines, l => l.StartsWith("subsystem ") && l.Contains("serial=SS1A0000001"));
-            Assert.Contains(lines, l => l.StartsWith("user name=" + I2Session.User + " "));
-            Assert.DoesNotContain(lines, l => l.Contains(I2Session.Password));
+            string dir = Repo.TempDir(), file = Path.Combine(dir, "config.txt");
+            try
+            {
+                Assert.Equal(Ok, I2DataHandler.Export(new export_param_t { ep_u8FileType = 1, ep_u8FileName = file }));
+                var lines = File.ReadAllLines(file);
+                Assert.Contains(lines, l => l.StartsWith("subsystem ") && l.Contains("serial=SS1A0000001"));
+                Assert.Contains(lines, l => l.StartsWith("user name=" + I2Session.User + " "));
+                Assert.DoesNotContain(lines, l => l.Contains(I2Session.Password));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
             Assert.Equal(Ok, I2DataHandler.ImportAbort());
         }
     }
