@@ -10,6 +10,8 @@
 #define PD_CONFIG_DEDSPARE   0x04
 #define PD_STATE_ONLINE      0x01000000u
 #define PD_COND_REVERTIBLE   0x00100000u
+#define PD_COND_PRESENT      0x00200000u
+#define PD_COND_ACCESSIBLE   0x00400000u
 
 void i2_pd_page0(const i2_pd *p, micPDInfoPage0 *o)
 {
@@ -27,12 +29,12 @@ void i2_pd_page0(const i2_pd *p, micPDInfoPage0 *o)
     o->pdi_ConfigurableSize = p->blocks / 2048 * 2048;        /* whole MiB of 512-byte blocks */
     o->pdi_LastUnconfiguredFragement = p->array_id == I2_NONE ? o->pdi_ConfigurableSize : 0;
     o->pdi_BlockSize = p->block_size;
-    uint32_t config = 0, cond = 0;
+    uint32_t config = 0, cond = p->missing ? 0 : PD_COND_PRESENT | PD_COND_ACCESSIBLE;
     const i2_spare *s = p->spare_id != I2_NONE ? i2_spare_get(p->spare_id) : NULL;
     if (p->array_id != I2_NONE) config = PD_CONFIG_CONFIGURED;
     else if (s) {
         config = s->dedicated ? PD_CONFIG_DEDSPARE : PD_CONFIG_GLOBSPARE;
-        if (s->revertible) cond = PD_COND_REVERTIBLE;
+        if (s->revertible) cond |= PD_COND_REVERTIBLE;
     }
     uint32_t state = p->flags & 0xFF000000u ? p->flags & 0xFF000000u : PD_STATE_ONLINE;
     o->pdi_Flags = state | ((p->flags & 0x00FF0000u) | cond) | (p->flags & 0x0000FF00u) | config;
@@ -141,8 +143,14 @@ I2EXPORT uint32_t i2_getPhyDrvSettingsExt(device_id_t di, uint32_t si, req_param
 {
     I2_ENTER(di, si);
     if (!p || !buf || size < sizeof(DataBufferHeader) + sizeof(micPDSettingsPage3)) I2_RETURN(PIERR_INVALID_PARAM);
-    const i2_pd *d = i2_pd_get(p->rpps_rpdiDeviceIds.rpdi_u32DevId);
-    if (!d || d->missing) I2_RETURN(PIERR_PHYDRV_NOT_FOUND);
+    /* the first drive with id >= DevId that has the page (page 1: SATA, page 3: SAS) */
+    const i2_pd *d = NULL;
+    uint16_t pg = p->rpps_u16PageCode;
+    for (uint32_t id = p->rpps_rpdiDeviceIds.rpdi_u32DevId; id < I2_MAX_PD && !d; id++) {
+        const i2_pd *c = i2_pd_get(id);
+        if (c && !c->missing && (pg == 0 || (pg == 1 && c->drive_type == 1) || (pg == 3 && c->drive_type == 4))) d = c;
+    }
+    if (!d) I2_RETURN(PIERR_PHYDRV_NOT_FOUND);
     char *at = (char *)buf + sizeof(DataBufferHeader);
     switch (p->rpps_u16PageCode) {
     case 0: {
@@ -158,7 +166,6 @@ I2EXPORT uint32_t i2_getPhyDrvSettingsExt(device_id_t di, uint32_t si, req_param
         break;
     }
     case 1: {
-        if (d->drive_type != 1) I2_RETURN(PIERR_NOT_SUPPORTED);
         micPDSettingsPage1 *s = (micPDSettingsPage1 *)at;
         memset(s, 0, sizeof *s);
         s->pds1_PageCode = 1;
@@ -176,7 +183,6 @@ I2EXPORT uint32_t i2_getPhyDrvSettingsExt(device_id_t di, uint32_t si, req_param
         break;
     }
     case 3: {
-        if (d->drive_type != 4) I2_RETURN(PIERR_NOT_SUPPORTED);
         micPDSettingsPage3 *s = (micPDSettingsPage3 *)at;
         memset(s, 0, sizeof *s);
         s->pds3_PageCode = 3;
@@ -203,11 +209,12 @@ I2EXPORT uint32_t i2_setPhyDrvSettingsExt(device_id_t di, uint32_t si, req_param
 {
     I2_ENTER(di, si);
     if (!p || !buf || size < sizeof(DataBufferHeader) + sizeof(micPDSettingsPage3)) I2_RETURN(PIERR_INVALID_PARAM);
-    i2_pd *d = i2_pd_get(p->rpps_rpdiDeviceIds.rpdi_u32DevId);
-    if (!d || d->missing) I2_RETURN(PIERR_PHYDRV_NOT_FOUND);
     uint32_t rc = i2_check_lock(si);
     if (rc != PIERR_NO_ERROR) I2_RETURN(rc);
+    /* the page carries the drive's flat id first */
     const char *at = (const char *)buf + sizeof(DataBufferHeader) + 8;
+    i2_pd *d = i2_pd_get(*(const uint16_t *)at);
+    if (!d || d->missing) I2_RETURN(PIERR_PHYDRV_NOT_FOUND);
     switch (p->rpps_u16PageCode) {
     case 0: {
         const micPDSettingsPage0Internal *q = (const micPDSettingsPage0Internal *)at;
