@@ -264,7 +264,7 @@ namespace StorageManager.Tests
                 Assert.Equal((uint)ErrorCode.PIERR_ALREADY_RUNNING, I2DataHandler.StartMediaPatrol());
                 Assert.Equal(Ok, I2DataHandler.GetMediaPatrolStatus(out MediaPatrolProgressData mp));
                 Assert.Equal("Running", mp.Status);
-                Assert.Equal(array.PDIdList, mp.QueuedPDIdList);
+                Assert.All(array.PDIdList, id => Assert.Contains(id, mp.QueuedPDIdList));     // its drives wait their turn
 
                 Assert.Equal(Ok, I2DataHandler.PauseMediaPatrol());
                 I2DataHandler.GetMediaPatrolStatus(out mp);
