@@ -72,9 +72,6 @@ void i2_bga_drop_target(uint8_t kind, uint32_t target);    /* a deleted device e
 void i2_bga_start_sync(const i2_ld *l);                    /* a new redundant logical drive syncs */
 uint32_t i2_ld_flags(const i2_ld *l);                      /* state, condition, running operation */
 
-/* stats.c */
-void i2_stats_reset(void);
-
 /* maint.c */
 extern i2_state I2_DEFAULTS;                                /* the state as the inventory started it */
 

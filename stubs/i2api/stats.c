@@ -64,7 +64,7 @@ static uint64_t since_reset_ms(void)
     return now > start ? now - start : 0;
 }
 
-void i2_stats_reset(void)
+static void stats_reset(void)
 {
     reset_ms = i2_ms();
     I2.stats_start = (uint32_t)(reset_ms / 1000);
@@ -76,7 +76,7 @@ I2EXPORT uint32_t i2_resetStats(device_id_t di, uint32_t si)
 {
     I2_ENTER(di, si);
     I2_UNLOCKED(si);
-    i2_stats_reset();
+    stats_reset();
     i2_event(EVT_CLASS_CONTROLLER, 0x0040, EVT_SEVERITY_INFORMATION, 0, "Statistics have been cleared");
     I2_RETURN(PIERR_NO_ERROR);
 }
