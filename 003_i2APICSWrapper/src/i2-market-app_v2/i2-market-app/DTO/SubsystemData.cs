@@ -48,7 +48,7 @@ namespace i2_API_CSWrapper
             this.Revision = subsysInfo.ssi_MftRev;
             this.WWN = Decode.GetStringWWN(subsysInfo.ssi_WWN);
             this.NumberOfControllers = subsysInfo.ssi_NumberOfCtlPresent;
-            this.NumberOfEnclosures = subsysInfo.ssi_JOBExpSSPresent;
+            this.NumberOfEnclosures = subsysInfo.ssi_JOBExpSSPresent + 1;     // the head unit and its expansion units (GetEnclosureInfo reads ids 0 .. ssi_JOBExpSSPresent)
         }
     }
 }
