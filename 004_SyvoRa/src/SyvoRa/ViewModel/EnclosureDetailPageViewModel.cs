@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using i2_API_CSWrapper;
 using static i2_API_CSWrapper.i2_API_CSWrapper;
@@ -65,43 +64,14 @@ namespace SyvoRa.ViewModel
         /// </summary>
         private void UpdateEnclosureStatus()
         {
-            var blowers = new List<string>();
-            var psus = new List<string>();
-            var temps = new List<string>();
+            BlowerList = Numbered(Enclosure?.FanStatus);
+            PSUList = Numbered(Enclosure?.PsuStatus);
+            TemperSensorList = Numbered(Enclosure?.Temperatures);
+        }
 
-            if (Enclosure != null && Enclosure.EnclInfo.HasValue)
-            {
-                micEncInfoResponse info = Enclosure.EnclInfo.Value;
-                device_id_t di = new device_id_t();
-                di.di_u16CtrlId = 0;
-                di.di_u16SubsysId = i2csClient.Instance.CurDeviceID.di_u16SubsysId;
-                req_param_encl_info_t param = new req_param_encl_info_t();
-                param.rpei_u16EnclosureId = (ushort)EnclosureID;
-                param.rpei_u16Count = 1;
-
-                IntPtr buffer = Marshal.AllocHGlobal(65535);
-                uint ret = native_i2api.i2_getEnclosureStatus(di, i2csClient.Instance.CurrentSessionId, ref param, buffer, 65535);
-                if (ErrorCode.PIERR_NO_ERROR == ret)
-                {
-                    for (byte i = 0; i < info.mei_NumOfFans; i++)
-                    {
-                        blowers.Add(string.Format("{0}: {1}", i + 1, Decode.GetStringBlowerStatus(Decode.GetEnclFanStatus(info, i, buffer))));
-                    }
-                    for (byte i = 0; i < info.mei_NumOfPsus; i++)
-                    {
-                        psus.Add(string.Format("{0}: {1}", i + 1, Decode.GetStringPsuStatus(Decode.GetEnclPsuStatus(info, i, buffer))));
-                    }
-                    for (byte i = 0; i < info.mei_NumOfTempSensors; i++)
-                    {
-                        temps.Add(string.Format("{0}: {1}", i + 1, Decode.GetStringTemperature(Decode.GetEnclTemperature(info, i, buffer), 0)));
-                    }
-                }
-                Marshal.FreeHGlobal(buffer);
-            }
-
-            BlowerList = blowers;
-            PSUList = psus;
-            TemperSensorList = temps;
+        private static List<string> Numbered(List<string> states)
+        {
+            return states == null ? new List<string>() : states.Select((state, i) => string.Format("{0}: {1}", i + 1, state)).ToList();
         }
 
         #endregion

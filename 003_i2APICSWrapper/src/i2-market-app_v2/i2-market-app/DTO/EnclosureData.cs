@@ -17,6 +17,9 @@ namespace i2_API_CSWrapper
         public string OpStatus { get; set; } = "";
         public string OpStatusDescription { get; set; } = "";
         public List<byte> BatteryStates { get; set; } = new List<byte>();
+        public List<string> FanStatus { get; set; } = new List<string>();
+        public List<string> PsuStatus { get; set; } = new List<string>();
+        public List<string> Temperatures { get; set; } = new List<string>();
 
         public micEncInfoResponse? EnclInfo;
         public enclosure_setting_t? EnclSetting;
@@ -40,6 +43,9 @@ namespace i2_API_CSWrapper
                 this.OpStatus = enclosure.OpStatus;
                 this.OpStatusDescription = enclosure.OpStatusDescription;
                 this.BatteryStates = new List<byte>(enclosure.BatteryStates);
+                this.FanStatus = new List<string>(enclosure.FanStatus);
+                this.PsuStatus = new List<string>(enclosure.PsuStatus);
+                this.Temperatures = new List<string>(enclosure.Temperatures);
                 this.EnclInfo = enclosure.EnclInfo;
                 this.EnclSetting = enclosure.EnclSetting;
             }
@@ -66,6 +72,18 @@ namespace i2_API_CSWrapper
                 this.BatteryStates.Add(batteryStates[i]);
             }
             this.FirmwareVersion = firmwareVersion;
+            for (byte i = 0; i < info.mei_NumOfFans; i++)
+            {
+                this.FanStatus.Add(Decode.GetStringBlowerStatus(Decode.GetEnclFanStatus(info, i, readBuffer)));
+            }
+            for (byte i = 0; i < info.mei_NumOfPsus; i++)
+            {
+                this.PsuStatus.Add(Decode.GetStringPsuStatus(Decode.GetEnclPsuStatus(info, i, readBuffer)));
+            }
+            for (byte i = 0; i < info.mei_NumOfTempSensors; i++)
+            {
+                this.Temperatures.Add(Decode.GetStringTemperature(Decode.GetEnclTemperature(info, i, readBuffer), 0));
+            }
 
             string status = "";
             string description = "";
