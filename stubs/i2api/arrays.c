@@ -398,7 +398,7 @@ I2EXPORT uint32_t i2_delDiskArrayExt(device_id_t di, uint32_t si, uint8_t *prm, 
     I2_ENTER(di, si);
     I2_UNLOCKED(si);
     const req_param_spare_del_t *r = (const req_param_spare_del_t *)prm;
-    if (!r || size < sizeof *r || r->rpad_u32Count == 0 || sizeof *r + (r->rpad_u32Count - 1) * 4 > size)
+    if (!i2_id_list_fits(r, size))
         I2_RETURN(PIERR_INVALID_PARAM);
     for (uint32_t i = 0; i < r->rpad_u32Count; i++)
         if (!i2_array_get(r->rpad_u32Ids[i])) I2_RETURN(PIERR_DSKARR_NOT_FOUND);
