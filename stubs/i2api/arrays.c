@@ -286,7 +286,9 @@ static uint32_t add_ld(i2_array *a, const req_param_array_ld_t *r)
     set_attributes(&l, r->rpal_u32LDAttrib);
     l.flags = r->rpal_u32LDFlags & ~0xFFFFFFu;      /* conditions come from what runs on it */
     l.preferred_ctrl = (uint8_t)r->rpal_u16PreferredCtrlId;
-    if (l.n_axles > 1 && l.raid_level != RL_RAID30 && l.raid_level != RL_RAID50 && l.raid_level != RL_RAID60)
+    /* spanned levels take their axles; the library gives the mirrored levels two */
+    if (l.n_axles > (l.raid_level == RL_RAID1 || l.raid_level == RL_RAID10 ? 2 : 1)
+        && l.raid_level != RL_RAID30 && l.raid_level != RL_RAID50 && l.raid_level != RL_RAID60)
         return PIERR_INVALID_AXLE;
     uint32_t rc = place_ld(a, &l, r->rpal_u64Size, r->rpal_bAutoSize);
     if (rc != PIERR_NO_ERROR) return rc;
@@ -314,6 +316,7 @@ static uint32_t add_array(const uint8_t *buf, uint32_t *rc)
     uint32_t len = sizeof *r + (nld > 1 ? nld - 1 : 0) * sizeof(req_param_array_ld_t);
     int id = -1;
     *rc = PIERR_NO_ERROR;
+    if (nld > I2_MAX_LD) { *rc = PIERR_INVALID_PARAM; return 0; }
     if (r->rpaa_rpadDaCfg.rpad_bAutoId || r->rpaa_rpadDaCfg.rpad_u32ArrayId == 0xFFFFFFFFu) {
         for (int i = 0; i < I2_MAX_ARRAY && id < 0; i++) if (!I2.array[i].present) id = i;
         if (id < 0) { *rc = PIERR_LIMIT_LOGDRV_PER_CTRL; return 0; }
@@ -490,10 +493,13 @@ I2EXPORT uint32_t i2_configArray(device_id_t di, uint32_t si, uint8_t *buf)
     i2_ld_layout();
     const req_param_spare_add_t *sp = (const req_param_spare_add_t *)buf;
     uint32_t nsp = sp->rpsa_u32NoOfSpare, rc = PIERR_NO_ERROR;
+    /* a buffer that a failed configuration left unfilled holds no usable array: refused */
+    if (nsp > I2_MAX_SPARE) I2_RETURN(PIERR_INVALID_PARAM);
     const uint8_t *at = buf + sizeof *sp + (nsp > 1 ? nsp - 1 : 0) * sizeof(req_param_sparecfg_t);
     uint32_t nda;
     memcpy(&nda, at, 4);
     at += 4;
+    if (nda == 0 || nda > I2_MAX_ARRAY) I2_RETURN(PIERR_INVALID_PARAM);
     for (uint32_t i = 0; i < nda && rc == PIERR_NO_ERROR; i++) {
         uint32_t len = add_array(at, &rc);
         at += len;

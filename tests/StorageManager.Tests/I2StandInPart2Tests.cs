@@ -26,12 +26,12 @@ namespace StorageManager.Tests
             return drives.Where(d => d.ConfigStatus == "Unconfigured").OrderBy(d => d.ID).ToList();
         }
 
-        static uint AddArray(string name, IEnumerable<int> pdIds, ushort raidLevel, ulong ldBytes)
+        static uint AddArray(string name, IEnumerable<int> pdIds, ushort raidLevel, ulong ldBytes, uint axles = 1)
         {
             var array = new Dictionary<string, string> { ["Name"] = name, ["MediaPatrl"] = "1", ["PDM"] = "1", ["PowerMgmtIgnored"] = "0" };
             var ld = new Dictionary<string, string>
             {
-                ["Name"] = name + "-LD", ["RaidLevel"] = raidLevel.ToString(), ["Axle"] = "1", ["LDAttrib"] = "1",
+                ["Name"] = name + "-LD", ["RaidLevel"] = raidLevel.ToString(), ["Axle"] = axles.ToString(), ["LDAttrib"] = "1",
                 ["PreferredCtrlId"] = "0", ["LDFlags"] = "0", ["StripeSize"] = "64", ["SectorSizeCode"] = "0",
                 ["Size"] = ldBytes.ToString(),
             };
@@ -88,6 +88,98 @@ namespace StorageManager.Tests
             I2DataHandler.GetLogicalDrives(out lds);
             Assert.DoesNotContain(lds, l => l.ID == ld.ID);
             Assert.All(pds, p => Assert.Contains(FreeDrives(), d => d.ID == p.ID));
+        }
+
+        // job 11: the levels offered for a drive count, and a RAID10 with the axles the library gives it
+        [Fact]
+        public void SupportedLevelsAreBuiltWithTheLibrarysAxles()
+        {
+            var pds = FreeDrives().Take(4).ToList();
+            I2DataHandler.GetSupportedRAIDLevels(3, out Dictionary<string, ushort> levels, out _);
+            Assert.Contains("RAID5", levels.Keys);
+            I2DataHandler.GetSupportedRAIDLevels(4, out levels, out Dictionary<string, uint> axles);
+            Assert.Equal(2u, axles["RAID10"]);
+
+            Assert.Equal(Ok, AddArray("P2-R10", pds.Select(d => d.ID), levels["RAID10"], 10_000_000_000UL, axles["RAID10"]));
+            var array = Array("P2-R10");
+            try
+            {
+                var ld = Assert.Single(array.LogDrvDefList);
+                // mirrored: half the drives hold the data, each drive's extent whole 64 KiB stripes
+                ulong extent = (10_000_000_000UL / 512 + 1) / 2;
+                extent = (extent + 127) / 128 * 128;
+                Assert.Equal(("RAID10", extent * 2 * 512), (ld.RAIDLevel, ld.Size));
+            }
+            finally
+            {
+                DeleteArray(array);
+            }
+        }
+
+        static void DeleteConfigured(List<int> arraysBefore)
+        {
+            I2DataHandler.UpdateSpareDrives();
+            I2DataHandler.GetSpareDrives(out List<SpareDriveData> spares);
+            if (spares.Count > 0)
+                Assert.Equal(Ok, I2DataHandler.DeleteSpare(spares.Select(s => s.ID).ToList()));
+            I2DataHandler.UpdateDiskArrays();
+            I2DataHandler.GetDiskArrays(out List<DiskArrayData> arrays);
+            var added = arrays.Select(a => a.ID).Except(arraysBefore).ToList();
+            if (added.Count > 0)
+                Assert.Equal(Ok, I2DataHandler.DeleteDiskArray(added));
+        }
+
+        // job 11: automatic configuration asked for redundancy builds redundant arrays of the free drives;
+        // with no drive left free it is refused
+        [Fact]
+        public void AutomaticConfigurationBuildsRedundantArrays()
+        {
+            I2DataHandler.UpdateDiskArrays();
+            I2DataHandler.GetDiskArrays(out List<DiskArrayData> before);
+            try
+            {
+                Assert.Equal(Ok, I2DataHandler.DiskArrayAutoConfig());
+                Assert.Empty(FreeDrives());
+                I2DataHandler.UpdateLogicalDrives();
+                I2DataHandler.GetLogicalDrives(out List<LogicalDriveData> lds);
+                Assert.NotEmpty(lds);
+                Assert.All(lds, l => Assert.NotEqual("RAID0", l.RAIDLevel));
+                Assert.NotEqual(Ok, I2DataHandler.DiskArrayAutoConfig());
+            }
+            finally
+            {
+                DeleteConfigured(before.Select(a => a.ID).ToList());
+            }
+        }
+
+        // job 11: express configuration for redundancy and performance previews a RAID10 and builds it as previewed
+        [Fact]
+        public void ExpressConfigurationBuildsTheRaid10ItPreviews()
+        {
+            var settings = new Dictionary<string, int>
+            {
+                ["Redundancy"] = 1, ["Performance"] = 1, ["Capacity"] = 0, ["Spare"] = 0,
+                ["Application"] = 5, ["NumConfigLD"] = 1, ["MixingDriveType"] = 1,
+            };
+            var free = FreeDrives();
+            I2DataHandler.UpdateDiskArrays();
+            I2DataHandler.GetDiskArrays(out List<DiskArrayData> before);
+            Assert.Equal(Ok, I2DataHandler.GetDiskArrayExpressConfigData(settings, out List<DiskArrayData> preview, out _));
+            var planned = Assert.Single(Assert.Single(preview).LogDrvDefList);
+            Assert.Equal("RAID10", planned.RAIDLevel);
+            Assert.True(planned.Size <= (ulong)free.Min(d => (long)d.PhysicalSize) * (ulong)free.Count / 2);
+            try
+            {
+                Assert.Equal(Ok, I2DataHandler.DiskArrayExpressConfig(settings));
+                I2DataHandler.UpdateLogicalDrives();
+                I2DataHandler.GetLogicalDrives(out List<LogicalDriveData> lds);
+                var built = Assert.Single(lds, l => !before.Any(a => a.ID == l.ArrayID));
+                Assert.Equal(("RAID10", planned.Size), (built.RAIDLevel, built.Size));
+            }
+            finally
+            {
+                DeleteConfigured(before.Select(a => a.ID).ToList());
+            }
         }
 
         // the rules arrays and spares rest on: drives in use, RAID level against drive count, unknown ids

@@ -737,12 +737,12 @@ namespace i2_API_CSWrapper
 
             switch ((UInt32)raidLevel)
             {
-                case (int)RAIDLEVEL.Raid_0:     //fall through
-                case (int)RAIDLEVEL.Raid_10:
+                case (int)RAIDLEVEL.Raid_0:
                     logSize *= numOfPd;
                     break;
 
-                case (int)RAIDLEVEL.Raid_1:     //fall through
+                case (int)RAIDLEVEL.Raid_10:    //fall through
+                case (int)RAIDLEVEL.Raid_1:
                 case (int)RAIDLEVEL.Raid_1E:
                 case (int)RAIDLEVEL.Raid_1E_F:
                     logSize *= numOfPd;
