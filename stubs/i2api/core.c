@@ -386,6 +386,14 @@ static void log_add(i2_evlog *lg, const Event *e)
 
 void i2_event(uint16_t class_id, uint16_t code, uint8_t severity, uint16_t dev_id, const char *text)
 {
+    i2_event_named(class_id, code, severity, dev_id, text, NULL);
+}
+
+/* The description (text) is one per class and code, as the event-string library looks it up; what
+   names this one event goes into its specific data (evt_EventInfo). */
+void i2_event_named(uint16_t class_id, uint16_t code, uint8_t severity, uint16_t dev_id, const char *text,
+                    const char *name)
+{
     if (!i2_evtstr_find(class_id, code) && I2.n_evtstr < I2_MAX_EVTSTR) {
         i2_evtstr *s = &I2.evtstr[I2.n_evtstr++];
         s->class_id = class_id;
@@ -402,6 +410,7 @@ void i2_event(uint16_t class_id, uint16_t code, uint8_t severity, uint16_t dev_i
     e.evt_EventId.ei_EventId.ei_ClassId = class_id;
     e.evt_EventId.ei_EventId.ei_EventCode = code;
     e.evt_Severity = severity;
+    if (name) strncpy((char *)e.evt_EventInfo, name, sizeof e.evt_EventInfo);
     log_add(&I2.evlog[0], &e);
     if (severity >= EVT_SEVERITY_WARNING) log_add(&I2.evlog[1], &e);
 }

@@ -263,6 +263,8 @@ uint32_t i2_check_lock(uint32_t si);                  /* setters: PIERR_FW_LOCKE
 void i2_header(void *buf, uint32_t payload);          /* zeroes the header, sets both sizes */
 void i2_strcpy(char *dst, size_t size, const char *src);   /* bounded, NUL-padded copy */
 void i2_event(uint16_t class_id, uint16_t code, uint8_t severity, uint16_t dev_id, const char *text);
+void i2_event_named(uint16_t class_id, uint16_t code, uint8_t severity, uint16_t dev_id, const char *text,
+                    const char *name);                /* the name in evt_EventInfo */
 const i2_evtstr *i2_evtstr_find(uint16_t class_id, uint16_t code);
 i2_ctrl *i2_ctrl_get(uint32_t id);
 i2_encl *i2_encl_get(uint32_t id);

@@ -221,9 +221,8 @@ I2EXPORT uint32_t i2_startOPAS(device_id_t di, uint32_t si, req_param_start_opas
 
 static void restored(const char *what)
 {
-    char text[96];
-    snprintf(text, sizeof text, "%s settings have been restored to factory defaults", what);
-    i2_event(EVT_CLASS_SUBSYSTEM, 0x0053, EVT_SEVERITY_INFORMATION, 0, text);
+    i2_event_named(EVT_CLASS_SUBSYSTEM, 0x0053, EVT_SEVERITY_INFORMATION, 0,
+                   "Settings have been restored to factory defaults", what);
 }
 
 static void restore_daemons(const char *name_part)

@@ -88,9 +88,10 @@ static uint32_t check_record(const uint8_t *buf, uint32_t len, uint32_t *rc)
 
 static void sched_event(uint16_t code, const char *what, uint8_t type, uint8_t seq)
 {
-    char text[96];
-    snprintf(text, sizeof text, "%s schedule %u has been %s", type_name[type], seq, what);
-    i2_event(EVT_CLASS_SUBSYSTEM, code, EVT_SEVERITY_INFORMATION, seq, text);
+    char text[96], name[32];
+    snprintf(text, sizeof text, "Schedule has been %s", what);
+    snprintf(name, sizeof name, "%s schedule %u", type_name[type], seq);
+    i2_event_named(EVT_CLASS_SUBSYSTEM, code, EVT_SEVERITY_INFORMATION, seq, text, name);
 }
 
 I2EXPORT uint32_t i2_getBGAScheduleExt(device_id_t di, uint32_t si, req_param_bga_schedule_t *prm,

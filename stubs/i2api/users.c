@@ -37,8 +37,8 @@ static void fill_user(user_info_t *o, const i2_user *u)
 static void user_event(uint16_t code, const char *what, const char *name)
 {
     char text[96];
-    snprintf(text, sizeof text, "User %s has been %s", name, what);
-    i2_event(EVT_CLASS_SUBSYSTEM, code, EVT_SEVERITY_INFORMATION, 0, text);
+    snprintf(text, sizeof text, "User has been %s", what);
+    i2_event_named(EVT_CLASS_SUBSYSTEM, code, EVT_SEVERITY_INFORMATION, 0, text, name);
 }
 
 I2EXPORT uint32_t i2_getUserExt(device_id_t di, uint32_t si, req_param_user_name_t *prm, uint8_t *data, uint32_t size)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.Threading;
 using i2_API_CSWrapper;
 using Xunit;
@@ -256,15 +257,24 @@ namespace StorageManager.Tests
             Assert.Equal((uint)ErrorCode.PIERR_NOT_AUTHORIZED, I2DataHandler.AddUser(user));
             I2Session.LogIn();
 
-            IntPtr name = Marshal.StringToHGlobalAnsi("p2user");
+            user.ui_u8Username = "p2second";                          // each user event names its own user
+            Assert.Equal(Ok, I2DataHandler.AddUser(user));
+            var added = I2Session.Client.GetLastEvents(I2Session.Si, 30).Item2
+                .Where(e => new EventData(e, "en-US").Description == "User has been added")
+                .Select(e => Encoding.ASCII.GetString(e.evt_EventInfo).TrimEnd('\0')).TakeLast(2);
+            Assert.Equal(new[] { "p2user", "p2second" }, added);
+
+            IntPtr name = Marshal.StringToHGlobalAnsi("p2user"), second = Marshal.StringToHGlobalAnsi("p2second");
             try
             {
                 Assert.Equal(Ok, I2DataHandler.DelUser(name));
                 Assert.Equal((uint)ErrorCode.PIERR_INVALID_USER, I2DataHandler.DelUser(name));
+                Assert.Equal(Ok, I2DataHandler.DelUser(second));
             }
             finally
             {
                 Marshal.FreeHGlobal(name);
+                Marshal.FreeHGlobal(second);
             }
             I2DataHandler.UpdateUser();
             I2DataHandler.GetUsers(out List<UserData> users);
