@@ -9,7 +9,6 @@ namespace LiveCharts.Wpf
     {
         public bool IsEnabled { get; set; } = true;
         public bool ShowLabels { get; set; } = true;
-        public string Title { get; set; }
         public Separator Separator { get; set; } = new Separator();
     }
 

@@ -1,5 +1,6 @@
-// Stand-in for LiveCharts.Wpf.CartesianChart: draws each series of Series as a line over the X and Y range of all
-// points, with horizontal separators and value labels from AxisY and index labels from AxisX when enabled.
+// Stand-in for LiveCharts.Wpf.CartesianChart: draws each series of Series as a line (in its stroke, or a colour of
+// its own that the chart gives it) over the X and Y range of all points, with horizontal separators and value labels
+// from AxisY and index labels from AxisX when enabled.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -70,6 +71,10 @@ namespace LiveCharts.Wpf
             {
                 foreach (Series s in Series.OfType<Series>())
                 {
+                    // a series without a stroke takes a colour of its own: the first of the palette no series has
+                    if (s.Stroke == null)
+                        s.Stroke = palette.FirstOrDefault(b => !Series.OfType<Series>().Any(o => o.Stroke == b))
+                            ?? palette[watched.Count % palette.Length];
                     s.PropertyChanged += Series_PropertyChanged;
                     watched.Add(s);
                 }

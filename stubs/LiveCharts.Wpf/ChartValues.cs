@@ -18,7 +18,5 @@ namespace LiveCharts
     {
         public double X { get; set; }
         public double Y { get; set; }
-        public object Instance { get; set; }
-        public int Key { get; set; }
     }
 }

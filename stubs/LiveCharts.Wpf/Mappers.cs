@@ -14,12 +14,6 @@ namespace LiveCharts.Configurations
         private Func<T, int, double> xFunc = (item, index) => index;
         private Func<T, int, double> yFunc = (item, index) => Convert.ToDouble(item);
 
-        public CartesianMapper<T> X(Func<T, double> predicate)
-        {
-            xFunc = (item, index) => predicate(item);
-            return this;
-        }
-
         public CartesianMapper<T> X(Func<T, int, double> predicate)
         {
             xFunc = predicate;
@@ -32,16 +26,10 @@ namespace LiveCharts.Configurations
             return this;
         }
 
-        public CartesianMapper<T> Y(Func<T, int, double> predicate)
-        {
-            yFunc = predicate;
-            return this;
-        }
-
         public ChartPoint Map(object value, int index)
         {
             T item = (T)value;
-            return new ChartPoint { X = xFunc(item, index), Y = yFunc(item, index), Instance = value, Key = index };
+            return new ChartPoint { X = xFunc(item, index), Y = yFunc(item, index) };
         }
     }
 

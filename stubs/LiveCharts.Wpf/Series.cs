@@ -66,7 +66,7 @@ namespace LiveCharts.Wpf
             for (int i = 0; i < list.Count; i++)
             {
                 points[i] = mapper != null ? mapper.Map(list[i], i)
-                    : new ChartPoint { X = i, Y = Convert.ToDouble(list[i]), Instance = list[i], Key = i };
+                    : new ChartPoint { X = i, Y = Convert.ToDouble(list[i]) };
             }
             return points;
         }

@@ -1,5 +1,5 @@
 // Stand-in for Xceed.Wpf.Toolkit.DropDownButton (Extended.Wpf.Toolkit): a button that opens its DropDownContent
-// in a popup below it. Members: DropDownContent, IsOpen, Click, Command, CommandParameter.
+// in a popup below it. Members: DropDownContent, IsOpen, Command.
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -18,12 +18,6 @@ namespace Xceed.Wpf.Toolkit
 
         public static readonly DependencyProperty CommandProperty = DependencyProperty.Register(
             "Command", typeof(ICommand), typeof(DropDownButton), new PropertyMetadata(null));
-
-        public static readonly DependencyProperty CommandParameterProperty = DependencyProperty.Register(
-            "CommandParameter", typeof(object), typeof(DropDownButton), new PropertyMetadata(null));
-
-        public static readonly RoutedEvent ClickEvent = EventManager.RegisterRoutedEvent(
-            "Click", RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(DropDownButton));
 
         static DropDownButton()
         {
@@ -48,18 +42,6 @@ namespace Xceed.Wpf.Toolkit
             set { SetValue(CommandProperty, value); }
         }
 
-        public object CommandParameter
-        {
-            get { return GetValue(CommandParameterProperty); }
-            set { SetValue(CommandParameterProperty, value); }
-        }
-
-        public event RoutedEventHandler Click
-        {
-            add { AddHandler(ClickEvent, value); }
-            remove { RemoveHandler(ClickEvent, value); }
-        }
-
         // The template's parts: PART_ActionButton (the button itself), PART_Popup (the drop-down)
         public override void OnApplyTemplate()
         {
@@ -75,25 +57,14 @@ namespace Xceed.Wpf.Toolkit
         protected virtual void OnClick()
         {
             IsOpen = !IsOpen;
-            RaiseClick();
+            RunCommand();
         }
 
-        protected void RaiseClick()
+        protected void RunCommand()
         {
-            RaiseEvent(new RoutedEventArgs(ClickEvent, this));
-            if (Command != null && Command.CanExecute(CommandParameter))
+            if (Command != null && Command.CanExecute(null))
             {
-                Command.Execute(CommandParameter);
-            }
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            base.OnKeyDown(e);
-            if (e.Key == Key.Escape && IsOpen)
-            {
-                IsOpen = false;
-                e.Handled = true;
+                Command.Execute(null);
             }
         }
     }

@@ -1,5 +1,5 @@
 // Stand-in for Xceed.Wpf.Toolkit.SplitButton (Extended.Wpf.Toolkit): a DropDownButton in two parts, the button
-// (raises Click / runs Command) and an arrow beside it that opens the DropDownContent.
+// (runs Command) and an arrow beside it that opens the DropDownContent.
 using System.Windows;
 
 namespace Xceed.Wpf.Toolkit
@@ -15,7 +15,7 @@ namespace Xceed.Wpf.Toolkit
         protected override void OnClick()
         {
             IsOpen = false;
-            RaiseClick();
+            RunCommand();
         }
     }
 }

@@ -22,8 +22,6 @@ namespace SyvoRa.ViewModel
         BGA_START_FAIL,
         BGA_STOP_SUCCESS,
         BGA_STOP_FAIL,
-        LOCK_SUCCESS,
-        LOCK_FAIL,
         MP_ADD_SUCCESS,
         MP_ADD_FAIL,
         MP_ADD_CANCEL,

@@ -285,17 +285,6 @@ namespace SyvoRa.ViewModel
             }
         }
 
-        private bool _isLocked = false;
-        public bool IsLocked
-        {
-            get { return _isLocked; }
-            set
-            {
-                _isLocked = value;
-                RaisePropertyChanged("IsLocked");
-            }
-        }
-
         private string _lockStatus = "";
         public string LockStatus
         {
@@ -336,14 +325,12 @@ namespace SyvoRa.ViewModel
             uint ret = i2csClient.Instance.CheckLock(i2csClient.Instance.CurrentSessionId, ref locked, ref status, ref expireTime, ref duration);
             if (ErrorCode.PIERR_NO_ERROR == ret)
             {
-                IsLocked = locked;
                 LockStatus = status;
                 LockExpireTime = expireTime;
                 LockRemaining = duration;
             }
             else
             {
-                IsLocked = false;
                 LockStatus = "";
                 LockExpireTime = "";
                 LockRemaining = "";
@@ -633,7 +620,7 @@ namespace SyvoRa.ViewModel
             I2DataHandler.GetPhysicalDrives(out pdList);
             foreach (var pd in pdList)
             {
-                if (pd.ArrayID == -1)
+                if (pd.ArrayID == ushort.MaxValue)      // pdi_ArrayId of a drive in no array
                 {
                     targets.Add(new BgaRebuildTargetData { ID = pd.ID, Status = pd.ConfigStatus, PdConfigurableSize = pd.ConfigurableSize });
                 }

@@ -37,7 +37,7 @@ namespace i2_API_CSWrapper
             LoginStatus, Subsystem, Controller, Enclosure, PhysicalDrive, DiskArray, LogicalDrive, SpareDrive,
             User, Service, Network,  Event, All,
             // the names the GUI's handlers read, joined to the values raised here
-            MESSAGE = LoginStatus, EnclosureInfo = Enclosure, EnclosureStatus = All + 1, DiskArrayList = DiskArray,
+            MESSAGE = LoginStatus, EnclosureInfo = Enclosure, EnclosureStatus = PhysicalDrive, DiskArrayList = DiskArray,
             VolumeList = LogicalDrive, LD = LogicalDrive, PD = PhysicalDrive, SpareDriveInfo = SpareDrive
         }
 
