@@ -401,7 +401,7 @@ I2EXPORT uint32_t i2_delDiskArrayExt(device_id_t di, uint32_t si, uint8_t *prm, 
     I2_ENTER(di, si);
     I2_UNLOCKED(si);
     const req_param_spare_del_t *r = (const req_param_spare_del_t *)prm;
-    if (!i2_id_list_fits(r, size))
+    if (!I2_LIST_FITS(r, rpad_u32Count, 4, size))
         I2_RETURN(PIERR_INVALID_PARAM);
     for (uint32_t i = 0; i < r->rpad_u32Count; i++)
         if (!i2_array_get(r->rpad_u32Ids[i])) I2_RETURN(PIERR_DSKARR_NOT_FOUND);
@@ -604,9 +604,9 @@ I2EXPORT uint32_t i2_addLogDrvExt(device_id_t di, uint32_t si, uint8_t *prm, uin
     I2_ENTER(di, si);
     I2_UNLOCKED(si);
     const req_param_logdrv_add_t *r = (const req_param_logdrv_add_t *)prm;
-    if (!r || size < sizeof *r) I2_RETURN(PIERR_INVALID_PARAM);
+    if (!I2_LIST_FITS(r, rpla_rpalLdList.rpal_u32NumberOfLd, sizeof(req_param_array_ld_t), size))
+        I2_RETURN(PIERR_INVALID_PARAM);
     uint32_t nld = r->rpla_rpalLdList.rpal_u32NumberOfLd, rc = PIERR_NO_ERROR;
-    if (nld == 0 || sizeof *r + (nld - 1) * sizeof(req_param_array_ld_t) > size) I2_RETURN(PIERR_INVALID_PARAM);
     i2_array *a = i2_array_get(r->rpla_u32DiskArrayId);
     if (!a) I2_RETURN(PIERR_DSKARR_NOT_FOUND);
     i2_ld_layout();
@@ -623,7 +623,7 @@ I2EXPORT uint32_t i2_delLogDrvExt(device_id_t di, uint32_t si, uint8_t *prm, uin
     I2_ENTER(di, si);
     I2_UNLOCKED(si);
     const req_param_logdrv_del_t *r = (const req_param_logdrv_del_t *)prm;
-    if (!r || size < sizeof *r || r->rpld_u32Count == 0 || sizeof *r + (r->rpld_u32Count - 1) * 4 > size)
+    if (!I2_LIST_FITS(r, rpld_u32Count, 4, size))
         I2_RETURN(PIERR_INVALID_PARAM);
     if (!i2_array_get(r->rpld_u32DiskArrayId)) I2_RETURN(PIERR_DSKARR_NOT_FOUND);
     for (uint32_t i = 0; i < r->rpld_u32Count; i++) {

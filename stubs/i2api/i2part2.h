@@ -57,12 +57,10 @@
 /* Configuration changes are refused while another session holds the subsystem lock. */
 #define I2_UNLOCKED(si) do { uint32_t lk_ = i2_check_lock(si); if (lk_ != PIERR_NO_ERROR) I2_RETURN(lk_); } while (0)
 
-/* A list of ids to delete (req_param_spare_del_t, also the disk-array delete list): a count, then that many
-   ids, all within size bytes. */
-static inline int i2_id_list_fits(const req_param_spare_del_t *r, uint32_t size)
-{
-    return r && size >= sizeof *r && r->rpad_u32Count != 0 && sizeof *r + (r->rpad_u32Count - 1) * 4 <= size;
-}
+/* A request r whose struct holds the first of its count items (item bytes each) and the others after it: at
+   least one item, all within size bytes. */
+#define I2_LIST_FITS(r, count, item, size) \
+    ((r) && (size) >= sizeof *(r) && (r)->count != 0 && sizeof *(r) + ((r)->count - 1) * (item) <= (size))
 
 /* arrays.c */
 uint64_t i2_pd_conf_blocks(const i2_pd *p);                 /* configurable 512-byte blocks */

@@ -119,8 +119,7 @@ I2EXPORT uint32_t i2_addSpareExt(device_id_t di, uint32_t si, uint8_t *prm, uint
     I2_ENTER(di, si);
     I2_UNLOCKED(si);
     const req_param_spare_add_t *r = (const req_param_spare_add_t *)prm;
-    if (!r || size < sizeof *r || r->rpsa_u32NoOfSpare == 0
-        || sizeof *r + (r->rpsa_u32NoOfSpare - 1) * sizeof(req_param_sparecfg_t) > size)
+    if (!I2_LIST_FITS(r, rpsa_u32NoOfSpare, sizeof(req_param_sparecfg_t), size))
         I2_RETURN(PIERR_INVALID_PARAM);
     uint32_t rc = PIERR_NO_ERROR;
     for (uint32_t i = 0; i < r->rpsa_u32NoOfSpare && rc == PIERR_NO_ERROR; i++)
@@ -134,7 +133,7 @@ I2EXPORT uint32_t i2_delSpareExt(device_id_t di, uint32_t si, uint8_t *prm, uint
     I2_ENTER(di, si);
     I2_UNLOCKED(si);
     const req_param_spare_del_t *r = (const req_param_spare_del_t *)prm;
-    if (!i2_id_list_fits(r, size))
+    if (!I2_LIST_FITS(r, rpad_u32Count, 4, size))
         I2_RETURN(PIERR_INVALID_PARAM);
     for (uint32_t i = 0; i < r->rpad_u32Count; i++)
         if (r->rpad_u32Ids[i] < SPARE_ID_BASE || !i2_spare_get(r->rpad_u32Ids[i] - SPARE_ID_BASE))
