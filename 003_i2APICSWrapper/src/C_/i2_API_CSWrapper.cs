@@ -41,8 +41,9 @@ namespace i2_API_CSWrapper
             public Byte ldd_CodecScheme;
             public UInt16 ldd_NoOfUsedPD;
             public UInt16 ldd_PreferredOwnerControllerId;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 8)]
-            public string ldd_Wwn;
+            [MarshalAs(UnmanagedType.ByValArray, ArraySubType = UnmanagedType.U1,
+                   SizeConst = 8)]
+            public byte[] ldd_Wwn;
             [MarshalAs(UnmanagedType.ByValArray, ArraySubType = UnmanagedType.U4,
                    SizeConst = 13)]
             public UInt32[] ldd_Reserved7;
@@ -212,8 +213,9 @@ namespace i2_API_CSWrapper
                 SizeConst = 8)]
             public byte[] npis_PrimaryMACAddress;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 8)]
-            public string npis_SecondaryMACAddress;
+            [MarshalAs(UnmanagedType.ByValArray,
+                SizeConst = 8)]
+            public byte[] npis_SecondaryMACAddress;
 
             public byte npis_DHCPSupported;
             public byte npis_DHCPEnabled;
@@ -612,8 +614,8 @@ namespace i2_API_CSWrapper
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 36)]
             public string pds3_Reserved3;
             public byte pds3_Reserved4;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 2)]
-            public string pds3_Signature;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 2)]
+            public byte[] pds3_Signature;
             public byte pds3_CheckSum;
         };
 
