@@ -666,6 +666,7 @@ namespace i2_API_CSWrapper
                     tmpSpare.rps_bDedicated = 0;
                     tmpSpare.rps_bMPEnabled = 1;
 
+                    GetNumOfSataSasPd(pdList, ref numSataPd, ref numSasPd);
                     if (i < numSataSpare)
                     {
                         tmpSpare.rps_u32PdId = GetSpare(ref pdList, numSasPd, numSataPd, 1);
