@@ -122,6 +122,7 @@ namespace i2_API_CSWrapper
                 if (k < j) 
                 {
                     IntPtr pArrayDef = new IntPtr(pBuffer.ToInt64() + i);
+                    associatedArr = null;
                     t2_ArrayConfDef = (micArrayConfigurationDef)Marshal.PtrToStructure(pArrayDef,typeof(micArrayConfigurationDef));
                     i = k;
                     if ((t2_ArrayConfDef.acd_ArrayAttributes==(UInt16)UmArrayAttributes.UMATTRIB_SPARE)&&(t2_ArrayConfDef.acd_NoOfArraysAssociated>0))
@@ -189,6 +190,7 @@ namespace i2_API_CSWrapper
                 if (k < j)
                 {
                     t2_ArrayConfDef = (micArrayConfigurationDef)Marshal.PtrToStructure(new IntPtr(pBuffer.ToInt64() + i), typeof(micArrayConfigurationDef));
+                    associatedArr = null;
                     i = k;
                     if ((t2_ArrayConfDef.acd_ArrayAttributes == (UInt16)UmArrayAttributes.UMATTRIB_SPARE) && (t2_ArrayConfDef.acd_NoOfArraysAssociated > 0))
                     {
@@ -460,7 +462,7 @@ namespace i2_API_CSWrapper
                     {
                         filterDriveCount ++;
                     }
-                    else if ((flag1 != (UInt32)UmPhyDrvStateDef.UMPHY_DRV_NOT_READY) || (flag1 == (UInt32)UmPhyDrvStateDef.UMPHY_DRV_NOT_FOUND) ||
+                    else if ((flag1 != (UInt32)UmPhyDrvStateDef.UMPHY_DRV_NOT_READY) && (flag1 != (UInt32)UmPhyDrvStateDef.UMPHY_DRV_NOT_FOUND) &&
                             ((flag2 & (UInt32)UmPhyDrvConditionDef.DRIVE_LINKDOWN) == 0))
                     {
                         linkdownDriveCount++;
