@@ -35,13 +35,15 @@ namespace i2_API_CSWrapper
             public byte ptc_u8CDBLength;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 7)]
             public string ptc_u8Reserved3;
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 32)]
-            public string ptc_u8CDB;
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 32,
+                ArraySubType = System.Runtime.InteropServices.UnmanagedType.U1)]
+            public byte[] ptc_u8CDB;
             public byte ptc_u8ReturnedSenseLength;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 7)]
             public string ptc_u8Reserved4;
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 64)]
-            public string ptc_u8SenseBuffer;
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 64,
+                ArraySubType = System.Runtime.InteropServices.UnmanagedType.U1)]
+            public byte[] ptc_u8SenseBuffer;
             public uint ptc_u32DataLength;
             public uint ptc_u32ReturnedDataLength;
             public IntPtr ptc_pu8DataBuffer;
@@ -102,8 +104,9 @@ namespace i2_API_CSWrapper
             public ushort u16Flags;
             public byte u8Current;
             public byte u8Worst;
-            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst = 6)]
-            public string u8Raw;
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 6,
+                ArraySubType = System.Runtime.InteropServices.UnmanagedType.U1)]
+            public byte[] u8Raw;
             public byte u8Reserved;
         }
 
