@@ -119,6 +119,10 @@ namespace i2_API_CSWrapper
 
                 if (PIERR_NO_ERROR != lReturnValue)
                 {
+                    if (lReturnValue == PIERR_INVALID_DEVICE_ID && lParamLDSettings.rpls_rpdiDeviceIds.rpdi_u32Count != 1)
+                    {
+                        lReturnValue = PIERR_NO_ERROR;
+                    }
                     Marshal.FreeHGlobal(lpLDSsBuffer);
                     return new Tuple<UInt32, List<micLogicalDriveSettings>>(lReturnValue, logicalDriveSettings);
                 }
@@ -138,6 +142,10 @@ namespace i2_API_CSWrapper
                         return new Tuple<UInt32, List<micLogicalDriveSettings>>(lReturnValue, logicalDriveSettings);
                     }
                     logicalDriveSettings.Add(lsLSSsResult.Item2);
+                }
+                if (lParamLDSettings.rpls_rpdiDeviceIds.rpdi_u32Count == 1)
+                {
+                    break;
                 }
             }
             Marshal.FreeHGlobal(lpLDSsBuffer);
@@ -384,7 +392,7 @@ namespace i2_API_CSWrapper
                 physicalDrive.AddPhysicalDriveInfoPage0(lsPhysicalDriveInfoPage0, lsPhysicalDriveInfoPage3, true, iscclass);
             }
             pPDData = physicalDrive;
-            return PIERR_NO_ERROR;
+            return retCode;
         }
         public UInt32 GetMissingPhyDrvs(UInt32 si, UInt32 u32DevId, ref List<PhysicalDriveData> MissingDrives, bool iscclass)
         {
