@@ -400,6 +400,7 @@ namespace StorageManager.Tests
                 Assert.Equal(Ok, I2DataHandler.GetPerfStats(out List<PerfStatsLDData> lds, out List<PerfStatsPDData> pds));
                 var ld = Assert.Single(lds, l => l.LdId == ldId);
                 Assert.True(ld.ReadReq > 0 && ld.WriteReq > 0);
+                Assert.Equal((Math.Max(ld.MaxReadLatency, ld.MaxWriteLatency), Math.Min(ld.MinReadLatency, ld.MinWriteLatency)), (ld.MaxLantency, ld.MinLantency));
                 Assert.All(array.PDIdList, id => Assert.True(pds.Single(p => p.PdId == id - 1).WriteReq > 0));
 
                 ulong before = I2Session.Client.GetLogDrvsStatistics(I2Session.Si, (uint)ldId).Item2.Single().sld_ReadIOReq;

@@ -49,13 +49,14 @@ namespace i2_API_CSWrapper
             this.LdId = statsLD.sld_LDId;
             this.CacheUsage = statsLD.sld_CacheUsage;
             this.DirtyCache = statsLD.sld_DirtyCache;
-            this.MaxLantency = statsLD.sld_MaxWriteLatency + statsLD.sld_MaxReadLatency;
-            this.MinLantency = statsLD.sld_MinWriteLatency + statsLD.sld_MinReadLatency;
+            this.MaxLantency = Math.Max(statsLD.sld_MaxWriteLatency, statsLD.sld_MaxReadLatency);
+            this.MinLantency = Math.Min(statsLD.sld_MinWriteLatency, statsLD.sld_MinReadLatency);
             this.MaxWriteLatency = statsLD.sld_MaxWriteLatency;
             this.MinWriteLatency = statsLD.sld_MinWriteLatency;
             this.MaxReadLatency = statsLD.sld_MaxReadLatency;
             this.MinReadLatency = statsLD.sld_MinReadLatency;
-            this.AverLatency = statsLD.sld_AverReadLatency + statsLD.sld_AverWriteLatency;
+            this.AverLatency = (statsLD.sld_ReadReqs + statsLD.sld_WriteReqs) == 0 ? 0 :
+                (int)(((UInt64)statsLD.sld_AverReadLatency * statsLD.sld_ReadReqs + (UInt64)statsLD.sld_AverWriteLatency * statsLD.sld_WriteReqs) / (statsLD.sld_ReadReqs + statsLD.sld_WriteReqs));
             this.AverReadLatency = statsLD.sld_AverReadLatency;
             this.AverWriteLatency = statsLD.sld_AverWriteLatency;
             this.IOReq = statsLD.sld_ReadReqs + statsLD.sld_WriteReqs;
@@ -85,13 +86,14 @@ namespace i2_API_CSWrapper
         public PerfStatsPDData(micStatsPDExt statsPD)
         {
             this.PdId = statsPD.spd_PDId;
-            this.MaxLantency = statsPD.spd_MaxWriteLatency + statsPD.spd_MaxReadLatency;
-            this.MinLantency = statsPD.spd_MinWriteLatency + statsPD.spd_MinReadLatency;
+            this.MaxLantency = Math.Max(statsPD.spd_MaxWriteLatency, statsPD.spd_MaxReadLatency);
+            this.MinLantency = Math.Min(statsPD.spd_MinWriteLatency, statsPD.spd_MinReadLatency);
             this.MaxWriteLatency = statsPD.spd_MaxWriteLatency;
             this.MinWriteLatency = statsPD.spd_MinWriteLatency;
             this.MaxReadLatency = statsPD.spd_MaxReadLatency;
             this.MinReadLatency = statsPD.spd_MinReadLatency;
-            this.AverLatency = statsPD.spd_AverReadLatency + statsPD.spd_AverWriteLatency;
+            this.AverLatency = (statsPD.spd_ReadReqs + statsPD.spd_WriteReqs) == 0 ? 0 :
+                (int)(((UInt64)statsPD.spd_AverReadLatency * statsPD.spd_ReadReqs + (UInt64)statsPD.spd_AverWriteLatency * statsPD.spd_WriteReqs) / (statsPD.spd_ReadReqs + statsPD.spd_WriteReqs));
             this.AverReadLatency = statsPD.spd_AverReadLatency;
             this.AverWriteLatency = statsPD.spd_AverWriteLatency;
             this.IOReq = statsPD.spd_ReadReqs + statsPD.spd_WriteReqs;
