@@ -127,9 +127,10 @@ namespace i2_API_CSWrapper
 
                 while (readPos < u16StringLen)
                 {
-                    u32Value = Convert.ToUInt32(u8String.Substring((int)readPos, 8), 16);
+                    int chunkLen = Math.Min(8, u16StringLen - (int)readPos);
+                    u32Value = Convert.ToUInt32(u8String.Substring((int)readPos, chunkLen), 16);
 
-                    for (j = 0; j < 4; j++)
+                    for (j = 0; j < (chunkLen + 1) / 2; j++)
                     {
                         u8Binary[writePos] = (byte)u32Value;
                         u32Value >>= 8;
