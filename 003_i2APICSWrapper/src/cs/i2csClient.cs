@@ -91,7 +91,7 @@ namespace i2_API_CSWrapper
                                 vn.ivn_BuildNo = imageVersionTemp.fivie_VersionNumber.ivn_BuildNo;
                             }
                         }
-                        firmwareVersion = string.Format("{0:D}.{1:2D}.{2:4D}.{3:2D}", vn.ivn_MajorVersionNo, vn.ivn_MinorVersionNo, vn.ivn_OEMCode, vn.ivn_BuildNo);
+                        firmwareVersion = string.Format("{0:D}.{1:D2}.{2:D4}.{3:D2}", vn.ivn_MajorVersionNo, vn.ivn_MinorVersionNo, vn.ivn_OEMCode, vn.ivn_BuildNo);
                     }
                 }
 
