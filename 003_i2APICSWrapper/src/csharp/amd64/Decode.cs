@@ -173,8 +173,7 @@ namespace i2_API_CSWrapper
             // Board products
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (int)EnclosureType.V_CUBE_I1 ||
                      pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (int)EnclosureType.V_CUBE_I2 ||
-                     pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (int)EnclosureType.V_CUBE_D1 ||
-                     pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (int)EnclosureType.V_CUBE_D4_SB)
+                     pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (int)EnclosureType.V_CUBE_D1)
             {
                 pNumOfFans = 0;
                 pNumOfBlowers = 0;
