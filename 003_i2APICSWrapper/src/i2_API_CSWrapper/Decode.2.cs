@@ -812,15 +812,15 @@ namespace i2_API_CSWrapper
 
             switch ((UInt32)raidLevel)
             {
-                case (int)RAIDLEVEL.Raid_0:     //fall through
-                case (int)RAIDLEVEL.Raid_10:
+                case (int)RAIDLEVEL.Raid_0:
                     partSize /= numOfPd;
                     if (partSize == 0)
                     {
                         partSize = 1;
                     }
                     break;
-                case (int)RAIDLEVEL.Raid_1:     //fall through
+                case (int)RAIDLEVEL.Raid_10:    //fall through
+                case (int)RAIDLEVEL.Raid_1:
                 case (int)RAIDLEVEL.Raid_1E:
                 case (int)RAIDLEVEL.Raid_1E_F:
                     partSize *= 2;
