@@ -211,6 +211,7 @@ namespace i2_API_CSWrapper
             public byte msps_NarrowPortEnable;
             public UInt16 msps_Reserved1;
             public UInt32 msps_Reserved2;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
             public SASPortSetting[] msps_SASPortSetting;
         }
         [StructLayout(LayoutKind.Sequential, Pack = 1)]
@@ -223,6 +224,7 @@ namespace i2_API_CSWrapper
             [MarshalAs(UnmanagedType.ByValArray, SizeConst = 7)]
             public UInt32[] msps_Reserved2;
 
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1)]
             public SASPortState[] msps_SASPortState;
         }
         [StructLayout(LayoutKind.Sequential, Pack = 1)]
