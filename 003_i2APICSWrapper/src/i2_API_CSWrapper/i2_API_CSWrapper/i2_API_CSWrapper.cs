@@ -59,12 +59,12 @@ namespace i2_API_CSWrapper {
             public byte c_Control
             {
                 get { return (byte)((bitvector1 & 0x3F));}
-                set    { bitvector1 = (byte)((value|(bitvector1))); }
+                set    { bitvector1 = (byte)(((value & 0x3F)|(bitvector1 & ~0x3F))); }
             }
             public byte c_OffsetControl
             {
                 get { return (byte)((bitvector1 & ENC_TYPE_YOSEMITE_VIRTUAL) / 64);}
-                set    { bitvector1 = (byte)(((value * 64)|(bitvector1))); }
+                set    { bitvector1 = (byte)(((value * 64)|(bitvector1 & 0x3F))); }
             }
         }
 
