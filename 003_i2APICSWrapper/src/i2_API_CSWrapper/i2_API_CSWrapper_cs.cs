@@ -318,6 +318,7 @@ namespace i2_API_CSWrapper
             [MarshalAs(UnmanagedType.ByValArray, SizeConst = 15, ArraySubType = UnmanagedType.U4)]
             public System.UInt32[] mfeil_Reserved2;
 
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1, ArraySubType = UnmanagedType.Struct)]
             public FrontEndInitiatorInfo[] mfeil_InitiatorInfo;
         };
 
@@ -334,6 +335,7 @@ namespace i2_API_CSWrapper
             [MarshalAs(UnmanagedType.ByValArray, SizeConst = 15, ArraySubType = UnmanagedType.U4)]
             public System.UInt32[] mfesaps_Reserved2;
 
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 1, ArraySubType = UnmanagedType.Struct)]
             public micFrontEndSASPhyLevelPortStats[] mfesaps_phystats;
         };
 
