@@ -627,7 +627,7 @@ namespace i2_API_CSWrapper
             device_id_t di = new device_id_t();
             di.di_u16CtrlId = 0;
             di.di_u16SubsysId = CurDeviceID.di_u16SubsysId;
-            if (u32DevId < 1)
+            if (u32DevId >= 1)
             {
                 pReq.rpci_rpdiDeviceIds.rpdi_u32DevId = u32DevId;
                 pReq.rpci_rpdiDeviceIds.rpdi_u32Count = 1;
