@@ -310,9 +310,9 @@ namespace SyvoRa
                 if (spec == "da")
                     key = "bga_da";
                 else if (spec == "subsys")
-                    key = "bga_subsys";
+                    key = "bga";
                 else if (spec == "ld")
-                    key = "bga_ld";
+                    key = "ldbga";
             }
             else if(key == "arraya")
             {
