@@ -218,7 +218,7 @@ namespace SyvoRa.ViewModel
             if(seqNum != oldSeqNum)
             {
                 int newEventCount = seqNum - oldSeqNum;
-                if(newEventCount < 0)
+                if(newEventCount < 0 || oldSeqNum < 0)
                 {
                     newEventCount = 1;
                 }
@@ -253,8 +253,8 @@ namespace SyvoRa.ViewModel
                             ThePage.UpdateEventData();
                         }
                     }
+                    UpdateLatestEventPanel(lastEvents[0], newEventCount);
                 }
-                UpdateLatestEventPanel(lastEvents[0], newEventCount);
             }
 
 
@@ -382,7 +382,7 @@ namespace SyvoRa.ViewModel
             {
                 foreach(var buzzerStauts in ret.Item2)
                 {
-                    isSound = buzzerStauts.buzzerStatus.bs_Sounding != 0;
+                    isSound |= buzzerStauts.buzzerStatus.bs_Sounding != 0;
                 }
             }
 
