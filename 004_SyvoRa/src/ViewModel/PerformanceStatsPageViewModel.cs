@@ -522,6 +522,7 @@ namespace SyvoRa.ViewModel
             List<PerfStatsPDData> perfStatsPDDataList;
             I2DataHandler.GetPerfStats(out perfStatsLDDataList, out perfStatsPDDataList);
             PerfStatsLDData allDatas = new PerfStatsLDData();
+            int ldCount = 0;
             for (int i = 0; i < perfStatsLDDataList.Count; i++)
             {
                 var data = perfStatsLDDataList[i];
@@ -532,12 +533,12 @@ namespace SyvoRa.ViewModel
                         perfLDChartValues[i + 1].RemoveAt(0);
                     allDatas.CacheUsage += data.CacheUsage;
                     allDatas.DirtyCache += data.DirtyCache;
-                    allDatas.MaxLantency += data.MaxLantency;
-                    allDatas.MinLantency += data.MinLantency;
-                    allDatas.MaxWriteLatency += data.MaxWriteLatency;
-                    allDatas.MinWriteLatency += data.MinWriteLatency;
-                    allDatas.MaxReadLatency += data.MaxReadLatency;
-                    allDatas.MinReadLatency += data.MinReadLatency;
+                    allDatas.MaxLantency = Math.Max(allDatas.MaxLantency, data.MaxLantency);
+                    allDatas.MinLantency = ldCount == 0 ? data.MinLantency : Math.Min(allDatas.MinLantency, data.MinLantency);
+                    allDatas.MaxWriteLatency = Math.Max(allDatas.MaxWriteLatency, data.MaxWriteLatency);
+                    allDatas.MinWriteLatency = ldCount == 0 ? data.MinWriteLatency : Math.Min(allDatas.MinWriteLatency, data.MinWriteLatency);
+                    allDatas.MaxReadLatency = Math.Max(allDatas.MaxReadLatency, data.MaxReadLatency);
+                    allDatas.MinReadLatency = ldCount == 0 ? data.MinReadLatency : Math.Min(allDatas.MinReadLatency, data.MinReadLatency);
                     allDatas.AverLatency += data.AverLatency;
                     allDatas.AverReadLatency += data.AverReadLatency;
                     allDatas.AverWriteLatency += data.AverWriteLatency;
@@ -547,13 +548,23 @@ namespace SyvoRa.ViewModel
                     allDatas.BandWidth += data.BandWidth;
                     allDatas.ReadBandWidth += data.ReadBandWidth;
                     allDatas.WriteBandWidth += data.WriteBandWidth;
+                    ldCount++;
                 }
+            }
+            if (ldCount > 0)
+            {
+                allDatas.CacheUsage /= ldCount;
+                allDatas.DirtyCache /= ldCount;
+                allDatas.AverLatency /= ldCount;
+                allDatas.AverReadLatency /= ldCount;
+                allDatas.AverWriteLatency /= ldCount;
             }
             perfLDChartValues[0].Add(allDatas);
             if (perfLDChartValues[0].Count > maxStatsCount)
                 perfLDChartValues[0].RemoveAt(0);
 
             PerfStatsPDData allPdDatas = new PerfStatsPDData();
+            int pdCount = 0;
             for (int i = 0; i < perfStatsPDDataList.Count; i++)
             {
                 var data = perfStatsPDDataList[i];
@@ -562,12 +573,12 @@ namespace SyvoRa.ViewModel
                     perfPDChartValues[i + 1].Add(data);
                     if (perfPDChartValues[i + 1].Count > maxStatsCount)
                         perfPDChartValues[i + 1].RemoveAt(0);
-                    allPdDatas.MaxLantency += data.MaxLantency;
-                    allPdDatas.MinLantency += data.MinLantency;
-                    allPdDatas.MaxWriteLatency += data.MaxWriteLatency;
-                    allPdDatas.MinWriteLatency += data.MinWriteLatency;
-                    allPdDatas.MaxReadLatency += data.MaxReadLatency;
-                    allPdDatas.MinReadLatency += data.MinReadLatency;
+                    allPdDatas.MaxLantency = Math.Max(allPdDatas.MaxLantency, data.MaxLantency);
+                    allPdDatas.MinLantency = pdCount == 0 ? data.MinLantency : Math.Min(allPdDatas.MinLantency, data.MinLantency);
+                    allPdDatas.MaxWriteLatency = Math.Max(allPdDatas.MaxWriteLatency, data.MaxWriteLatency);
+                    allPdDatas.MinWriteLatency = pdCount == 0 ? data.MinWriteLatency : Math.Min(allPdDatas.MinWriteLatency, data.MinWriteLatency);
+                    allPdDatas.MaxReadLatency = Math.Max(allPdDatas.MaxReadLatency, data.MaxReadLatency);
+                    allPdDatas.MinReadLatency = pdCount == 0 ? data.MinReadLatency : Math.Min(allPdDatas.MinReadLatency, data.MinReadLatency);
                     allPdDatas.AverLatency += data.AverLatency;
                     allPdDatas.AverReadLatency += data.AverReadLatency;
                     allPdDatas.AverWriteLatency += data.AverWriteLatency;
@@ -577,7 +588,14 @@ namespace SyvoRa.ViewModel
                     allPdDatas.BandWidth += data.BandWidth;
                     allPdDatas.ReadBandWidth += data.ReadBandWidth;
                     allPdDatas.WriteBandWidth += data.WriteBandWidth;
+                    pdCount++;
                 }
+            }
+            if (pdCount > 0)
+            {
+                allPdDatas.AverLatency /= pdCount;
+                allPdDatas.AverReadLatency /= pdCount;
+                allPdDatas.AverWriteLatency /= pdCount;
             }
             perfPDChartValues[0].Add(allPdDatas);
             if (perfPDChartValues[0].Count > maxStatsCount)
