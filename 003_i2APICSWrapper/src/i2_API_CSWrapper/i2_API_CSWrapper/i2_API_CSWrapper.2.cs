@@ -173,8 +173,8 @@ namespace i2_API_CSWrapper
             [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst=7)]
             public string Reserved3;
             
-            [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst=8)]
-            public string EnclosureWWN;
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=8, ArraySubType=UnmanagedType.U1)]
+            public byte[] EnclosureWWN;
             
             [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst=24)]
             public string EnclosureManufactureString;
@@ -477,15 +477,15 @@ namespace i2_API_CSWrapper
             
             public byte bc_u8CDBLength;
             
-            [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst=32)]
-            public string bc_u8CDB;
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=32, ArraySubType=UnmanagedType.U1)]
+            public byte[] bc_u8CDB;
             
             public uint bc_u32SenseLength;
             
             public uint bc_u32ReturnedSenseLength;
             
-            [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst=64)]
-            public string bc_u8SenseBuffer;
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=64, ArraySubType=UnmanagedType.U1)]
+            public byte[] bc_u8SenseBuffer;
             
             public uint bc_u32DataLength;
             
@@ -790,8 +790,8 @@ namespace i2_API_CSWrapper
             [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst=4)]
             public string rsvd2;
             
-            [MarshalAsAttribute(UnmanagedType.ByValTStr, SizeConst=8)]
-            public string wwn;
+            [MarshalAsAttribute(UnmanagedType.ByValArray, SizeConst=8, ArraySubType=UnmanagedType.U1)]
+            public byte[] wwn;
     }
         
         public struct fwupdt_iop_info_t
