@@ -603,7 +603,7 @@ typedef struct __attribute__((packed)) SasEnclosureConnectedInfo {
     char Reserved2[4];
     uint8_t EnclosureType;
     char Reserved3[7];
-    char EnclosureWWN[8];
+    uint8_t EnclosureWWN[8];
     char EnclosureManufactureString[24];
     SASExpanderInfo ExpanderInfo[1];
 } SasEnclosureConnectedInfo;
@@ -854,10 +854,10 @@ typedef struct __attribute__((packed)) bypass_cmd_t {
     char bc_u8Reserved[6];
     uint8_t bc_u8DataDirection;
     uint8_t bc_u8CDBLength;
-    char bc_u8CDB[32];
+    uint8_t bc_u8CDB[32];
     uint32_t bc_u32SenseLength;
     uint32_t bc_u32ReturnedSenseLength;
-    char bc_u8SenseBuffer[64];
+    uint8_t bc_u8SenseBuffer[64];
     uint32_t bc_u32DataLength;
     uint32_t bc_u32ReturnedDataLength;
     void * bc_pu8DataBuffer;
@@ -1009,7 +1009,7 @@ typedef struct fwupdt_event_info_t {
     uint8_t controller_id;
     fwupdt_type_info_t type_info;
     char rsvd2[4];
-    char wwn[8];
+    uint8_t wwn[8];
 } fwupdt_event_info_t;
 
 typedef struct __attribute__((packed)) host_network_info_t {
@@ -1555,7 +1555,7 @@ typedef struct __attribute__((packed)) micNetworkPortInfoSettings {
     uint8_t npis_PortStatus;
     uint8_t npis_SecondaryMacSupported;
     uint8_t npis_PrimaryMACAddress[8];
-    char npis_SecondaryMACAddress[8];
+    uint8_t npis_SecondaryMACAddress[8];
     uint8_t npis_DHCPSupported;
     uint8_t npis_DHCPEnabled;
     uint8_t npis_IPAddressType;
@@ -2071,6 +2071,14 @@ typedef struct __attribute__((packed)) micFlashImageVersionInfo {
     micFlashImageVersionInfoEntry fivi_ImageEntry[1];
 } micFlashImageVersionInfo;
 
+typedef struct __attribute__((packed)) micFrontEndInitiatorList {
+    uint8_t mfeil_NrOfInitiators;
+    uint8_t mfeil_Reserved0;
+    uint16_t mfeil_Reserved1;
+    uint32_t mfeil_Reserved2[15];
+    FrontEndInitiatorInfo mfeil_InitiatorInfo[1];
+} micFrontEndInitiatorList;
+
 typedef struct __attribute__((packed)) micFrontEndSASPhyErrorData {
     uint32_t mfesped_ErrInvalidDwordCount;
     uint32_t mfesped_ErrRunningDisparityErrorCount;
@@ -2090,6 +2098,14 @@ typedef struct __attribute__((packed)) micFrontEndSASPhyLevelPortStats {
     uint32_t mfesplps_reserved1;
     micFrontEndSASPhyErrorData ErrorData[1];
 } micFrontEndSASPhyLevelPortStats;
+
+typedef struct __attribute__((packed)) micFrontEndSASAllPhyStats {
+    uint8_t mfesaps_NrOfPortStats;
+    uint8_t mfesaps_Reserved0;
+    uint16_t mfesaps_Reserved1;
+    uint32_t mfesaps_Reserved2[15];
+    micFrontEndSASPhyLevelPortStats mfesaps_phystats[1];
+} micFrontEndSASAllPhyStats;
 
 typedef struct __attribute__((packed)) micFruLEDInfo {
     uint8_t mfli_FruLedID;
@@ -2294,7 +2310,7 @@ typedef struct __attribute__((packed)) micLogicalDriveDef {
     uint8_t ldd_CodecScheme;
     uint16_t ldd_NoOfUsedPD;
     uint16_t ldd_PreferredOwnerControllerId;
-    char ldd_Wwn[8];
+    uint8_t ldd_Wwn[8];
     uint32_t ldd_Reserved7[13];
     micLDAxleDefinition LDAxleDefinition[1];
 } micLogicalDriveDef;
@@ -2692,7 +2708,7 @@ typedef struct micPDSettingsPage3Internal {
     uint32_t pds3_MediumErrorThreshold;
     char pds3_Reserved3[36];
     uint8_t pds3_Reserved4;
-    char pds3_Signature[2];
+    uint8_t pds3_Signature[2];
     uint8_t pds3_CheckSum;
 } micPDSettingsPage3Internal;
 
@@ -2837,6 +2853,22 @@ typedef struct __attribute__((packed)) micRebuildProgress {
     uint16_t rbpd_ArrayID;
     char rbpd_Padding[4];
 } micRebuildProgress;
+
+typedef struct __attribute__((packed)) micSASPortSettings {
+    uint8_t msps_NrOfPorts;
+    uint8_t msps_NarrowPortEnable;
+    uint16_t msps_Reserved1;
+    uint32_t msps_Reserved2;
+    SASPortSetting msps_SASPortSetting[1];
+} micSASPortSettings;
+
+typedef struct __attribute__((packed)) micSASPortStatus {
+    uint8_t msps_NrOfPorts;
+    uint8_t msps_NarrowPortEnable;
+    uint16_t msps_Reserved1;
+    uint32_t msps_Reserved2[7];
+    SASPortState msps_SASPortState[1];
+} micSASPortStatus;
 
 typedef struct __attribute__((packed)) micSLPConfigPage {
     uint32_t msc_SLPFlags;
@@ -3130,10 +3162,10 @@ typedef struct __attribute__((packed)) pass_through_cmd_t {
     uint32_t ptc_u32CompletionStatus;
     uint8_t ptc_u8CDBLength;
     char ptc_u8Reserved3[7];
-    char ptc_u8CDB[32];
+    uint8_t ptc_u8CDB[32];
     uint8_t ptc_u8ReturnedSenseLength;
     char ptc_u8Reserved4[7];
-    char ptc_u8SenseBuffer[64];
+    uint8_t ptc_u8SenseBuffer[64];
     uint32_t ptc_u32DataLength;
     uint32_t ptc_u32ReturnedDataLength;
     void * ptc_pu8DataBuffer;
@@ -3170,7 +3202,7 @@ typedef struct __attribute__((packed)) phydrv_ata_smart_attribute_t {
     uint16_t u16Flags;
     uint8_t u8Current;
     uint8_t u8Worst;
-    char u8Raw[6];
+    uint8_t u8Raw[6];
     uint8_t u8Reserved;
 } phydrv_ata_smart_attribute_t;
 
@@ -3657,6 +3689,26 @@ typedef struct __attribute__((packed)) req_data_sas_topology_t {
     DataBufferHeader rdst_dbhHeader;
     SASTopologyInfo rdst_topology[1];
 } req_data_sas_topology_t;
+
+typedef struct __attribute__((packed)) req_data_sashost_initiator_list_t {
+    DataBufferHeader rdfps_dbhHeader;
+    micFrontEndInitiatorList rdsil_mfiList;
+} req_data_sashost_initiator_list_t;
+
+typedef struct __attribute__((packed)) req_data_sashost_phy_stats_t {
+    DataBufferHeader rdsps_dbhHeader;
+    micFrontEndSASAllPhyStats rdsps_PHYStats;
+} req_data_sashost_phy_stats_t;
+
+typedef struct __attribute__((packed)) req_data_sashost_port_info_t {
+    DataBufferHeader rdspi_dbhHeader;
+    micSASPortStatus rdspi_PortStatus;
+} req_data_sashost_port_info_t;
+
+typedef struct __attribute__((packed)) req_data_sashost_port_setting_t {
+    DataBufferHeader rdsps_dbhHeader;
+    micSASPortSettings rdsps_PortSetting;
+} req_data_sashost_port_setting_t;
 
 typedef struct __attribute__((packed)) req_data_scsi_port_info_t {
     DataBufferHeader ridsp_dbhHeader;
