@@ -39,6 +39,7 @@ namespace StorageManager.Tests
                 process.StandardOutput.ReadToEndAsync();
                 process.StandardError.ReadToEndAsync();
                 WaitFor(() => Log.Contains("OPAS Windows Service started..."));
+                Thread.Sleep(1000); // mono-service takes SIGTERM as a stop only once OnStart has returned
             }
 
             // C:\DraraVel\opas\tmp\<name>
