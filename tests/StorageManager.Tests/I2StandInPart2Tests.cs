@@ -11,8 +11,8 @@ using static i2_API_CSWrapper.i2_API_CSWrapper;
 
 namespace StorageManager.Tests
 {
-    // Jobs 11-14 and 16-20 of 003 (arrays, logical drives, spares, users, schedules, background activities,
-    // statistics, services, export, factory defaults) through I2DataHandler and i2csClient. The subsystem
+    // 003's arrays, logical drives, spares, users, schedules, background activities, statistics, services,
+    // export and factory defaults through I2DataHandler and i2csClient. The subsystem
     // is shared: each test takes its drives from the ones free at that moment and gives them back.
     [Collection(I2Collection.Name)]
     public class I2StandInPart2Tests
@@ -57,7 +57,6 @@ namespace StorageManager.Tests
         static void DeleteArray(DiskArrayData array) =>
             Assert.Equal(Ok, I2DataHandler.DeleteDiskArray(new List<int> { array.ID }));
 
-        // jobs 11 and 12
         [Fact]
         public void ArrayWithALogicalDriveIsCreatedFromFreeDrivesReadBackAndDeleted()
         {
@@ -91,7 +90,7 @@ namespace StorageManager.Tests
             Assert.All(pds, p => Assert.Contains(FreeDrives(), d => d.ID == p.ID));
         }
 
-        // job 11: the levels offered for a drive count, and a RAID10 with the axles the library gives it
+        // the levels offered for a drive count, and a RAID10 with the axles the library gives it
         [Fact]
         public void SupportedLevelsAreBuiltWithTheLibrarysAxles()
         {
@@ -130,7 +129,7 @@ namespace StorageManager.Tests
                 Assert.Equal(Ok, I2DataHandler.DeleteDiskArray(added));
         }
 
-        // job 11: automatic configuration asked for redundancy builds redundant arrays of the free drives;
+        // automatic configuration asked for redundancy builds redundant arrays of the free drives;
         // with no drive left free it is refused
         [Fact]
         public void AutomaticConfigurationBuildsRedundantArrays()
@@ -153,7 +152,7 @@ namespace StorageManager.Tests
             }
         }
 
-        // job 11: express configuration for redundancy and performance previews a RAID10 and builds it as previewed
+        // express configuration for redundancy and performance previews a RAID10 and builds it as previewed
         [Fact]
         public void ExpressConfigurationBuildsTheRaid10ItPreviews()
         {
@@ -205,7 +204,6 @@ namespace StorageManager.Tests
             }
         }
 
-        // job 13
         [Fact]
         public void SpareIsAddedCheckedAndRemoved()
         {
@@ -232,7 +230,6 @@ namespace StorageManager.Tests
             Assert.Equal((uint)ErrorCode.PIERR_SPARE_NOT_FOUND, I2DataHandler.StartSpareCheck(spare.ID));
         }
 
-        // job 14
         [Fact]
         public void UserIsAddedModifiedGivenANewPasswordAndDeleted()
         {
@@ -309,7 +306,7 @@ namespace StorageManager.Tests
             return result.Item2.Where(s => s.ScheduleType == (byte)BGA_TYPE.BGA_TYPE_MEDIA).ToList();
         }
 
-        // job 16, and restoring the background-activity defaults (job 20) takes the added schedule away
+        // restoring the background-activity defaults takes the added schedule away
         [Fact]
         public void ScheduleIsAddedModifiedAndDeletedAndFactoryDefaultsRemoveIt()
         {
@@ -355,7 +352,6 @@ namespace StorageManager.Tests
             Assert.Empty(MediaPatrolSchedules());
         }
 
-        // job 17
         [Fact]
         public void MediaPatrolRunsPausesAndResumes()
         {
@@ -387,7 +383,7 @@ namespace StorageManager.Tests
             }
         }
 
-        // job 18: the logical drive's I/O counts up with time, reaches its drives, and clearing starts again
+        // the logical drive's I/O counts up with time, reaches its drives, and clearing starts again
         [Fact]
         public void PerformanceStatisticsCountTheLogicalDrivesIOAndClearingStartsAgain()
         {
@@ -415,7 +411,6 @@ namespace StorageManager.Tests
             }
         }
 
-        // jobs 19 and 20
         [Fact]
         public void ServicesAreListedAndTheConfigurationIsExported()
         {

@@ -37,7 +37,6 @@ namespace StorageManager.Tests
     [Collection(I2Collection.Name)]
     public class I2StandInTests
     {
-        // job 5
         [Fact]
         public void InitializeFindsTheSubsystemAndItsController()
         {
@@ -51,7 +50,6 @@ namespace StorageManager.Tests
             Assert.Equal("CT1A0000001", c.SerialNumber);
         }
 
-        // job 6
         [Fact]
         public void LoginChecksThePasswordAndSessionsCanBeListedAndForcedOut()
         {
@@ -74,7 +72,6 @@ namespace StorageManager.Tests
             I2Session.LogIn();
         }
 
-        // job 7
         [Fact]
         public void SubsystemAliasIsSetAndReadBackAndTheLockIsHeld()
         {
@@ -106,7 +103,6 @@ namespace StorageManager.Tests
             Assert.False(locked);
         }
 
-        // job 8
         [Fact]
         public void ControllerSettingsAreSetAndReadBackAndTheBuzzerSounds()
         {
@@ -124,7 +120,6 @@ namespace StorageManager.Tests
             Assert.Equal((uint)ErrorCode.PIERR_INVALID_CTRL_ID, I2Session.Client.TurnBuzzerOnOff(I2Session.Si, 1, true));
         }
 
-        // job 9
         [Fact]
         public void EnclosureIsReadAndLocatingADriveBlinksItsSlot()
         {
@@ -143,7 +138,6 @@ namespace StorageManager.Tests
             Assert.Equal(0, leds["pd12_FruLedStatus"]);    // empty slot
         }
 
-        // job 10
         [Fact]
         public void PhysicalDrivesAreListedAndTheirAliasIsSet()
         {
@@ -175,7 +169,6 @@ namespace StorageManager.Tests
             Assert.Equal("ST2000NM0033", smart.Item2.dsi_u8ModelName);
         }
 
-        // job 15
         [Fact]
         public void ChangesAreLoggedAsEventsAndTheLogIsCleared()
         {
