@@ -7,17 +7,6 @@
 #define I2STRUCTS_H
 #include <stdint.h>
 
-typedef struct __attribute__((packed)) Anonymous_dd0d308b_fcaf_4ac0_9320_3728b7e41f57 {
-    char rpf_u8HostName[32];
-    uint32_t rpf_u32PortNumber;
-    char rpf_u8FileName[128];
-} Anonymous_dd0d308b_fcaf_4ac0_9320_3728b7e41f57;
-
-typedef union Anonymous_0207dc5a_77d8_4b53_846e_80fa596da80b {
-    Anonymous_dd0d308b_fcaf_4ac0_9320_3728b7e41f57 rpf_sTFTP;
-    uint8_t rpf_u8ImageFilePath[256];
-} Anonymous_0207dc5a_77d8_4b53_846e_80fa596da80b;
-
 typedef struct fwupdt_sep_info_t {
     uint8_t sep_type;
     uint8_t encid;
@@ -65,11 +54,6 @@ typedef struct __attribute__((packed)) Anonymous_55df27e9_d5ba_4114_b9bf_4873b5e
     uint16_t rpis_u16SessId;
 } Anonymous_55df27e9_d5ba_4114_b9bf_4873b5eacbb0;
 
-typedef struct __attribute__((packed)) Anonymous_b30ab30a_12bb_41b0_a4a2_0e3de4aee7ae {
-    uint16_t ei_EventCode;
-    uint16_t ei_ClassId;
-} Anonymous_b30ab30a_12bb_41b0_a4a2_0e3de4aee7ae;
-
 typedef struct Anonymous_fe4551e7_4967_4aa1_b8f6_3f61141cb7c1 {
     uint8_t smp_u8Ordinal;
     uint8_t smp_u8DayOfWeek;
@@ -80,15 +64,6 @@ typedef union Anonymous_b6d05c5d_32d0_417e_93d9_fa9eed228f59 {
     uint8_t smp_u8DayOfMonth;
     Anonymous_fe4551e7_4967_4aa1_b8f6_3f61141cb7c1 smp_sWeekDayOfMonth;
 } Anonymous_b6d05c5d_32d0_417e_93d9_fa9eed228f59;
-
-typedef struct __attribute__((packed)) micEncTemperatureThreshold {
-    uint8_t mett_Warning;
-    uint8_t mett_Critical;
-} micEncTemperatureThreshold;
-
-typedef union __attribute__((packed)) Anonymous_c38a7484_2b15_41e6_94a3_193d624e7c52 {
-    micEncTemperatureThreshold TempThreshold;
-} Anonymous_c38a7484_2b15_41e6_94a3_193d624e7c52;
 
 typedef struct __attribute__((packed)) Anonymous_c70b8a69_7df8_47d1_9d02_7f01e7d6bab4 {
     uint32_t rps_u32ArrayId;
@@ -236,9 +211,14 @@ typedef struct __attribute__((packed)) ErrorData {
     uint32_t ed_Reserved3;
 } ErrorData;
 
+typedef struct __attribute__((packed)) EventCodeAndClass {
+    uint16_t ei_EventCode;
+    uint16_t ei_ClassId;
+} EventCodeAndClass;
+
 typedef union EventId_t {
     uint32_t ei_DWord;
-    Anonymous_b30ab30a_12bb_41b0_a4a2_0e3de4aee7ae ei_EventId;
+    EventCodeAndClass ei_EventId;
 } EventId_t;
 
 typedef struct __attribute__((packed)) Event {
@@ -998,6 +978,17 @@ typedef struct __attribute__((packed)) flash_progress_t {
     uint8_t fp_u8Percentage1;
     uint8_t fp_u8Reserved2;
 } flash_progress_t;
+
+typedef struct __attribute__((packed)) flash_tftp_t {
+    char rpf_u8HostName[32];
+    uint32_t rpf_u32PortNumber;
+    char rpf_u8FileName[128];
+} flash_tftp_t;
+
+typedef union flash_transfer_t {
+    flash_tftp_t rpf_sTFTP;
+    uint8_t rpf_u8ImageFilePath[256];
+} flash_transfer_t;
 
 typedef struct __attribute__((packed)) fwupdt_type_info_t {
     uint8_t rsvd1[16];
@@ -1891,13 +1882,22 @@ typedef struct __attribute__((packed)) micEncComponentInfoResponse {
     uint16_t mui_ComponentStatus;
 } micEncComponentInfoResponse;
 
+typedef struct __attribute__((packed)) micEncTemperatureThreshold {
+    uint8_t mett_Warning;
+    uint8_t mett_Critical;
+} micEncTemperatureThreshold;
+
+typedef union __attribute__((packed)) micEncSetting {
+    micEncTemperatureThreshold TempThreshold;
+} micEncSetting;
+
 typedef struct __attribute__((packed)) micEncGetSetSettingResponseHeader {
     uint8_t mesh_ElementType;
     uint8_t mesh_ElementCnt;
     uint16_t mesh_SettingByteCnt;
     uint8_t mesh_CoolerMode;
     char mesh_reserved[3];
-    Anonymous_c38a7484_2b15_41e6_94a3_193d624e7c52 setting;
+    micEncSetting setting;
 } micEncGetSetSettingResponseHeader;
 
 typedef struct __attribute__((packed)) micPromiseEncVSData {
@@ -4175,7 +4175,7 @@ typedef struct __attribute__((packed)) req_param_flash_image_version_t {
 typedef struct __attribute__((packed)) req_param_flash_t {
     uint8_t rpf_u8TransferMethod;
     char rpf_u8Reserved[7];
-    Anonymous_0207dc5a_77d8_4b53_846e_80fa596da80b rpf_uTransfer;
+    flash_transfer_t rpf_uTransfer;
 } req_param_flash_t;
 
 typedef struct __attribute__((packed)) req_param_fru_info_t {

@@ -897,7 +897,7 @@ namespace i2_API_CSWrapper
         {
             public byte rpf_u8TransferMethod;
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 7)] public string rpf_u8Reserved;
-            public Anonymous_0207dc5a_77d8_4b53_846e_80fa596da80b rpf_uTransfer;
+            public flash_transfer_t rpf_uTransfer;
         };
 
 

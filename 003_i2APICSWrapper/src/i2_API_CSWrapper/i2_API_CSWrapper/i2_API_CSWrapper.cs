@@ -69,9 +69,9 @@ namespace i2_API_CSWrapper {
         }
 
         [StructLayout(LayoutKind.Explicit)]
-        public struct Anonymous_0207dc5a_77d8_4b53_846e_80fa596da80b
+        public struct flash_transfer_t
         {
-                [FieldOffset(0)]public Anonymous_dd0d308b_fcaf_4ac0_9320_3728b7e41f57 rpf_sTFTP;
+                [FieldOffset(0)]public flash_tftp_t rpf_sTFTP;
                 [FieldOffset(0), MarshalAs(UnmanagedType.ByValArray, SizeConst = 256, ArraySubType = UnmanagedType.I1)]public byte[] rpf_u8ImageFilePath;
         }
         
@@ -102,7 +102,7 @@ namespace i2_API_CSWrapper {
         }
         
         [StructLayout(LayoutKind.Sequential, Pack = 1)]
-        public struct Anonymous_b30ab30a_12bb_41b0_a4a2_0e3de4aee7ae
+        public struct EventCodeAndClass
         {
                 public ushort ei_EventCode;
                 public ushort ei_ClassId;
@@ -117,7 +117,7 @@ namespace i2_API_CSWrapper {
         }
          
         [StructLayout(LayoutKind.Explicit, Pack = 1)]
-        public struct Anonymous_c38a7484_2b15_41e6_94a3_193d624e7c52
+        public struct micEncSetting
         {
 	        [FieldOffset(0)]    public micEncTemperatureThreshold  TempThreshold;
         }
@@ -154,7 +154,7 @@ namespace i2_API_CSWrapper {
          }
         
         [StructLayout(LayoutKind.Sequential, Pack = 1)]
-        public struct Anonymous_dd0d308b_fcaf_4ac0_9320_3728b7e41f57
+        public struct flash_tftp_t
         {
                 [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]public string rpf_u8HostName;
                 public uint rpf_u32PortNumber;
@@ -283,7 +283,7 @@ namespace i2_API_CSWrapper {
         public struct EventId_t
         {
                 [FieldOffset(0)]public uint ei_DWord;
-                [FieldOffset(0)]public Anonymous_b30ab30a_12bb_41b0_a4a2_0e3de4aee7ae ei_EventId;
+                [FieldOffset(0)]public EventCodeAndClass ei_EventId;
         }
         
         [StructLayout(LayoutKind.Sequential, Pack = 1)]

@@ -599,7 +599,7 @@ namespace i2_API_CSWrapper
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 3)]
             public string mesh_reserved;
 
-            public Anonymous_c38a7484_2b15_41e6_94a3_193d624e7c52 setting;
+            public micEncSetting setting;
         };
 
         /****************************************************************************** 
