@@ -505,7 +505,7 @@ namespace i2_API_CSWrapper
 			}
 			else if (IsCClassJbod(pmicInfo))
 			{
-				pValue = (byte)(1);
+				pValue = 1;
 			}
 			else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == 0 ||
 					 pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == 1 ||

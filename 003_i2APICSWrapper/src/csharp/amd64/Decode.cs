@@ -93,7 +93,7 @@ namespace i2_API_CSWrapper
                             if ((pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VTXG) &&
                                 (pmicInfo.mei_VendorUniqueData.mpvs_PSUType == (byte)PSUType.PSU_TYPE_DUAL))
                             {
-                                pNumOfBlowers = (int)2;
+                                pNumOfBlowers = 2;
                             }
                             else
                             {
@@ -132,20 +132,20 @@ namespace i2_API_CSWrapper
             {
                 if (pmicInfo.mei_NumOfFans > 2)
                 {
-                    pNumOfFans = (int)2;
+                    pNumOfFans = 2;
                     pNumOfBlowers = (int)(pmicInfo.mei_NumOfFans - 2);
                 }
                 else
                 {
                     pNumOfFans = (int)pmicInfo.mei_NumOfFans;
-                    pNumOfBlowers = (int)0;
+                    pNumOfBlowers = 0;
                 }
             }
             // C Class with control element
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.V_TRAK ||
                      pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.V_TRAK_PEDESTAL)
             {
-                pNumOfFans = (int)4;
+                pNumOfFans = 4;
                 pNumOfBlowers = (int)(pmicInfo.mei_NumOfFans - 4);
             }
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VA1416)
@@ -155,20 +155,20 @@ namespace i2_API_CSWrapper
             }
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.V_TRAK_RM_PEDESTAL)
             {
-                pNumOfFans = (int)2;
+                pNumOfFans = 2;
                 pNumOfBlowers = (int)(pmicInfo.mei_NumOfFans - 2);
             }
             // Combo controller
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VE_ZION ||
                      pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VE_RIO)
             {
-                pNumOfFans = (int)2;
+                pNumOfFans = 2;
                 pNumOfBlowers = (int)(pmicInfo.mei_NumOfFans - 2);
             }
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VE_SCOTT)
             {
-                pNumOfFans = (int)(1);
-                pNumOfBlowers = (int)0;
+                pNumOfFans = 1;
+                pNumOfBlowers = 0;
             }
             // Board products
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (int)EnclosureType.V_CUBE_I1 ||
@@ -181,20 +181,20 @@ namespace i2_API_CSWrapper
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.E3600 ||
                      pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.E3800)
             {
-                pNumOfFans = (int)4;
+                pNumOfFans = 4;
                 pNumOfBlowers = (int)(pmicInfo.mei_NumOfFans - 4);
             }
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.F7300 ||
                      pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.F7800)
             {
-                pNumOfFans = (int)2;
-                pNumOfBlowers = (int)2;
+                pNumOfFans = 2;
+                pNumOfBlowers = 2;
             }
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.V_CUBE_D4_SB ||
                      pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VA4024SB)
             {
                 pNumOfFans = (int)pmicInfo.mei_NumOfFans;
-                pNumOfBlowers = (int)0;
+                pNumOfBlowers = 0;
             }
             else
             {
@@ -215,8 +215,8 @@ namespace i2_API_CSWrapper
                     ((pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.C410S_C420S_CONTROL_1WPL) ||
                      (pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.C610_C410S_C420S_CONTROL_1WP)))
                 {
-                    pNumOfFans = (byte)1;
-                    pSpeedThreshold = (uint)2600;
+                    pNumOfFans = 1;
+                    pSpeedThreshold = 2600;
                 }
                 else if (((pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.C210_CONTROL_1W) ||
                          (pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.C210_CONTROL_1G) ||
@@ -227,51 +227,51 @@ namespace i2_API_CSWrapper
                          (pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.C210S_CONTROL_2G) ||
                          ((pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.C710_C210_C310_CONTROL_2WP))))
                 {
-                    pNumOfFans = (byte)1;
-                    pSpeedThreshold = (uint)2200;
+                    pNumOfFans = 1;
+                    pSpeedThreshold = 2200;
                 }
                 else if (((pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.C610_C410S_C420S_CONTROL_1GEX) ||
                          (pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.C610_CONTROL_1WP)) ||
                         ((pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.C610_CONTROL_1GP) ||
                          (pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.C610S_CONTROL_2W)))
                 {
-                    pNumOfFans = (byte)1;
-                    pSpeedThreshold = (uint)4100;
+                    pNumOfFans = 1;
+                    pSpeedThreshold = 4100;
                 }
                 else if ((pmicInfo.mei_VendorUniqueData.mpvs_CtrlType >> 8) == 0x04)
                 {
-                    pNumOfFans = (byte)0;
+                    pNumOfFans = 0;
                 }
                 else if ((pmicInfo.mei_VendorUniqueData.mpvs_CtrlType & 0x700) == 0x700)
                 {
-                        pNumOfFans = (byte)1;
-                        pSpeedThreshold = (uint)3000;
+                        pNumOfFans = 1;
+                        pSpeedThreshold = 3000;
                 }
                 else if ((pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.VA2000_CONTROL_6G) ||
                          (pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.VA2000_CONTROL_12G) ||
                          (pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.VA2000_IPN_CONTROL_12G))
                 {
-                        pNumOfFans = (byte)0;
+                        pNumOfFans = 0;
                 }
                 else if (pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.VTXG_TG_CONTROL)
                 {
-                        pNumOfFans = (byte)1;
-                        pSpeedThreshold = (uint)600;
+                        pNumOfFans = 1;
+                        pSpeedThreshold = 600;
                 }
                 else if (pmicInfo.mei_VendorUniqueData.mpvs_CtrlType == (int)ControlType.VA6120_CONTROL)
                 {
-                        pNumOfFans = (byte)0;
+                        pNumOfFans = 0;
                 }
                 else
                 {
-                        pNumOfFans = (byte)1;
-                        pSpeedThreshold = (uint)600;
+                        pNumOfFans = 1;
+                        pSpeedThreshold = 600;
                 }
             }
             else if (IsCClassJbod(pmicInfo))
             {
-                pNumOfFans = (byte)2;
-                pSpeedThreshold = (uint)7000;
+                pNumOfFans = 2;
+                pSpeedThreshold = 7000;
             }
             // C Class without control element
             else if (((pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VR2000) ||
@@ -279,45 +279,45 @@ namespace i2_API_CSWrapper
                     ((pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VR2600) ||
                      (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VR2600J)))
             {
-                pNumOfFans = (byte)1;
-                pSpeedThreshold = (uint)2600;
+                pNumOfFans = 1;
+                pSpeedThreshold = 2600;
             }
             // C Class with control element
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.V_TRAK ||
                      pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.V_TRAK_PEDESTAL ||
                      pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VA1416)
             {
-                pNumOfFans = (byte)2;
-                pSpeedThreshold = (uint)7000;
+                pNumOfFans = 2;
+                pSpeedThreshold = 7000;
             }
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.V_TRAK_RM_PEDESTAL)
             {
-                pNumOfFans = (byte)1;
-                pSpeedThreshold = (uint)2800;
+                pNumOfFans = 1;
+                pSpeedThreshold = 2800;
             }
             // Combo controller
             else if ((pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VE_ZION) ||
                      (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VE_RIO))
             {
-                pNumOfFans = (byte)2;
-                pSpeedThreshold = (uint)3750;
+                pNumOfFans = 2;
+                pSpeedThreshold = 3750;
             }
             else if (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (int)EnclosureType.VE_SCOTT)
             {
-                pNumOfFans = (byte)1;
-                pSpeedThreshold = (uint)3750;
+                pNumOfFans = 1;
+                pSpeedThreshold = 3750;
             }
             else if ((pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.E3600) ||
                      (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.E3800))
             {
-                    pNumOfFans = (byte)2;
-                    pSpeedThreshold = (uint)6300;
+                    pNumOfFans = 2;
+                    pSpeedThreshold = 6300;
             }
             else if ((pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.F7300) ||
                      (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.F7800))
             {
-                    pNumOfFans = (byte)1;
-                    pSpeedThreshold = (uint)2800;
+                    pNumOfFans = 1;
+                    pSpeedThreshold = 2800;
             }
             else if ((pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.V_CUBE_D4_SB) ||
                      (pmicInfo.mei_VendorUniqueData.mpvs_EnclosureType == (byte)EnclosureType.VA4024SB))
@@ -328,9 +328,9 @@ namespace i2_API_CSWrapper
                 }
                 else
                 {
-                    pNumOfFans = (byte)0;
+                    pNumOfFans = 0;
                 }
-                pSpeedThreshold = (uint)0;
+                pSpeedThreshold = 0;
             }
             else
             {
@@ -477,7 +477,7 @@ namespace i2_API_CSWrapper
 
         public static byte GetEnclFanStatus(micEncInfoResponse pmicInfo, byte fanId, IntPtr pu8Data)
         {
-            uint offset = (uint)(0);
+            uint offset = 0;
             return Marshal.ReadByte(pu8Data, Marshal.SizeOf(typeof(DataBufferHeader)) + (int)offset + fanId);
         }
 

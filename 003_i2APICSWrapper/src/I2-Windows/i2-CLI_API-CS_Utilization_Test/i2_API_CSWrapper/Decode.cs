@@ -329,7 +329,7 @@ namespace i2_API_CSWrapper
             {
                 u16OpStatus[1] = (UInt16)UmOpStatusLogDrvDef.OPSTATUS_EXPANDING;
             }
-            pu32OpStatusCount = (UInt32)3;
+            pu32OpStatusCount = 3;
         }
 
         ///<summary>
@@ -519,7 +519,7 @@ namespace i2_API_CSWrapper
                     u16OpStatus[2] = (UInt16)UmOpStatusCommonDef.OPSTATUS_SNAPSHOT_RESOURCE_FAILURE;
                 }
             }
-            pu32OpStatusCount = (UInt32)3;
+            pu32OpStatusCount = 3;
         }
 
         //Decode a chwOpStatus to appropriate String
