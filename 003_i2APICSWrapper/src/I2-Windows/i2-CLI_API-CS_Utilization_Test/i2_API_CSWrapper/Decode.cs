@@ -415,7 +415,7 @@ namespace i2_API_CSWrapper
         private static void GetDiskArrayOpStatus(IntPtr pu8DiskArray, UInt32 u32ArrayLength, UInt16[] u16OpStatus, ref UInt32 pu32OpStatusCount)
         {
             UInt32 i, j;
-            UInt32 filterDriveCount = 0, bitsetDriveCount = 0, linkdownDriveCount = 0;
+            UInt32 filterDriveCount = 0, bitsetDriveCount = 0, onlineDriveCount = 0;
             micArrayConfigurationDef pDiskArray = (micArrayConfigurationDef)Marshal.PtrToStructure(pu8DiskArray,typeof(micArrayConfigurationDef));
 
             u16OpStatus[0] = (UInt16)UmOpStatusLogDrvDef.OPSTATUS_UNKNOWN;
@@ -465,7 +465,7 @@ namespace i2_API_CSWrapper
                     else if ((flag1 != (UInt32)UmPhyDrvStateDef.UMPHY_DRV_NOT_READY) && (flag1 != (UInt32)UmPhyDrvStateDef.UMPHY_DRV_NOT_FOUND) &&
                             ((flag2 & (UInt32)UmPhyDrvConditionDef.DRIVE_LINKDOWN) == 0))
                     {
-                        linkdownDriveCount++;
+                        onlineDriveCount++;
                     }
 
                     if ((flag2 & (UInt32)UmPhyDrvConditionDef.DRIVE_BITSET_FAIL) != 0)
@@ -474,9 +474,9 @@ namespace i2_API_CSWrapper
                     }
                 }
 
-                if (linkdownDriveCount > 0)
+                if (onlineDriveCount > 0)
                 {
-                    if ((UInt16)linkdownDriveCount == pDiskArray.acd_NoOfPhysicalDrives)
+                    if ((UInt16)onlineDriveCount == pDiskArray.acd_NoOfPhysicalDrives)
                     {
                         u16OpStatus[0] = (UInt16)UmOpStatusLogDrvDef.OPSTATUS_OPERATIONAL;
                     }
