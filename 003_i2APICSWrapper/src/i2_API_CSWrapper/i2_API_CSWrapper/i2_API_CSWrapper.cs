@@ -63,7 +63,7 @@ namespace i2_API_CSWrapper {
             }
             public byte c_OffsetControl
             {
-                get { return (byte)((bitvector1 & ENC_TYPE_YOSEMITE_VIRTUAL) / 64);}
+                get { return (byte)((bitvector1 & 0xC0) / 64);}
                 set    { bitvector1 = (byte)(((value * 64)|(bitvector1 & 0x3F))); }
             }
         }
