@@ -5,37 +5,6 @@ using System.IO;
 
 namespace i2_API_CSWrapper
 {
-    //
-    // Conversions of the settings the callers pass as strings (Dictionary<string, string> values).
-    // An empty or unreadable value counts as 0.
-    //
-    public static class Convert2
-    {
-        public static UInt16 ToUInt16(string value)
-        {
-            UInt16 result;
-            return UInt16.TryParse(value, out result) ? result : (UInt16)0;
-        }
-
-        public static UInt32 ToUInt32(string value)
-        {
-            UInt32 result;
-            return UInt32.TryParse(value, out result) ? result : 0;
-        }
-
-        public static UInt64 ToUInt64(string value)
-        {
-            UInt64 result;
-            return UInt64.TryParse(value, out result) ? result : 0;
-        }
-
-        public static Byte ToByte(string value)
-        {
-            Byte result;
-            return Byte.TryParse(value, out result) ? result : (Byte)0;
-        }
-    }
-
     public static class Utility
     {
         //

@@ -446,8 +446,8 @@ namespace i2_API_CSWrapper {
 
             //Array Settings
             req_param_array_dacfg_t ArySettings = new req_param_array_dacfg_t() { rpad_bAutoId = 1, rpad_u32ArrayId = unchecked((UInt32)(-1)), rpad_u8Name = DaSettings["Name"],
-                rpad_bMediaPatrlEnable = Convert2.ToByte(DaSettings["MediaPatrl"]), rpad_bPDMEnable = Convert2.ToByte(DaSettings["PDM"]),
-                rpad_bPowerManagementIgnored = Convert2.ToByte(DaSettings["PowerMgmtIgnored"])};
+                rpad_bMediaPatrlEnable = Convert.ToByte(DaSettings["MediaPatrl"]), rpad_bPDMEnable = Convert.ToByte(DaSettings["PDM"]),
+                rpad_bPowerManagementIgnored = Convert.ToByte(DaSettings["PowerMgmtIgnored"])};
 
             Marshal.StructureToPtr(ArySettings, DskAryCfg, false);
 
@@ -488,14 +488,14 @@ namespace i2_API_CSWrapper {
                     rpal_bAutoRaidLevel = 0,
                     rpal_u16LdId = ushort.MaxValue,
                     rpal_u64FragmentEndAddr = 0,
-                    rpal_u16RaidLevel = Convert2.ToUInt16(LdData["RaidLevel"]),
-                    rpal_u16NoOfAxle = Convert2.ToUInt16(LdData["Axle"]),
-                    rpal_u32LDAttrib = Convert2.ToUInt32(LdData["LDAttrib"]),
-                    rpal_u16PreferredCtrlId = Convert2.ToUInt16(LdData["PreferredCtrlId"]),
-                    rpal_u32LDFlags = Convert2.ToUInt32(LdData["LDFlags"]),
-                    rpal_u32StripeSize = Convert2.ToUInt32(LdData["StripeSize"]) * 2,
-                    rpal_u8SectorSizeCode = Convert2.ToByte(LdData["SectorSizeCode"]),
-                    rpal_u64Size = Convert2.ToUInt64(LdData["Size"]) / 512,
+                    rpal_u16RaidLevel = Convert.ToUInt16(LdData["RaidLevel"]),
+                    rpal_u16NoOfAxle = Convert.ToUInt16(LdData["Axle"]),
+                    rpal_u32LDAttrib = Convert.ToUInt32(LdData["LDAttrib"]),
+                    rpal_u16PreferredCtrlId = Convert.ToUInt16(LdData["PreferredCtrlId"]),
+                    rpal_u32LDFlags = Convert.ToUInt32(LdData["LDFlags"]),
+                    rpal_u32StripeSize = Convert.ToUInt32(LdData["StripeSize"]) * 2,
+                    rpal_u8SectorSizeCode = Convert.ToByte(LdData["SectorSizeCode"]),
+                    rpal_u64Size = Convert.ToUInt64(LdData["Size"]) / 512,
                     rpal_u8Name = LdData["Name"],
                 };
 
@@ -567,7 +567,7 @@ namespace i2_API_CSWrapper {
             uint retCode = (uint)ErrorCode.PIERR_NO_ERROR;
 
             req_param_array_settings_t arraySettings = new req_param_array_settings_t();
-            arraySettings.rpas_rpdiDeviceIds.rpdi_u32DevId = Convert2.ToUInt32(DASettings["ArrayId"]);
+            arraySettings.rpas_rpdiDeviceIds.rpdi_u32DevId = Convert.ToUInt32(DASettings["ArrayId"]);
             arraySettings.rpas_rpdiDeviceIds.rpdi_u32Count = 1;
 
             //allocate native read buffer
@@ -593,7 +593,7 @@ namespace i2_API_CSWrapper {
             
             micArraySettings microp = arrayMicrp[0];
             
-            if (microp.as_ArrayId != Convert2.ToUInt16(DASettings["ArrayId"]))
+            if (microp.as_ArrayId != Convert.ToUInt16(DASettings["ArrayId"]))
             {
                 retCode = (uint)ErrorCode.PIERR_DSKARR_NOT_FOUND;
                 Marshal.FreeHGlobal(pGetBuffer);
@@ -622,7 +622,7 @@ namespace i2_API_CSWrapper {
                 microp.as_Flags &= ~(1u << 18); //disable pd check concurrency flags
             }
 
-            microp.as_IgnorePowerManagement = Convert2.ToByte(DASettings["PowerMgmtIgnored"]);
+            microp.as_IgnorePowerManagement = Convert.ToByte(DASettings["PowerMgmtIgnored"]);
             
             //Write the array settings back to the payload.
             dasTmp.rdas_micArraySettings = new micArraySettings[] { microp };

@@ -270,14 +270,14 @@ namespace i2_API_CSWrapper
 
                     rpal_u64FragmentEndAddr = 0,
 
-                    rpal_u16RaidLevel = Convert2.ToUInt16(x["RaidLevel"]),
-                    rpal_u16NoOfAxle = Convert2.ToUInt16(x["Axle"]),
-                    rpal_u32LDAttrib = Convert2.ToUInt32(x["LDAttrib"]),
-                    rpal_u16PreferredCtrlId = Convert2.ToUInt16(x["PreferredCtrlId"]),
-                    rpal_u32LDFlags = Convert2.ToUInt32(x["LDFlags"]),
-                    rpal_u32StripeSize = Convert2.ToUInt32(x["StripeSize"])*2, //strip size in LBA count: *KB/512 
-                    rpal_u8SectorSizeCode = Convert2.ToByte(x["SectorSizeCode"]),//=0 by default,512 bytes LB size 
-                    rpal_u64Size = Convert2.ToUInt64(x["Size"])/512,
+                    rpal_u16RaidLevel = Convert.ToUInt16(x["RaidLevel"]),
+                    rpal_u16NoOfAxle = Convert.ToUInt16(x["Axle"]),
+                    rpal_u32LDAttrib = Convert.ToUInt32(x["LDAttrib"]),
+                    rpal_u16PreferredCtrlId = Convert.ToUInt16(x["PreferredCtrlId"]),
+                    rpal_u32LDFlags = Convert.ToUInt32(x["LDFlags"]),
+                    rpal_u32StripeSize = Convert.ToUInt32(x["StripeSize"])*2, //strip size in LBA count: *KB/512 
+                    rpal_u8SectorSizeCode = Convert.ToByte(x["SectorSizeCode"]),//=0 by default,512 bytes LB size 
+                    rpal_u64Size = Convert.ToUInt64(x["Size"])/512,
                     rpal_u8Name = x["Name"],
                 };
                 if (LogicalDrive.rpal_u16PreferredCtrlId == 2)

@@ -292,22 +292,22 @@ namespace i2_API_CSWrapper
 
             if (Settings.ContainsKey("SpareId") && !string.IsNullOrEmpty(Settings["SpareId"]))
             {
-                param.rps_u16SpareId = (ushort)(Convert2.ToUInt16(Settings["SpareId"]) + EV_COUNT_PER_GET);
+                param.rps_u16SpareId = (ushort)(Convert.ToUInt16(Settings["SpareId"]) + EV_COUNT_PER_GET);
             }
 
             if (Settings.ContainsKey("PdId") && !string.IsNullOrEmpty(Settings["PdId"]))
             {
-                param.rps_u32PdId = Convert2.ToUInt32(Settings["PdId"]) - 1;
+                param.rps_u32PdId = Convert.ToUInt32(Settings["PdId"]) - 1;
             }
 
             if (Settings.ContainsKey("Dedicated") && !string.IsNullOrEmpty(Settings["Dedicated"]))
             {
-                param.rps_bDedicated = Convert2.ToByte(Settings["Dedicated"]);
+                param.rps_bDedicated = Convert.ToByte(Settings["Dedicated"]);
             }
 
             if (Settings.ContainsKey("Revertible") && !string.IsNullOrEmpty(Settings["Revertible"]))
             {
-                param.rps_bRevertible = Convert2.ToByte(Settings["Revertible"]);
+                param.rps_bRevertible = Convert.ToByte(Settings["Revertible"]);
             }
 
             if (Settings.ContainsKey("ArrayIds") && !string.IsNullOrEmpty(Settings["ArrayIds"]))
