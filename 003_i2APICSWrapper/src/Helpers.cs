@@ -77,7 +77,7 @@ namespace i2_API_CSWrapper
     }
 
     //
-    // Names the using header of Managers/CLIManager/.../i2csClient.cs imports; that file's code uses none of their members.
+    // Names the using header of i2csClient.LogicalDrives.cs imports; that file's code uses none of their members.
     //
     public static class LogDrv
     {
