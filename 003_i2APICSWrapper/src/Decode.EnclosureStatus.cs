@@ -515,15 +515,15 @@ namespace i2_API_CSWrapper
 
             if ((OpStatusCount > 2) && ((OpStatus[0] == 0x0002)))
             {
-                if (OpStatus[1] != 0xFFFF)
+                if (OpStatus[1] != OPSTATUS_NA)
                 {
                     OpStatusIndex = 1;
                 }
-                else if (OpStatus[2] != 0xFFFF)
+                else if (OpStatus[2] != OPSTATUS_NA)
                 {
                     OpStatusIndex = 2;
                 }
-                else if (OpStatus[3] != 0xFFFF)
+                else if (OpStatus[3] != OPSTATUS_NA)
                 {
                     OpStatusIndex = 3;
                 }
@@ -549,10 +549,10 @@ namespace i2_API_CSWrapper
             UInt32 pdConfigState = i2_API_CSWrapper.PHYDRV_CONFIG_FLAG(Flags);
             UInt32 pdOperationState = i2_API_CSWrapper.PHYDRV_OPERATION_FLAG(Flags);
             
-            OpStatus[0] = 0xFFFF;
-            OpStatus[1] = 0xFFFF;
-            OpStatus[2] = 0xFFFF;
-            OpStatus[3] = 0xFFFF;
+            OpStatus[0] = OPSTATUS_NA;
+            OpStatus[1] = OPSTATUS_NA;
+            OpStatus[2] = OPSTATUS_NA;
+            OpStatus[3] = OPSTATUS_NA;
 
             if ((pdConfigState == 0x00)
                 || (pdConfigState == 0x10))
