@@ -432,7 +432,7 @@ namespace i2_API_CSWrapper
                     break;
                 case 29:
                     buf = String.Format("Spare {0}",
-                        pEvent.evt_DeviceId - 256);
+                        pEvent.evt_DeviceId - SPARE_ARRAY_ID_MIN);
                     break;
                 case 30:
                     if (pEvent.evt_EventId.ei_EventId.ei_EventCode == 0x04 ||

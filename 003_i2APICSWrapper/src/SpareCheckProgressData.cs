@@ -18,7 +18,7 @@ namespace i2_API_CSWrapper
             this.SpareCheckStatus = spareCheckStatus;
             if (SpareCheckStatus != null)
             {
-                this.ID = SpareCheckStatus.Value.sck_SpareArrayID - 256;
+                this.ID = SpareCheckStatus.Value.sck_SpareArrayID - SPARE_ARRAY_ID_MIN;
                 this.PdID = SpareCheckStatus.Value.sck_SparePDFlatID + 1;   /*ui start from 1*/
                 this.Status = GetStringSpareCheckStatus(SpareCheckStatus.Value.sck_State);
             }

@@ -47,7 +47,7 @@ namespace i2_API_CSWrapper
 
             if (this.SpareInfo.HasValue)
             {
-                this.ID = SpareInfo.Value.acd_ArrayID - 256;
+                this.ID = SpareInfo.Value.acd_ArrayID - SPARE_ARRAY_ID_MIN;
                 this.IsSpareTemporary = CheckSpareTemporary(SpareInfo.Value.acd_ArrayFlags);
                 this.SpareType = GetStringSpareType(SpareInfo.Value.acd_ArrayAttributes);
                 if (IsSpareDedicated(SpareInfo.Value.acd_ArrayAttributes))

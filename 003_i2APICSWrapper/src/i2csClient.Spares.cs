@@ -249,7 +249,7 @@ namespace i2_API_CSWrapper
             uint numOfBuffers = 0;
             SpareDriveData spare = null;
 
-            uint ArrayId = (uint)(SpareId + EV_COUNT_PER_GET);
+            uint ArrayId = (uint)(SpareId + SPARE_ARRAY_ID_MIN);
 
             req_param_spare_info_t param = new req_param_spare_info_t();
             param.rpsi_rpdiDeviceIds.rpdi_u32DevId = ArrayId;
@@ -292,7 +292,7 @@ namespace i2_API_CSWrapper
 
             if (Settings.ContainsKey("SpareId") && !string.IsNullOrEmpty(Settings["SpareId"]))
             {
-                param.rps_u16SpareId = (ushort)(Convert.ToUInt16(Settings["SpareId"]) + EV_COUNT_PER_GET);
+                param.rps_u16SpareId = (ushort)(Convert.ToUInt16(Settings["SpareId"]) + SPARE_ARRAY_ID_MIN);
             }
 
             if (Settings.ContainsKey("PdId") && !string.IsNullOrEmpty(Settings["PdId"]))
@@ -400,7 +400,7 @@ namespace i2_API_CSWrapper
             bool bFirst = true;
             foreach (int SpareId in SpareIdList)
             {
-                uint ArrayId = (uint)(SpareId + EV_COUNT_PER_GET);
+                uint ArrayId = (uint)(SpareId + SPARE_ARRAY_ID_MIN);
                 if (bFirst)
                 {
                     param.rpad_u32Ids = new uint[1] { ArrayId };
@@ -427,7 +427,7 @@ namespace i2_API_CSWrapper
             uint ArrayId;
             if (SpareId>-1)
             {
-                ArrayId = (uint)(SpareId + EV_COUNT_PER_GET);
+                ArrayId = (uint)(SpareId + SPARE_ARRAY_ID_MIN);
             }
             else
             {
@@ -450,7 +450,7 @@ namespace i2_API_CSWrapper
             uint ArrayId;
             if (SpareId > -1)
             {
-                ArrayId = (uint)(SpareId + EV_COUNT_PER_GET);
+                ArrayId = (uint)(SpareId + SPARE_ARRAY_ID_MIN);
             }
             else
             {
