@@ -5,7 +5,7 @@
  * a logical drive takes the same extent on every member drive of its array.
  */
 #include <string.h>
-#include "i2part2.h"
+#include "i2config.h"
 
 uint32_t i2_getFeatureBits(device_id_t di, uint32_t si, feature_bits_t *fb);
 uint32_t i2_getFirmwareCapabilities(device_id_t di, uint32_t si, firmware_capabilities_t *fc);

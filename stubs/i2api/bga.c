@@ -7,7 +7,7 @@
 #include <stdio.h>
 #include <string.h>
 #include <time.h>
-#include "i2part2.h"
+#include "i2config.h"
 
 #define I2_BGA_RATE 200000ULL      /* 512-byte blocks an activity works through per millisecond */
 

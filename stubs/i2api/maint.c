@@ -13,7 +13,7 @@
 #include <string.h>
 #include <sys/stat.h>
 #include <time.h>
-#include "i2part2.h"
+#include "i2config.h"
 
 #define MAX_DAEMON 24
 

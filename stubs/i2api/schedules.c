@@ -7,7 +7,7 @@
  */
 #include <stdio.h>
 #include <string.h>
-#include "i2part2.h"
+#include "i2config.h"
 
 #define SCHED_HEAD (sizeof(bga_schedules_t) - sizeof(bga_schedule_t))
 enum { T_MP = 0, T_RC = 1, T_BRC = 2, T_SC = 3, T_PSON = 4, T_PSOFF = 5, T_NTP = 6, T_N };

@@ -4,7 +4,7 @@
  * its drive is no longer free.
  */
 #include <string.h>
-#include "i2part2.h"
+#include "i2config.h"
 
 /* One spare record: array def (+ associated array ids beyond the first) + the drive's def. */
 static uint32_t write_spare(uint8_t *out, uint32_t room, const i2_spare *s)

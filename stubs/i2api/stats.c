@@ -7,7 +7,7 @@
  * since they were started.
  */
 #include <string.h>
-#include "i2part2.h"
+#include "i2config.h"
 
 #define HOST_READ_IOPS   40ULL
 #define HOST_WRITE_IOPS  20ULL

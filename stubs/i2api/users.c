@@ -5,7 +5,7 @@
  */
 #include <stdio.h>
 #include <string.h>
-#include "i2part2.h"
+#include "i2config.h"
 
 #define GROUP_SUPER 4
 

@@ -1,10 +1,10 @@
 /*
- * Stand-in for the native i2 API, part 2 (arrays, logical drives, spares, users, schedules,
+ * Stand-in for the native i2 API, its configuration side (arrays, logical drives, spares, users, schedules,
  * background activities, statistics, maintenance): helpers shared by those files only.
  * The numbers below are the ones 003's C# side uses for the same things (its enums).
  */
-#ifndef I2PART2_H
-#define I2PART2_H
+#ifndef I2CONFIG_H
+#define I2CONFIG_H
 
 #include "i2api.h"
 

@@ -15,7 +15,7 @@ namespace StorageManager.Tests
     // export and factory defaults through I2DataHandler and i2csClient. The subsystem
     // is shared: each test takes its drives from the ones free at that moment and gives them back.
     [Collection(I2Collection.Name)]
-    public class I2StandInPart2Tests
+    public class I2ConfigurationTests
     {
         const uint Ok = (uint)ErrorCode.PIERR_NO_ERROR;
         const ushort Raid5 = (ushort)RAID5;
