@@ -26,6 +26,14 @@ namespace i2_API_CSWrapper
         public PerfStatsData()
         {
         }
+
+        //
+        // Average latency of read and write requests together: each side's average weighted by its request count
+        //
+        protected static int AverageOf(UInt16 averRead, UInt64 reads, UInt16 averWrite, UInt64 writes)
+        {
+            return (reads + writes) == 0 ? 0 : (int)((averRead * reads + averWrite * writes) / (reads + writes));
+        }
     }
 
     public class PerfStatsLDData : PerfStatsData
@@ -55,8 +63,7 @@ namespace i2_API_CSWrapper
             this.MinWriteLatency = statsLD.sld_MinWriteLatency;
             this.MaxReadLatency = statsLD.sld_MaxReadLatency;
             this.MinReadLatency = statsLD.sld_MinReadLatency;
-            this.AverLatency = (statsLD.sld_ReadReqs + statsLD.sld_WriteReqs) == 0 ? 0 :
-                (int)(((UInt64)statsLD.sld_AverReadLatency * statsLD.sld_ReadReqs + (UInt64)statsLD.sld_AverWriteLatency * statsLD.sld_WriteReqs) / (statsLD.sld_ReadReqs + statsLD.sld_WriteReqs));
+            this.AverLatency = AverageOf(statsLD.sld_AverReadLatency, statsLD.sld_ReadReqs, statsLD.sld_AverWriteLatency, statsLD.sld_WriteReqs);
             this.AverReadLatency = statsLD.sld_AverReadLatency;
             this.AverWriteLatency = statsLD.sld_AverWriteLatency;
             this.IOReq = statsLD.sld_ReadReqs + statsLD.sld_WriteReqs;
@@ -92,8 +99,7 @@ namespace i2_API_CSWrapper
             this.MinWriteLatency = statsPD.spd_MinWriteLatency;
             this.MaxReadLatency = statsPD.spd_MaxReadLatency;
             this.MinReadLatency = statsPD.spd_MinReadLatency;
-            this.AverLatency = (statsPD.spd_ReadReqs + statsPD.spd_WriteReqs) == 0 ? 0 :
-                (int)(((UInt64)statsPD.spd_AverReadLatency * statsPD.spd_ReadReqs + (UInt64)statsPD.spd_AverWriteLatency * statsPD.spd_WriteReqs) / (statsPD.spd_ReadReqs + statsPD.spd_WriteReqs));
+            this.AverLatency = AverageOf(statsPD.spd_AverReadLatency, statsPD.spd_ReadReqs, statsPD.spd_AverWriteLatency, statsPD.spd_WriteReqs);
             this.AverReadLatency = statsPD.spd_AverReadLatency;
             this.AverWriteLatency = statsPD.spd_AverWriteLatency;
             this.IOReq = statsPD.spd_ReadReqs + statsPD.spd_WriteReqs;

@@ -516,6 +516,25 @@ namespace SyvoRa.ViewModel
             }));
         }
 
+        // The All entry's latency extremes are those of all drives; the first drive sets the minimums
+        private static void AddLatencyExtremes(PerfStatsData all, PerfStatsData data, bool first)
+        {
+            all.MaxLantency = Math.Max(all.MaxLantency, data.MaxLantency);
+            all.MinLantency = first ? data.MinLantency : Math.Min(all.MinLantency, data.MinLantency);
+            all.MaxWriteLatency = Math.Max(all.MaxWriteLatency, data.MaxWriteLatency);
+            all.MinWriteLatency = first ? data.MinWriteLatency : Math.Min(all.MinWriteLatency, data.MinWriteLatency);
+            all.MaxReadLatency = Math.Max(all.MaxReadLatency, data.MaxReadLatency);
+            all.MinReadLatency = first ? data.MinReadLatency : Math.Min(all.MinReadLatency, data.MinReadLatency);
+        }
+
+        // The All entry's average latencies are the mean of the drives' averages
+        private static void DivideAverages(PerfStatsData all, int count)
+        {
+            all.AverLatency /= count;
+            all.AverReadLatency /= count;
+            all.AverWriteLatency /= count;
+        }
+
         private void UpdatePerfStatsData()
         {
             List<PerfStatsLDData> perfStatsLDDataList;
@@ -533,12 +552,7 @@ namespace SyvoRa.ViewModel
                         perfLDChartValues[i + 1].RemoveAt(0);
                     allDatas.CacheUsage += data.CacheUsage;
                     allDatas.DirtyCache += data.DirtyCache;
-                    allDatas.MaxLantency = Math.Max(allDatas.MaxLantency, data.MaxLantency);
-                    allDatas.MinLantency = ldCount == 0 ? data.MinLantency : Math.Min(allDatas.MinLantency, data.MinLantency);
-                    allDatas.MaxWriteLatency = Math.Max(allDatas.MaxWriteLatency, data.MaxWriteLatency);
-                    allDatas.MinWriteLatency = ldCount == 0 ? data.MinWriteLatency : Math.Min(allDatas.MinWriteLatency, data.MinWriteLatency);
-                    allDatas.MaxReadLatency = Math.Max(allDatas.MaxReadLatency, data.MaxReadLatency);
-                    allDatas.MinReadLatency = ldCount == 0 ? data.MinReadLatency : Math.Min(allDatas.MinReadLatency, data.MinReadLatency);
+                    AddLatencyExtremes(allDatas, data, ldCount == 0);
                     allDatas.AverLatency += data.AverLatency;
                     allDatas.AverReadLatency += data.AverReadLatency;
                     allDatas.AverWriteLatency += data.AverWriteLatency;
@@ -555,9 +569,7 @@ namespace SyvoRa.ViewModel
             {
                 allDatas.CacheUsage /= ldCount;
                 allDatas.DirtyCache /= ldCount;
-                allDatas.AverLatency /= ldCount;
-                allDatas.AverReadLatency /= ldCount;
-                allDatas.AverWriteLatency /= ldCount;
+                DivideAverages(allDatas, ldCount);
             }
             perfLDChartValues[0].Add(allDatas);
             if (perfLDChartValues[0].Count > maxStatsCount)
@@ -573,12 +585,7 @@ namespace SyvoRa.ViewModel
                     perfPDChartValues[i + 1].Add(data);
                     if (perfPDChartValues[i + 1].Count > maxStatsCount)
                         perfPDChartValues[i + 1].RemoveAt(0);
-                    allPdDatas.MaxLantency = Math.Max(allPdDatas.MaxLantency, data.MaxLantency);
-                    allPdDatas.MinLantency = pdCount == 0 ? data.MinLantency : Math.Min(allPdDatas.MinLantency, data.MinLantency);
-                    allPdDatas.MaxWriteLatency = Math.Max(allPdDatas.MaxWriteLatency, data.MaxWriteLatency);
-                    allPdDatas.MinWriteLatency = pdCount == 0 ? data.MinWriteLatency : Math.Min(allPdDatas.MinWriteLatency, data.MinWriteLatency);
-                    allPdDatas.MaxReadLatency = Math.Max(allPdDatas.MaxReadLatency, data.MaxReadLatency);
-                    allPdDatas.MinReadLatency = pdCount == 0 ? data.MinReadLatency : Math.Min(allPdDatas.MinReadLatency, data.MinReadLatency);
+                    AddLatencyExtremes(allPdDatas, data, pdCount == 0);
                     allPdDatas.AverLatency += data.AverLatency;
                     allPdDatas.AverReadLatency += data.AverReadLatency;
                     allPdDatas.AverWriteLatency += data.AverWriteLatency;
@@ -593,9 +600,7 @@ namespace SyvoRa.ViewModel
             }
             if (pdCount > 0)
             {
-                allPdDatas.AverLatency /= pdCount;
-                allPdDatas.AverReadLatency /= pdCount;
-                allPdDatas.AverWriteLatency /= pdCount;
+                DivideAverages(allPdDatas, pdCount);
             }
             perfPDChartValues[0].Add(allPdDatas);
             if (perfPDChartValues[0].Count > maxStatsCount)
