@@ -51,35 +51,35 @@ namespace i2_API_CSWrapper
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 24)]
             public string mfru_Reserved11;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 8)]
-            public string mfru_WWN;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+            public byte[] mfru_WWN;
 
             public byte mfru_Reserved2;
 
             public byte mfru_Block1MACCount;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 6)]
-            public string mfru_Block1MACAddress;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6)]
+            public byte[] mfru_Block1MACAddress;
 
             public byte mfru_Reserved3;
 
             public byte mfru_Block2MACCount;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 6)]
-            public string mfru_Block2MACAddress;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6)]
+            public byte[] mfru_Block2MACAddress;
 
             public byte mfru_Reserved4;
 
             public byte mfru_Block3MACCount;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 6)]
-            public string mfru_Block3MACAddress;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 6)]
+            public byte[] mfru_Block3MACAddress;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
-            public string mfru_IPAddress;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
+            public byte[] mfru_IPAddress;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 4)]
-            public string mfru_Mask;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 4)]
+            public byte[] mfru_Mask;
 
             public byte mfru_SwappableFan;
 

@@ -151,8 +151,8 @@ namespace i2_API_CSWrapper
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 8)]
             public string mci_Reserved;
             public byte mci_SlotNumber;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 8)]
-            public string mci_WWN;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+            public byte[] mci_WWN;
             public byte mci_ReadinessStatus;
             public byte mci_IsMaster;
         }
