@@ -70,8 +70,8 @@ namespace i2_API_CSWrapper {
             public UInt16 ai_Reserved1;
             [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 32)]
             public string ai_ArrayName;
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 8)]
-            public string ai_WWN;
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst = 8)]
+            public byte[] ai_WWN;
             public UInt16 ai_NoOfPD;
             public UInt16 ai_NoOfLD;
             public UInt32 ai_Flags;
