@@ -230,20 +230,25 @@ namespace i2_API_CSWrapper
                 SizeConst = 16)]
             public byte[] npis_PrimarySubnetMask;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
-            public string npis_SecondaryIPAddress;
+            [MarshalAs(UnmanagedType.ByValArray,
+                SizeConst = 16)]
+            public byte[] npis_SecondaryIPAddress;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
-            public string npis_SecondarySubnetMask;
+            [MarshalAs(UnmanagedType.ByValArray,
+                SizeConst = 16)]
+            public byte[] npis_SecondarySubnetMask;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
-            public string npis_PrimaryDNSServerIPAddress;
+            [MarshalAs(UnmanagedType.ByValArray,
+                SizeConst = 16)]
+            public byte[] npis_PrimaryDNSServerIPAddress;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
-            public string npis_SecondaryDNSServerIPAddress;
+            [MarshalAs(UnmanagedType.ByValArray,
+                SizeConst = 16)]
+            public byte[] npis_SecondaryDNSServerIPAddress;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 16)]
-            public string npis_DefaultGatewayIPAddress;
+            [MarshalAs(UnmanagedType.ByValArray,
+                SizeConst = 16)]
+            public byte[] npis_DefaultGatewayIPAddress;
 
             public byte npis_DNSLearningThroughDHCPIsSupported;
             public byte npis_DNSLearningThroughDHCP;

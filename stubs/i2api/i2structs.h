@@ -1553,11 +1553,11 @@ typedef struct __attribute__((packed)) micNetworkPortInfoSettings {
     uint8_t npis_SecondaryIPAddressSupported;
     uint8_t npis_PrimaryIPAddress[16];
     uint8_t npis_PrimarySubnetMask[16];
-    char npis_SecondaryIPAddress[16];
-    char npis_SecondarySubnetMask[16];
-    char npis_PrimaryDNSServerIPAddress[16];
-    char npis_SecondaryDNSServerIPAddress[16];
-    char npis_DefaultGatewayIPAddress[16];
+    uint8_t npis_SecondaryIPAddress[16];
+    uint8_t npis_SecondarySubnetMask[16];
+    uint8_t npis_PrimaryDNSServerIPAddress[16];
+    uint8_t npis_SecondaryDNSServerIPAddress[16];
+    uint8_t npis_DefaultGatewayIPAddress[16];
     uint8_t npis_DNSLearningThroughDHCPIsSupported;
     uint8_t npis_DNSLearningThroughDHCP;
     uint8_t npis_WOL_Status;
